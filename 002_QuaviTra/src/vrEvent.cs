@@ -1,0 +1,124 @@
+namespace QuaviTra {
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Wraps a native event, which the public constructor owns and Dispose deletes. AddRef and Release
+/// call the native methods and never change the wrapper's ownership flag.
+/// </summary>
+public class vrEvent : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  internal vrEvent(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(vrEvent obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~vrEvent() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    System.GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          QuaviTraSWIG.delete_vrEvent(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public vrEvent() : this(QuaviTraSWIG.new_vrEvent(), true) {
+  }
+
+  public uint GetTimestamp() {
+    uint ret = QuaviTraSWIG.vrEvent_GetTimestamp(swigCPtr);
+    return ret;
+  }
+
+  public int GetEventType() {
+    int ret = QuaviTraSWIG.vrEvent_GetEventType(swigCPtr);
+    return ret;
+  }
+
+  public vrEventSender GetSource() {
+    IntPtr cPtr = QuaviTraSWIG.vrEvent_GetSource(swigCPtr);
+    // Borrowed wrapper, so disposing it never deletes the sender. Each call builds a new wrapper,
+    // so two results for the same sender are not reference-equal.
+    vrEventSender ret = (cPtr == IntPtr.Zero) ? null : new vrEventSender(cPtr, false);
+    return ret;
+  }
+
+  public bool ComesFrom(vrEventSender iSender) {
+    // A null sender is passed as a zero pointer.
+    bool ret = QuaviTraSWIG.vrEvent_ComesFrom(swigCPtr, vrEventSender.getCPtr(iSender));
+    return ret;
+  }
+
+  public void AddRef() {
+    QuaviTraSWIG.vrEvent_AddRef(swigCPtr);
+  }
+
+  public void Release() {
+    QuaviTraSWIG.vrEvent_Release(swigCPtr);
+  }
+
+  public uint timestamp {
+    set {
+      QuaviTraSWIG.vrEvent_timestamp_set(swigCPtr, value);
+    } 
+    get {
+      uint ret = QuaviTraSWIG.vrEvent_timestamp_get(swigCPtr);
+      return ret;
+    } 
+  }
+  
+  public int eventType {
+    set {
+      QuaviTraSWIG.vrEvent_eventType_set(swigCPtr, value);
+    } 
+    get {
+      int ret = QuaviTraSWIG.vrEvent_eventType_get(swigCPtr);
+      return ret;
+    } 
+  }
+  
+  public vrEventSender source {
+    set {
+      // Only the native pointer is stored, not the wrapper. The sender must stay alive as long as
+      // this event refers to it.
+      QuaviTraSWIG.vrEvent_source_set(swigCPtr, vrEventSender.getCPtr(value));
+    } 
+    get {
+      IntPtr cPtr = QuaviTraSWIG.vrEvent_source_get(swigCPtr);
+      vrEventSender ret = (cPtr == IntPtr.Zero) ? null : new vrEventSender(cPtr, false);
+      return ret;
+    } 
+  }
+  
+  public vrEventSender originalSource {
+    set {
+      QuaviTraSWIG.vrEvent_originalSource_set(swigCPtr, vrEventSender.getCPtr(value));
+    } 
+    get {
+      IntPtr cPtr = QuaviTraSWIG.vrEvent_originalSource_get(swigCPtr);
+      vrEventSender ret = (cPtr == IntPtr.Zero) ? null : new vrEventSender(cPtr, false);
+      return ret;
+    } 
+  }
+
+}
+
+}
