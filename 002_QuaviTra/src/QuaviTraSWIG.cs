@@ -40,7 +40,7 @@ internal class QuaviTraSWIG {
   static ExceptionDelegate applicationDelegate = new ExceptionDelegate(SetPendingApplicationException);
   static ExceptionArgumentDelegate argumentNullDelegate = new ExceptionArgumentDelegate(SetPendingArgumentNullException);
 
-  [DllImport("QuaviTra", EntryPoint="SWIGRegisterExceptionCallbacks_QuaviTra")]
+  [DllImport("QuaviTra")]
   public static extern void SWIGRegisterExceptionCallbacks_QuaviTra(ExceptionDelegate applicationDelegate, ExceptionArgumentDelegate argumentNullDelegate);
 
   [MonoPInvokeCallback]
@@ -142,5086 +142,5086 @@ internal class QuaviTraSWIG {
     public static vrClusterHost GetClusterHost(IntPtr cPtr) { return Get(cPtr, p => new vrClusterHost(p, false)); }
   }
 
-  [DllImport("QuaviTra", EntryPoint="delete_std_vector_string")]
+  [DllImport("QuaviTra")]
   public static extern void delete_std_vector_string(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_std_optional_int")]
+  [DllImport("QuaviTra")]
   public static extern void delete_std_optional_int(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrPlugin_GetPath")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrPlugin_GetPath(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrPlugin_SetPath")]
+  [DllImport("QuaviTra")]
   public static extern void vrPlugin_SetPath(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrPlugin_GetTypeName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrPlugin_GetTypeName(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrPlugin_SetTypeName")]
+  [DllImport("QuaviTra")]
   public static extern void vrPlugin_SetTypeName(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrPlugin_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrPlugin_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDriver_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDriver_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrDriver")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrDriver(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrDriver")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrDriver(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDriver_Update")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDriver_Update(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDriver_Connect")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDriver_Connect(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDriver_Disconnect")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDriver_Disconnect(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDriver_SupportsMultipleConnections")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDriver_SupportsMultipleConnections(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDevice_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDevice_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrDevice")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrDevice(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrPlugin")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrPlugin(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrDevice__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrDevice__SWIG_0(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrDevice__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrDevice__SWIG_1(string jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDevice_GetPathName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDevice_GetPathName(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDevice_AddChild")]
+  [DllImport("QuaviTra")]
   public static extern void vrDevice_AddChild(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDevice_RemoveChild")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDevice_RemoveChild(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDevice_GetChildrenNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDevice_GetChildrenNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDevice_GetChild__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDevice_GetChild__SWIG_0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDevice_GetChild__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDevice_GetChild__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDevice_GetParent")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDevice_GetParent(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDevice_SetDriver")]
+  [DllImport("QuaviTra")]
   public static extern void vrDevice_SetDriver(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDevice_GetDriver")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDevice_GetDriver(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrTrackerEvent_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrTrackerEvent_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrTrackerEvent")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrTrackerEvent(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrTrackerEvent_Cast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrTrackerEvent_Cast(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrTrackerEvent")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrTrackerEvent();
 
-  [DllImport("QuaviTra", EntryPoint="vrTrackerEvent_SetMatrix")]
+  [DllImport("QuaviTra")]
   public static extern void vrTrackerEvent_SetMatrix(HandleRef jarg1, vrMatrix jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrTrackerEvent_GetMatrix")]
+  [DllImport("QuaviTra")]
   public static extern vrMatrix vrTrackerEvent_GetMatrix(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrTracker_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrTracker")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrTracker(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrPlugin__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrPlugin__SWIG_0(string jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrTracker")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrTracker(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_IsTracked")]
+  [DllImport("QuaviTra")]
   public static extern bool vrTracker_IsTracked(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_SetTracked")]
+  [DllImport("QuaviTra")]
   public static extern void vrTracker_SetTracked(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_GetMatrix")]
+  [DllImport("QuaviTra")]
   public static extern vrMatrix vrTracker_GetMatrix(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_GetPosition")]
+  [DllImport("QuaviTra")]
   public static extern vrVec3 vrTracker_GetPosition(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_GetX")]
+  [DllImport("QuaviTra")]
   public static extern float vrTracker_GetX(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_GetY")]
+  [DllImport("QuaviTra")]
   public static extern float vrTracker_GetY(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_GetZ")]
+  [DllImport("QuaviTra")]
   public static extern float vrTracker_GetZ(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_GetOrientation")]
+  [DllImport("QuaviTra")]
   public static extern vrQuat vrTracker_GetOrientation(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrPlugin__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrPlugin__SWIG_1(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_GetYaw")]
+  [DllImport("QuaviTra")]
   public static extern float vrTracker_GetYaw(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_GetPitch")]
+  [DllImport("QuaviTra")]
   public static extern float vrTracker_GetPitch(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_GetRoll")]
+  [DllImport("QuaviTra")]
   public static extern float vrTracker_GetRoll(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_SetMatrix")]
+  [DllImport("QuaviTra")]
   public static extern void vrTracker_SetMatrix(HandleRef jarg1, vrMatrix jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_SetPosition")]
+  [DllImport("QuaviTra")]
   public static extern void vrTracker_SetPosition(HandleRef jarg1, vrVec3 jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_SetX")]
+  [DllImport("QuaviTra")]
   public static extern void vrTracker_SetX(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_SetY")]
+  [DllImport("QuaviTra")]
   public static extern void vrTracker_SetY(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_SetZ")]
+  [DllImport("QuaviTra")]
   public static extern void vrTracker_SetZ(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_SetOrientation")]
+  [DllImport("QuaviTra")]
   public static extern void vrTracker_SetOrientation(HandleRef jarg1, vrQuat jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_SetYaw")]
+  [DllImport("QuaviTra")]
   public static extern void vrTracker_SetYaw(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_SetPitch")]
+  [DllImport("QuaviTra")]
   public static extern void vrTracker_SetPitch(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_SetRoll")]
+  [DllImport("QuaviTra")]
   public static extern void vrTracker_SetRoll(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrPlugin__Initialize__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrPlugin__Initialize__SWIG_0(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_SetNeutralPosition")]
+  [DllImport("QuaviTra")]
   public static extern void vrTracker_SetNeutralPosition(HandleRef jarg1, vrVec3 jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_GetNeutralPosition")]
+  [DllImport("QuaviTra")]
   public static extern vrVec3 vrTracker_GetNeutralPosition(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_SetNeutralOrientation__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrTracker_SetNeutralOrientation__SWIG_0(HandleRef jarg1, vrQuat jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_SetNeutralOrientation__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrTracker_SetNeutralOrientation__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_GetNeutralOrientation")]
+  [DllImport("QuaviTra")]
   public static extern vrQuat vrTracker_GetNeutralOrientation(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrTracker_GetNeutralMatrix")]
+  [DllImport("QuaviTra")]
   public static extern vrMatrix vrTracker_GetNeutralMatrix(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrWand_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrPlugin__Initialize__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool vrPlugin__Initialize__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrWand")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrWand(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrWand")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrWand(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_SetAxis")]
+  [DllImport("QuaviTra")]
   public static extern void vrWand_SetAxis(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_GetAxis")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrWand_GetAxis(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_GetAxisName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrWand_GetAxisName(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_GetAxisId")]
+  [DllImport("QuaviTra")]
   public static extern uint vrWand_GetAxisId(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_GetVerticalAxisValue")]
+  [DllImport("QuaviTra")]
   public static extern float vrWand_GetVerticalAxisValue(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_GetHorizontalAxisValue")]
+  [DllImport("QuaviTra")]
   public static extern float vrWand_GetHorizontalAxisValue(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrPlugin__Destroy__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrPlugin__Destroy__SWIG_0(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_SetHorizontalAxis")]
+  [DllImport("QuaviTra")]
   public static extern void vrWand_SetHorizontalAxis(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_GetHorizontalAxis")]
+  [DllImport("QuaviTra")]
   public static extern uint vrWand_GetHorizontalAxis(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_SetHorizontalAxisScale")]
+  [DllImport("QuaviTra")]
   public static extern void vrWand_SetHorizontalAxisScale(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_GetHorizontalAxisScale")]
+  [DllImport("QuaviTra")]
   public static extern float vrWand_GetHorizontalAxisScale(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_SetVerticalAxis")]
+  [DllImport("QuaviTra")]
   public static extern void vrWand_SetVerticalAxis(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_GetVerticalAxis")]
+  [DllImport("QuaviTra")]
   public static extern uint vrWand_GetVerticalAxis(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_SetVerticalAxisScale")]
+  [DllImport("QuaviTra")]
   public static extern void vrWand_SetVerticalAxisScale(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_GetVerticalAxisScale")]
+  [DllImport("QuaviTra")]
   public static extern float vrWand_GetVerticalAxisScale(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_SetAxis0")]
+  [DllImport("QuaviTra")]
   public static extern void vrWand_SetAxis0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_GetAxis0")]
+  [DllImport("QuaviTra")]
   public static extern uint vrWand_GetAxis0(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrPlugin__Destroy__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool vrPlugin__Destroy__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_SetAxis1")]
+  [DllImport("QuaviTra")]
   public static extern void vrWand_SetAxis1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_GetAxis1")]
+  [DllImport("QuaviTra")]
   public static extern uint vrWand_GetAxis1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_SetAxisDeadZone")]
+  [DllImport("QuaviTra")]
   public static extern void vrWand_SetAxisDeadZone(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_GetAxisDeadZone")]
+  [DllImport("QuaviTra")]
   public static extern float vrWand_GetAxisDeadZone(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_SetButtons")]
+  [DllImport("QuaviTra")]
   public static extern void vrWand_SetButtons(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_GetButtons")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrWand_GetButtons(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_GetButtonsName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrWand_GetButtonsName(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_GetButtonsId")]
+  [DllImport("QuaviTra")]
   public static extern uint vrWand_GetButtonsId(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_IsButtonPressed")]
+  [DllImport("QuaviTra")]
   public static extern bool vrWand_IsButtonPressed(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrPlugin_SetModule")]
+  [DllImport("QuaviTra")]
   public static extern void vrPlugin_SetModule(HandleRef jarg1, IntPtr jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_IsButtonToggled__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrWand_IsButtonToggled__SWIG_0(HandleRef jarg1, uint jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_IsButtonToggled__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool vrWand_IsButtonToggled__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_GetButtonsNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrWand_GetButtonsNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_SetButton0")]
+  [DllImport("QuaviTra")]
   public static extern void vrWand_SetButton0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_GetButton0")]
+  [DllImport("QuaviTra")]
   public static extern uint vrWand_GetButton0(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_SetButton1")]
+  [DllImport("QuaviTra")]
   public static extern void vrWand_SetButton1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_GetButton1")]
+  [DllImport("QuaviTra")]
   public static extern uint vrWand_GetButton1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_SetButton2")]
+  [DllImport("QuaviTra")]
   public static extern void vrWand_SetButton2(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_GetButton2")]
+  [DllImport("QuaviTra")]
   public static extern uint vrWand_GetButton2(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_SetButton3")]
+  [DllImport("QuaviTra")]
   public static extern void vrWand_SetButton3(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrPlugin_GetModule")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrPlugin_GetModule(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_GetButton3")]
+  [DllImport("QuaviTra")]
   public static extern uint vrWand_GetButton3(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_SetButton4")]
+  [DllImport("QuaviTra")]
   public static extern void vrWand_SetButton4(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_GetButton4")]
+  [DllImport("QuaviTra")]
   public static extern uint vrWand_GetButton4(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_SetButton5")]
+  [DllImport("QuaviTra")]
   public static extern void vrWand_SetButton5(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWand_GetButton5")]
+  [DllImport("QuaviTra")]
   public static extern uint vrWand_GetButton5(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrTimer")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrTimer(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrTimer")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrTimer();
 
-  [DllImport("QuaviTra", EntryPoint="vrTimer_seconds")]
+  [DllImport("QuaviTra")]
   public static extern double vrTimer_seconds(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrTimer_milliseconds")]
+  [DllImport("QuaviTra")]
   public static extern double vrTimer_milliseconds(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrTimer_microseconds")]
+  [DllImport("QuaviTra")]
   public static extern double vrTimer_microseconds(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrTimer_SplitMs")]
+  [DllImport("QuaviTra")]
   public static extern double vrTimer_SplitMs(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrTimer_Reset")]
+  [DllImport("QuaviTra")]
   public static extern void vrTimer_Reset(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKeyboard_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKeyboard_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrPlugin_GetCategory")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrPlugin_GetCategory(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrKeyboard")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrKeyboard(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrKeyboard")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrKeyboard(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKeyboard_IsKeyPressed")]
+  [DllImport("QuaviTra")]
   public static extern bool vrKeyboard_IsKeyPressed(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKeyboard_IsKeyToggled__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrKeyboard_IsKeyToggled__SWIG_0(HandleRef jarg1, uint jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrKeyboard_IsKeyToggled__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool vrKeyboard_IsKeyToggled__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKeyboard_GetKeysNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrKeyboard_GetKeysNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKeyboard_SetKeyState")]
+  [DllImport("QuaviTra")]
   public static extern void vrKeyboard_SetKeyState(HandleRef jarg1, uint jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrKeyboard_SetKeysNb")]
+  [DllImport("QuaviTra")]
   public static extern void vrKeyboard_SetKeysNb(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKeyboard_GetButtonsDevice")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKeyboard_GetButtonsDevice(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrPlugin_SetCategory")]
+  [DllImport("QuaviTra")]
   public static extern void vrPlugin_SetCategory(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_ClusterManager_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_ClusterManager_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_ClusterManager")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_ClusterManager(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_DeviceManager_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_DeviceManager_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_DeviceManager")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_DeviceManager(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_DisplayManager_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_DisplayManager_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_DisplayManager")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_DisplayManager(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_Script_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_Script_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_Script")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_Script(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_Display_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_Display_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_Display")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_Display(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_Node3D_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_Node3D_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_Node3D")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_Node3D(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_Viewport_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_Viewport_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_Viewport")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_Viewport(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_Array_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_Array_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_Array")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_Array(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_Camera_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_Camera_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_Camera")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_Camera(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_Image_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_Image_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_Image")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_Image(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_Screen_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_Screen_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_Screen")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_Screen(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_Mesh_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_Mesh_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_Mesh")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_Mesh(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_Warper_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_Warper_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_Warper")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_Warper(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_WarperMeshInterface_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_WarperMeshInterface_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_WarperMeshInterface")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_WarperMeshInterface(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_WarperMesh_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_WarperMesh_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_WarperMesh")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_WarperMesh(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_WarperMPCDI_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_WarperMPCDI_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_WarperMPCDI")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_WarperMPCDI(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_WarperVioso_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_WarperVioso_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_WarperVioso")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_WarperVioso(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_WarperScalableDisplay_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_WarperScalableDisplay_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_WarperScalableDisplay")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_WarperScalableDisplay(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_CameraStereo_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_CameraStereo_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_CameraStereo")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_CameraStereo(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_Driver_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_Driver_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_Driver")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_Driver(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_Device_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_Device_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_Device")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_Device(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_Axis_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_Axis_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_Axis")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_Axis(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_Buttons_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_Buttons_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_Buttons")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_Buttons(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_Mouse_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_Mouse_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_Mouse")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_Mouse(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_Keyboard_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_Keyboard_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_Keyboard")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_Keyboard(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_Wand_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_Wand_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_Wand")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_Wand(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_Tracker_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_Tracker_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_Tracker")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_Tracker(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_Joystick_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_Joystick_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_Joystick")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_Joystick(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_Filter_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_Filter_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_Filter")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_Filter(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_ClusterHost_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_ClusterHost_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_ClusterHost")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_ClusterHost(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_ClusterNode_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_ClusterNode_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_ClusterNode")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_ClusterNode(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_ClusterServer_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_ClusterServer_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_ClusterServer")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_ClusterServer(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_ClusterClient_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_ClusterClient_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_ClusterClient")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_ClusterClient(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="DegToRad")]
+  [DllImport("QuaviTra")]
   public static extern float DegToRad(float jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="RadToDeg")]
+  [DllImport("QuaviTra")]
   public static extern float RadToDeg(float jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Clampf")]
+  [DllImport("QuaviTra")]
   public static extern float Clampf(float jarg1, float jarg2, float jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="Clampd")]
+  [DllImport("QuaviTra")]
   public static extern double Clampd(double jarg1, double jarg2, double jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="Equivalent__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool Equivalent__SWIG_0(float jarg1, float jarg2, float jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="Equivalent__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool Equivalent__SWIG_1(float jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="Equivalentd__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool Equivalentd__SWIG_0(double jarg1, double jarg2, double jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="Equivalentd__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool Equivalentd__SWIG_1(double jarg1, double jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="Snap__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern float Snap__SWIG_0(float jarg1, float jarg2, float jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="Snap__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern float Snap__SWIG_1(float jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="Snapd__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern double Snapd__SWIG_0(double jarg1, double jarg2, double jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="Snapd__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern double Snapd__SWIG_1(double jarg1, double jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="Lerp__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern float Lerp__SWIG_0(float jarg1, float jarg2, float jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="Lerpd")]
+  [DllImport("QuaviTra")]
   public static extern double Lerpd(double jarg1, double jarg2, double jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="Lerp__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern float Lerp__SWIG_1(vrVec2 jarg1, vrVec2 jarg2, float jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="PiecewiseLerp")]
+  [DllImport("QuaviTra")]
   public static extern float PiecewiseLerp(vrVec2 jarg1, vrVec2 jarg2, float jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="GetPointPlaneProjection")]
+  [DllImport("QuaviTra")]
   public static extern vrVec3 GetPointPlaneProjection(vrVec3 jarg1, vrVec3 jarg2, vrVec3 jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="GetLinePlaneIntersection")]
+  [DllImport("QuaviTra")]
   public static extern vrVec3 GetLinePlaneIntersection(vrVec3 jarg1, vrVec3 jarg2, vrVec3 jarg3, vrVec3 jarg4);
 
-  [DllImport("QuaviTra", EntryPoint="ComputeNormal")]
+  [DllImport("QuaviTra")]
   public static extern vrVec3 ComputeNormal(vrVec3 jarg1, vrVec3 jarg2, vrVec3 jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="KEYBOARD_DEFAULT_BUTTONS_NB_get")]
+  [DllImport("QuaviTra")]
   public static extern uint KEYBOARD_DEFAULT_BUTTONS_NB_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_1_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_1_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_2_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_2_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_3_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_3_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_4_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_4_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_5_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_5_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_6_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_6_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_7_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_7_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_8_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_8_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_9_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_9_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_0_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_0_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_Q_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_Q_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_W_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_W_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_E_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_E_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_R_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_R_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_T_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_T_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_Y_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_Y_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_U_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_U_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_I_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_I_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_O_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_O_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_P_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_P_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_A_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_A_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_S_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_S_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_D_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_D_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_F_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_F_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_G_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_G_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_H_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_H_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_J_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_J_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_K_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_K_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_L_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_L_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_Z_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_Z_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_X_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_X_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_C_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_C_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_V_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_V_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_B_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_B_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_N_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_N_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_M_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_M_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_CANCEL_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_CANCEL_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_BACK_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_BACK_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_TAB_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_TAB_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_CLEAR_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_CLEAR_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_RETURN_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_RETURN_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_SHIFT_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_SHIFT_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_CONTROL_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_CONTROL_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_MENU_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_MENU_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_ALT_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_ALT_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_PAUSE_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_PAUSE_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_CAPITAL_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_CAPITAL_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_KANA_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_KANA_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_HANGEUL_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_HANGEUL_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_HANGUL_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_HANGUL_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_JUNJA_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_JUNJA_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_FINAL_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_FINAL_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_HANJA_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_HANJA_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_KANJI_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_KANJI_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_ESCAPE_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_ESCAPE_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_CONVERT_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_CONVERT_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_NONCONVERT_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_NONCONVERT_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_ACCEPT_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_ACCEPT_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_MODECHANGE_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_MODECHANGE_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_SPACE_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_SPACE_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_PRIOR_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_PRIOR_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_NEXT_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_NEXT_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_END_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_END_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_HOME_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_HOME_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_LEFT_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_LEFT_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_UP_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_UP_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_RIGHT_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_RIGHT_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_DOWN_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_DOWN_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_SELECT_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_SELECT_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_PRINT_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_PRINT_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_EXECUTE_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_EXECUTE_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_SNAPSHOT_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_SNAPSHOT_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_INSERT_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_INSERT_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_DELETE_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_DELETE_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_HELP_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_HELP_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_LWIN_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_LWIN_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_RWIN_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_RWIN_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_APPS_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_APPS_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_SLEEP_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_SLEEP_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_NUMPAD0_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_NUMPAD0_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_NUMPAD1_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_NUMPAD1_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_NUMPAD2_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_NUMPAD2_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_NUMPAD3_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_NUMPAD3_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_NUMPAD4_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_NUMPAD4_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_NUMPAD5_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_NUMPAD5_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_NUMPAD6_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_NUMPAD6_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_NUMPAD7_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_NUMPAD7_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_NUMPAD8_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_NUMPAD8_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_NUMPAD9_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_NUMPAD9_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_MULTIPLY_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_MULTIPLY_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_ADD_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_ADD_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_SEPARATOR_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_SEPARATOR_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_SUBTRACT_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_SUBTRACT_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_DECIMAL_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_DECIMAL_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_DIVIDE_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_DIVIDE_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_F1_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_F1_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_F2_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_F2_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_F3_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_F3_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_F4_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_F4_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_F5_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_F5_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_F6_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_F6_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_F7_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_F7_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_F8_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_F8_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_F9_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_F9_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_F10_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_F10_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_F11_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_F11_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_F12_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_F12_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_F13_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_F13_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_F14_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_F14_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_F15_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_F15_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_F16_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_F16_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_F17_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_F17_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_F18_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_F18_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_F19_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_F19_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_F20_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_F20_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_F21_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_F21_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_F22_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_F22_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_F23_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_F23_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_F24_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_F24_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_NAVIGATION_VIEW_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_NAVIGATION_VIEW_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_NAVIGATION_MENU_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_NAVIGATION_MENU_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_NAVIGATION_UP_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_NAVIGATION_UP_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_NAVIGATION_DOWN_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_NAVIGATION_DOWN_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_NAVIGATION_LEFT_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_NAVIGATION_LEFT_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_NAVIGATION_RIGHT_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_NAVIGATION_RIGHT_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_NAVIGATION_ACCEPT_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_NAVIGATION_ACCEPT_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_NAVIGATION_CANCEL_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_NAVIGATION_CANCEL_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_NUMLOCK_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_NUMLOCK_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_SCROLL_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_SCROLL_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_OEM_NEC_EQUAL_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_OEM_NEC_EQUAL_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_OEM_FJ_JISHO_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_OEM_FJ_JISHO_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_OEM_FJ_MASSHOU_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_OEM_FJ_MASSHOU_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_OEM_FJ_TOUROKU_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_OEM_FJ_TOUROKU_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_OEM_FJ_LOYA_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_OEM_FJ_LOYA_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_OEM_FJ_ROYA_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_OEM_FJ_ROYA_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_LSHIFT_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_LSHIFT_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_RSHIFT_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_RSHIFT_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_LCONTROL_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_LCONTROL_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_RCONTROL_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_RCONTROL_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_LMENU_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_LMENU_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_ALTLEFT_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_ALTLEFT_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_RMENU_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_RMENU_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_ALTRIGHT_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_ALTRIGHT_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_BROWSER_BACK_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_BROWSER_BACK_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_BROWSER_FORWARD_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_BROWSER_FORWARD_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_BROWSER_REFRESH_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_BROWSER_REFRESH_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_BROWSER_STOP_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_BROWSER_STOP_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_BROWSER_SEARCH_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_BROWSER_SEARCH_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_BROWSER_FAVORITES_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_BROWSER_FAVORITES_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_BROWSER_HOME_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_BROWSER_HOME_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_VOLUME_MUTE_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_VOLUME_MUTE_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_VOLUME_DOWN_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_VOLUME_DOWN_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_VOLUME_UP_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_VOLUME_UP_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_MEDIA_NEXT_TRACK_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_MEDIA_NEXT_TRACK_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_MEDIA_PREV_TRACK_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_MEDIA_PREV_TRACK_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_MEDIA_STOP_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_MEDIA_STOP_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_MEDIA_PLAY_PAUSE_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_MEDIA_PLAY_PAUSE_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_LAUNCH_MAIL_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_LAUNCH_MAIL_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_LAUNCH_MEDIA_SELECT_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_LAUNCH_MEDIA_SELECT_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_LAUNCH_APP1_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_LAUNCH_APP1_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_LAUNCH_APP2_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_LAUNCH_APP2_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_OEM_1_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_OEM_1_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_OEM_PLUS_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_OEM_PLUS_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_OEM_COMMA_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_OEM_COMMA_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_OEM_MINUS_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_OEM_MINUS_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_OEM_PERIOD_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_OEM_PERIOD_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_OEM_2_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_OEM_2_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRK_OEM_3_get")]
+  [DllImport("QuaviTra")]
   public static extern uint VRK_OEM_3_get();
 
-  [DllImport("QuaviTra", EntryPoint="INDEX_NOT_FOUND_get")]
+  [DllImport("QuaviTra")]
   public static extern uint INDEX_NOT_FOUND_get();
 
-  [DllImport("QuaviTra", EntryPoint="VRInitialize")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr VRInitialize();
 
-  [DllImport("QuaviTra", EntryPoint="VRInitializeWithCfg")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr VRInitializeWithCfg(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="VRInitializeWithCmdLine")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr VRInitializeWithCmdLine(int jarg1, string[] jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="VRDestroyInternal")]
+  [DllImport("QuaviTra")]
   public static extern void VRDestroyInternal();
 
-  [DllImport("QuaviTra", EntryPoint="Log__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void Log__SWIG_0(int jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="Log__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void Log__SWIG_1(int jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="BoolFromString")]
+  [DllImport("QuaviTra")]
   public static extern bool BoolFromString(string jarg1, out bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="FloatFromString")]
+  [DllImport("QuaviTra")]
   public static extern bool FloatFromString(string jarg1, out float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="DoubleFromString")]
+  [DllImport("QuaviTra")]
   public static extern bool DoubleFromString(string jarg1, out double jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="UInt32FromString")]
+  [DllImport("QuaviTra")]
   public static extern bool UInt32FromString(string jarg1, out uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="Int32FromString")]
+  [DllImport("QuaviTra")]
   public static extern bool Int32FromString(string jarg1, out int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="UInt64FromString")]
+  [DllImport("QuaviTra")]
   public static extern bool UInt64FromString(string jarg1, out ulong jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="Int64FromString")]
+  [DllImport("QuaviTra")]
   public static extern bool Int64FromString(string jarg1, out long jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="Vec2FromString")]
+  [DllImport("QuaviTra")]
   public static extern bool Vec2FromString(string jarg1, out vrVec2 jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="Vec3FromString")]
+  [DllImport("QuaviTra")]
   public static extern bool Vec3FromString(string jarg1, out vrVec3 jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="Vec4FromString")]
+  [DllImport("QuaviTra")]
   public static extern bool Vec4FromString(string jarg1, out vrVec4 jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="QuatFromString")]
+  [DllImport("QuaviTra")]
   public static extern bool QuatFromString(string jarg1, out vrQuat jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="MatrixFromString")]
+  [DllImport("QuaviTra")]
   public static extern bool MatrixFromString(string jarg1, out vrMatrix jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="BoolToString")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr BoolToString(bool jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Int32ToString")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Int32ToString(int jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="UInt32ToString")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr UInt32ToString(uint jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Int64ToString")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Int64ToString(long jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="UInt64ToString")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr UInt64ToString(ulong jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="FloatToString")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr FloatToString(float jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="DoubleToString")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr DoubleToString(double jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Vec2ToString")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Vec2ToString(vrVec2 jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Vec3ToString")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Vec3ToString(vrVec3 jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Vec4ToString")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Vec4ToString(vrVec4 jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="QuatToString")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr QuatToString(vrQuat jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="MatrixToString")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr MatrixToString(vrMatrix jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="CSAxisToString")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr CSAxisToString(int jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="TestFileExistence")]
+  [DllImport("QuaviTra")]
   public static extern bool TestFileExistence(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="CreateFolder")]
+  [DllImport("QuaviTra")]
   public static extern bool CreateFolder(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="GetDateString")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr GetDateString();
 
-  [DllImport("QuaviTra", EntryPoint="GetTimeString")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr GetTimeString();
 
-  [DllImport("QuaviTra", EntryPoint="GetLastErrorString")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr GetLastErrorString(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="LocalStart")]
+  [DllImport("QuaviTra")]
   public static extern void LocalStart(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="LocalKillAll")]
+  [DllImport("QuaviTra")]
   public static extern void LocalKillAll();
 
-  [DllImport("QuaviTra", EntryPoint="GetDXGIAdapterIndex")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr GetDXGIAdapterIndex(int jarg1, int jarg2, int jarg3, int jarg4);
 
-  [DllImport("QuaviTra", EntryPoint="EPSILON_get")]
+  [DllImport("QuaviTra")]
   public static extern float EPSILON_get();
 
-  [DllImport("QuaviTra", EntryPoint="EPSILOND_get")]
+  [DllImport("QuaviTra")]
   public static extern double EPSILOND_get();
 
-  [DllImport("QuaviTra", EntryPoint="EPSILON_PERCENTAGE_get")]
+  [DllImport("QuaviTra")]
   public static extern float EPSILON_PERCENTAGE_get();
 
-  [DllImport("QuaviTra", EntryPoint="EPSILON_PERCENTAGED_get")]
+  [DllImport("QuaviTra")]
   public static extern double EPSILON_PERCENTAGED_get();
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_Object_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_Object_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Upcast_Kernel_To_Object")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Upcast_Kernel_To_Object(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="Downcast_Object_To_Kernel")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr Downcast_Object_To_Kernel(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_AddChild__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_AddChild__SWIG_1(HandleRef jarg1, HandleRef jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_RemoveChild")]
+  [DllImport("QuaviTra")]
   public static extern bool vrNode3D_RemoveChild(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_RemoveAllChildren")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_RemoveAllChildren(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetChild__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrNode3D_GetChild__SWIG_0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetChild__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrNode3D_GetChild__SWIG_1(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetChildByName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrNode3D_GetChildByName(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrNode3D_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetChildrenNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrNode3D_GetChildrenNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_IsChildOf")]
+  [DllImport("QuaviTra")]
   public static extern bool vrNode3D_IsChildOf(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetTracker")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetTracker(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetTracker")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrNode3D_GetTracker(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetUseTrackerX")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetUseTrackerX(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetUseTrackerY")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetUseTrackerY(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetUseTrackerZ")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetUseTrackerZ(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetUseTrackerYaw")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetUseTrackerYaw(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetUseTrackerPitch")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetUseTrackerPitch(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetUseTrackerRoll")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetUseTrackerRoll(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetUseTrackerX")]
+  [DllImport("QuaviTra")]
   public static extern bool vrNode3D_GetUseTrackerX(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetUseTrackerY")]
+  [DllImport("QuaviTra")]
   public static extern bool vrNode3D_GetUseTrackerY(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetUseTrackerZ")]
+  [DllImport("QuaviTra")]
   public static extern bool vrNode3D_GetUseTrackerZ(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetUseTrackerYaw")]
+  [DllImport("QuaviTra")]
   public static extern bool vrNode3D_GetUseTrackerYaw(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetUseTrackerPitch")]
+  [DllImport("QuaviTra")]
   public static extern bool vrNode3D_GetUseTrackerPitch(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetUseTrackerRoll")]
+  [DllImport("QuaviTra")]
   public static extern bool vrNode3D_GetUseTrackerRoll(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_TranslateLocal")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_TranslateLocal(HandleRef jarg1, vrVec3 jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_RotateLocal")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_RotateLocal(HandleRef jarg1, vrQuat jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetMatrixLocal")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetMatrixLocal(HandleRef jarg1, vrMatrix jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetMatrixLocal")]
+  [DllImport("QuaviTra")]
   public static extern vrMatrix vrNode3D_GetMatrixLocal(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetPositionLocal")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetPositionLocal(HandleRef jarg1, vrVec3 jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetPositionLocal")]
+  [DllImport("QuaviTra")]
   public static extern vrVec3 vrNode3D_GetPositionLocal(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetXLocal")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetXLocal(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetYLocal")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetYLocal(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetZLocal")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetZLocal(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetXLocal")]
+  [DllImport("QuaviTra")]
   public static extern float vrNode3D_GetXLocal(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetYLocal")]
+  [DllImport("QuaviTra")]
   public static extern float vrNode3D_GetYLocal(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetZLocal")]
+  [DllImport("QuaviTra")]
   public static extern float vrNode3D_GetZLocal(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetOrientationLocal")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetOrientationLocal(HandleRef jarg1, vrQuat jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetOrientationLocal")]
+  [DllImport("QuaviTra")]
   public static extern vrQuat vrNode3D_GetOrientationLocal(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetYawLocal")]
+  [DllImport("QuaviTra")]
   public static extern float vrNode3D_GetYawLocal(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetYawLocal")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetYawLocal(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetPitchLocal")]
+  [DllImport("QuaviTra")]
   public static extern float vrNode3D_GetPitchLocal(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetPitchLocal")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetPitchLocal(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetRollLocal")]
+  [DllImport("QuaviTra")]
   public static extern float vrNode3D_GetRollLocal(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetRollLocal")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetRollLocal(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetScaleLocal")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetScaleLocal(HandleRef jarg1, vrVec3 jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetScaleLocal")]
+  [DllImport("QuaviTra")]
   public static extern vrVec3 vrNode3D_GetScaleLocal(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetMatrixOffset")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetMatrixOffset(HandleRef jarg1, vrMatrix jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetMatrixOffset")]
+  [DllImport("QuaviTra")]
   public static extern vrMatrix vrNode3D_GetMatrixOffset(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetMatrixRelative")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetMatrixRelative(HandleRef jarg1, vrMatrix jarg2, HandleRef jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetMatrixRelative")]
+  [DllImport("QuaviTra")]
   public static extern vrMatrix vrNode3D_GetMatrixRelative(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetPositionRelative")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetPositionRelative(HandleRef jarg1, vrVec3 jarg2, HandleRef jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrNode3D")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrNode3D(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetPositionRelative")]
+  [DllImport("QuaviTra")]
   public static extern vrVec3 vrNode3D_GetPositionRelative(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetOrientationRelative")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetOrientationRelative(HandleRef jarg1, vrQuat jarg2, HandleRef jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetOrientationRelative")]
+  [DllImport("QuaviTra")]
   public static extern vrQuat vrNode3D_GetOrientationRelative(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_TranslateRelative")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_TranslateRelative(HandleRef jarg1, vrVec3 jarg2, HandleRef jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_RotateRelative__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_RotateRelative__SWIG_0(HandleRef jarg1, vrQuat jarg2, HandleRef jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_RotateRelative__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_RotateRelative__SWIG_1(HandleRef jarg1, vrQuat jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_RotateRelative__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_RotateRelative__SWIG_2(HandleRef jarg1, vrQuat jarg2, vrMatrix jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_TranslateWorld")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_TranslateWorld(HandleRef jarg1, vrVec3 jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_RotateWorld")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_RotateWorld(HandleRef jarg1, vrQuat jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetMatrixWorld")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetMatrixWorld(HandleRef jarg1, vrMatrix jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetMatrixWorld")]
+  [DllImport("QuaviTra")]
   public static extern vrMatrix vrNode3D_GetMatrixWorld(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetPositionWorld")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetPositionWorld(HandleRef jarg1, vrVec3 jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetPositionWorld")]
+  [DllImport("QuaviTra")]
   public static extern vrVec3 vrNode3D_GetPositionWorld(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetOrientationWorld")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetOrientationWorld(HandleRef jarg1, vrQuat jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetOrientationWorld")]
+  [DllImport("QuaviTra")]
   public static extern vrQuat vrNode3D_GetOrientationWorld(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetXWorld")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetXWorld(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetYWorld")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetYWorld(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetZWorld")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetZWorld(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetXWorld")]
+  [DllImport("QuaviTra")]
   public static extern float vrNode3D_GetXWorld(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetYWorld")]
+  [DllImport("QuaviTra")]
   public static extern float vrNode3D_GetYWorld(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetZWorld")]
+  [DllImport("QuaviTra")]
   public static extern float vrNode3D_GetZWorld(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetYawWorld")]
+  [DllImport("QuaviTra")]
   public static extern float vrNode3D_GetYawWorld(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetYawWorld")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetYawWorld(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetPitchWorld")]
+  [DllImport("QuaviTra")]
   public static extern float vrNode3D_GetPitchWorld(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetPitchWorld")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetPitchWorld(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetRollWorld")]
+  [DllImport("QuaviTra")]
   public static extern float vrNode3D_GetRollWorld(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetRollWorld")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetRollWorld(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetNeutralPosition")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetNeutralPosition(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetNeutralOrientation")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetNeutralOrientation(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetNeutralTransformation")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetNeutralTransformation(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_CalibrateParent")]
+  [DllImport("QuaviTra")]
   public static extern bool vrNode3D_CalibrateParent(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_IsFiltered")]
+  [DllImport("QuaviTra")]
   public static extern bool vrNode3D_IsFiltered(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetFiltered__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetFiltered__SWIG_0(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetFiltered__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetFiltered__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetFilter")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetFilter(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetFilter")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrNode3D_GetFilter(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrNode3D__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrNode3D__SWIG_0(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrNode3D__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrNode3D__SWIG_1(string jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_Dump__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrNode3D_Dump__SWIG_0(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrArray_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrArray")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrArray(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrArray")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrArray(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_GetScreenWidth")]
+  [DllImport("QuaviTra")]
   public static extern float vrArray_GetScreenWidth(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_SetScreenWidth")]
+  [DllImport("QuaviTra")]
   public static extern void vrArray_SetScreenWidth(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_GetScreenHeight")]
+  [DllImport("QuaviTra")]
   public static extern float vrArray_GetScreenHeight(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_SetScreenHeight")]
+  [DllImport("QuaviTra")]
   public static extern void vrArray_SetScreenHeight(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_GetHorizontalScreensNb")]
+  [DllImport("QuaviTra")]
   public static extern int vrArray_GetHorizontalScreensNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_Dump__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrNode3D_Dump__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_SetHorizontalScreensNb")]
+  [DllImport("QuaviTra")]
   public static extern void vrArray_SetHorizontalScreensNb(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_GetVerticalScreensNb")]
+  [DllImport("QuaviTra")]
   public static extern int vrArray_GetVerticalScreensNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_SetVerticalScreensNb")]
+  [DllImport("QuaviTra")]
   public static extern void vrArray_SetVerticalScreensNb(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_GetHorizontalOverlap")]
+  [DllImport("QuaviTra")]
   public static extern float vrArray_GetHorizontalOverlap(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_SetHorizontalOverlap")]
+  [DllImport("QuaviTra")]
   public static extern void vrArray_SetHorizontalOverlap(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_GetVerticalOverlap")]
+  [DllImport("QuaviTra")]
   public static extern float vrArray_GetVerticalOverlap(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_SetVerticalOverlap")]
+  [DllImport("QuaviTra")]
   public static extern void vrArray_SetVerticalOverlap(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_GetTotalWidth")]
+  [DllImport("QuaviTra")]
   public static extern float vrArray_GetTotalWidth(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_SetTotalWidth")]
+  [DllImport("QuaviTra")]
   public static extern void vrArray_SetTotalWidth(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_GetTotalHeight")]
+  [DllImport("QuaviTra")]
   public static extern float vrArray_GetTotalHeight(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_SetTotalHeight")]
+  [DllImport("QuaviTra")]
   public static extern void vrArray_SetTotalHeight(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_GetHorizontalBlending")]
+  [DllImport("QuaviTra")]
   public static extern bool vrArray_GetHorizontalBlending(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_SetHorizontalBlending")]
+  [DllImport("QuaviTra")]
   public static extern void vrArray_SetHorizontalBlending(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_GetVerticalBlending")]
+  [DllImport("QuaviTra")]
   public static extern bool vrArray_GetVerticalBlending(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_SetVerticalBlending")]
+  [DllImport("QuaviTra")]
   public static extern void vrArray_SetVerticalBlending(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_GetStartHorizontalAngle")]
+  [DllImport("QuaviTra")]
   public static extern float vrArray_GetStartHorizontalAngle(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetParent__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetParent__SWIG_0(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_SetStartHorizontalAngle")]
+  [DllImport("QuaviTra")]
   public static extern void vrArray_SetStartHorizontalAngle(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_GetStartVerticalAngle")]
+  [DllImport("QuaviTra")]
   public static extern float vrArray_GetStartVerticalAngle(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_SetStartVerticalAngle")]
+  [DllImport("QuaviTra")]
   public static extern void vrArray_SetStartVerticalAngle(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_GetRadius")]
+  [DllImport("QuaviTra")]
   public static extern float vrArray_GetRadius(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_SetRadius")]
+  [DllImport("QuaviTra")]
   public static extern void vrArray_SetRadius(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_GetHorizontalScreensAngle")]
+  [DllImport("QuaviTra")]
   public static extern float vrArray_GetHorizontalScreensAngle(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_SetHorizontalScreensAngle")]
+  [DllImport("QuaviTra")]
   public static extern void vrArray_SetHorizontalScreensAngle(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrArray_ContainsScreen")]
+  [DllImport("QuaviTra")]
   public static extern bool vrArray_ContainsScreen(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_SetParent__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_SetParent__SWIG_1(HandleRef jarg1, HandleRef jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_GetParent")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrNode3D_GetParent(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrNode3D_AddChild__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrNode3D_AddChild__SWIG_0(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrAxis")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrAxis(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrAxis_GetValue")]
+  [DllImport("QuaviTra")]
   public static extern float vrAxis_GetValue(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrAxisEvent_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrAxisEvent_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrAxis_HasMoved")]
+  [DllImport("QuaviTra")]
   public static extern bool vrAxis_HasMoved(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrAxis_GetAxisNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrAxis_GetAxisNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrAxis_GetAxisName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrAxis_GetAxisName(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrAxis_SetValue")]
+  [DllImport("QuaviTra")]
   public static extern void vrAxis_SetValue(HandleRef jarg1, uint jarg2, float jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrAxis_SetAxisNb")]
+  [DllImport("QuaviTra")]
   public static extern void vrAxis_SetAxisNb(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrAxis_SetAxisName")]
+  [DllImport("QuaviTra")]
   public static extern void vrAxis_SetAxisName(HandleRef jarg1, uint jarg2, string jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrButtonEvent_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrButtonEvent_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrButtonEvent")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrButtonEvent(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrButtonEvent_Cast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrButtonEvent_Cast(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrButtonEvent")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrButtonEvent();
 
-  [DllImport("QuaviTra", EntryPoint="vrButtonEvent_index_set")]
+  [DllImport("QuaviTra")]
   public static extern void vrButtonEvent_index_set(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrButtonEvent_index_get")]
+  [DllImport("QuaviTra")]
   public static extern uint vrButtonEvent_index_get(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrButtonEvent_state_set")]
+  [DllImport("QuaviTra")]
   public static extern void vrButtonEvent_state_set(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrButtonEvent_state_get")]
+  [DllImport("QuaviTra")]
   public static extern int vrButtonEvent_state_get(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrButtons_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrButtons_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrButtons")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrButtons(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrButtons")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrButtons(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrButtons_IsPressed")]
+  [DllImport("QuaviTra")]
   public static extern bool vrButtons_IsPressed(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrButtons_IsToggled__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrButtons_IsToggled__SWIG_0(HandleRef jarg1, uint jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrButtons_IsToggled__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool vrButtons_IsToggled__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrButtons_GetButtonsNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrButtons_GetButtonsNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrButtons_GetButtonName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrButtons_GetButtonName(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrButtons_SetButtonsNb")]
+  [DllImport("QuaviTra")]
   public static extern void vrButtons_SetButtonsNb(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrButtons_SetButtonName")]
+  [DllImport("QuaviTra")]
   public static extern void vrButtons_SetButtonName(HandleRef jarg1, uint jarg2, string jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrButtons_SetPressedState")]
+  [DllImport("QuaviTra")]
   public static extern void vrButtons_SetPressedState(HandleRef jarg1, uint jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrButtons__IsToggledPressed")]
+  [DllImport("QuaviTra")]
   public static extern bool vrButtons__IsToggledPressed(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrButtons__SetToggledPressed")]
+  [DllImport("QuaviTra")]
   public static extern void vrButtons__SetToggledPressed(HandleRef jarg1, uint jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrButtons__IsToggledReleased")]
+  [DllImport("QuaviTra")]
   public static extern bool vrButtons__IsToggledReleased(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrButtons__SetToggledReleased")]
+  [DllImport("QuaviTra")]
   public static extern void vrButtons__SetToggledReleased(HandleRef jarg1, uint jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrAxisEvent")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrAxisEvent(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrJoystick_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrJoystick_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrJoystick")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrJoystick(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrJoystick")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrJoystick(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrJoystick_GetAxisValue")]
+  [DllImport("QuaviTra")]
   public static extern float vrJoystick_GetAxisValue(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrJoystick_IsButtonPressed")]
+  [DllImport("QuaviTra")]
   public static extern bool vrJoystick_IsButtonPressed(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrJoystick_HasAxisMoved")]
+  [DllImport("QuaviTra")]
   public static extern bool vrJoystick_HasAxisMoved(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrJoystick_IsButtonToggled__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrJoystick_IsButtonToggled__SWIG_0(HandleRef jarg1, uint jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrJoystick_IsButtonToggled__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool vrJoystick_IsButtonToggled__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrJoystick_GetAxisNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrJoystick_GetAxisNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrJoystick_GetButtonsNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrJoystick_GetButtonsNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrJoystick_SetAxisValue")]
+  [DllImport("QuaviTra")]
   public static extern void vrJoystick_SetAxisValue(HandleRef jarg1, uint jarg2, float jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrJoystick_SetButtonState")]
+  [DllImport("QuaviTra")]
   public static extern void vrJoystick_SetButtonState(HandleRef jarg1, uint jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrJoystick_SetAxisNb")]
+  [DllImport("QuaviTra")]
   public static extern void vrJoystick_SetAxisNb(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrJoystick_SetButtonsNb")]
+  [DllImport("QuaviTra")]
   public static extern void vrJoystick_SetButtonsNb(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrJoystick_GetAxisDevice")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrJoystick_GetAxisDevice(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrJoystick_GetButtonsDevice")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrJoystick_GetButtonsDevice(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrFilter_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrFilter_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrFilter")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrFilter(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrFilter__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrFilter__SWIG_0(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrFilter__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrFilter__SWIG_1(string jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrFilter_Filter")]
+  [DllImport("QuaviTra")]
   public static extern vrMatrix vrFilter_Filter(HandleRef jarg1, vrMatrix jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrAxisEvent_Cast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrAxisEvent_Cast(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrAxisEvent")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrAxisEvent();
 
-  [DllImport("QuaviTra", EntryPoint="vrAxisEvent_index_set")]
+  [DllImport("QuaviTra")]
   public static extern void vrAxisEvent_index_set(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrAxisEvent_index_get")]
+  [DllImport("QuaviTra")]
   public static extern uint vrAxisEvent_index_get(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrAxisEvent_value_set")]
+  [DllImport("QuaviTra")]
   public static extern void vrAxisEvent_value_set(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrAxisEvent_value_get")]
+  [DllImport("QuaviTra")]
   public static extern float vrAxisEvent_value_get(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrAxis_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrAxis_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrAxis")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrAxis(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_SetProjectionMatrix")]
+  [DllImport("QuaviTra")]
   public static extern void vrCamera_SetProjectionMatrix(HandleRef jarg1, vrMatrix jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_ComputeProjectionMatrix")]
+  [DllImport("QuaviTra")]
   public static extern void vrCamera_ComputeProjectionMatrix(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_ComputeProjectionMatrixFromScreen")]
+  [DllImport("QuaviTra")]
   public static extern void vrCamera_ComputeProjectionMatrixFromScreen(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_SetUseViewportAspectRatio")]
+  [DllImport("QuaviTra")]
   public static extern void vrCamera_SetUseViewportAspectRatio(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_GetUseViewportAspectRatio")]
+  [DllImport("QuaviTra")]
   public static extern bool vrCamera_GetUseViewportAspectRatio(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_SetAspectRatio")]
+  [DllImport("QuaviTra")]
   public static extern void vrCamera_SetAspectRatio(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_GetAspectRatio")]
+  [DllImport("QuaviTra")]
   public static extern float vrCamera_GetAspectRatio(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_GetNear")]
+  [DllImport("QuaviTra")]
   public static extern float vrCamera_GetNear(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_GetFar")]
+  [DllImport("QuaviTra")]
   public static extern float vrCamera_GetFar(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_GetFrustumNear")]
+  [DllImport("QuaviTra")]
   public static extern float vrCamera_GetFrustumNear(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_GetFrustumFar")]
+  [DllImport("QuaviTra")]
   public static extern float vrCamera_GetFrustumFar(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_SetFrustumNear")]
+  [DllImport("QuaviTra")]
   public static extern void vrCamera_SetFrustumNear(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_SetFrustumFar")]
+  [DllImport("QuaviTra")]
   public static extern void vrCamera_SetFrustumFar(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_GetFrustumLeft")]
+  [DllImport("QuaviTra")]
   public static extern float vrCamera_GetFrustumLeft(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_GetFrustumRight")]
+  [DllImport("QuaviTra")]
   public static extern float vrCamera_GetFrustumRight(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_GetFrustumTop")]
+  [DllImport("QuaviTra")]
   public static extern float vrCamera_GetFrustumTop(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrCamera_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_GetFrustumBottom")]
+  [DllImport("QuaviTra")]
   public static extern float vrCamera_GetFrustumBottom(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_SetFrustum")]
+  [DllImport("QuaviTra")]
   public static extern void vrCamera_SetFrustum(HandleRef jarg1, float jarg2, float jarg3, float jarg4, float jarg5, float jarg6, float jarg7);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_SetPerspectiveCamera")]
+  [DllImport("QuaviTra")]
   public static extern void vrCamera_SetPerspectiveCamera(HandleRef jarg1, float jarg2, float jarg3, float jarg4);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_SetVerticalFov")]
+  [DllImport("QuaviTra")]
   public static extern void vrCamera_SetVerticalFov(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_GetVerticalFov")]
+  [DllImport("QuaviTra")]
   public static extern float vrCamera_GetVerticalFov(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_SetScreenDistance")]
+  [DllImport("QuaviTra")]
   public static extern void vrCamera_SetScreenDistance(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_GetScreenDistance")]
+  [DllImport("QuaviTra")]
   public static extern float vrCamera_GetScreenDistance(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_SetFrustumOffset")]
+  [DllImport("QuaviTra")]
   public static extern void vrCamera_SetFrustumOffset(HandleRef jarg1, vrVec2 jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_GetFrustumOffset")]
+  [DllImport("QuaviTra")]
   public static extern vrVec2 vrCamera_GetFrustumOffset(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_SetScreen")]
+  [DllImport("QuaviTra")]
   public static extern void vrCamera_SetScreen(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_GetScreen")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrCamera_GetScreen(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_SetWarper")]
+  [DllImport("QuaviTra")]
   public static extern void vrCamera_SetWarper(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_GetWarper")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrCamera_GetWarper(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_SetRenderToTexture")]
+  [DllImport("QuaviTra")]
   public static extern void vrCamera_SetRenderToTexture(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_GetRenderToTexture")]
+  [DllImport("QuaviTra")]
   public static extern bool vrCamera_GetRenderToTexture(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_GetRenderTextureWidth")]
+  [DllImport("QuaviTra")]
   public static extern uint vrCamera_GetRenderTextureWidth(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_SetRenderTextureWidth")]
+  [DllImport("QuaviTra")]
   public static extern void vrCamera_SetRenderTextureWidth(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_GetRenderTextureHeight")]
+  [DllImport("QuaviTra")]
   public static extern uint vrCamera_GetRenderTextureHeight(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_SetRenderTextureHeight")]
+  [DllImport("QuaviTra")]
   public static extern void vrCamera_SetRenderTextureHeight(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_SetRenderTextureGPUIndex")]
+  [DllImport("QuaviTra")]
   public static extern void vrCamera_SetRenderTextureGPUIndex(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_GetRenderTextureGPUIndex")]
+  [DllImport("QuaviTra")]
   public static extern int vrCamera_GetRenderTextureGPUIndex(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_SetClusterNode")]
+  [DllImport("QuaviTra")]
   public static extern void vrCamera_SetClusterNode(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_GetClusterNode")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrCamera_GetClusterNode(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_GetViewport")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrCamera_GetViewport(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera__SetIsSubCamera")]
+  [DllImport("QuaviTra")]
   public static extern void vrCamera__SetIsSubCamera(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera__IsSubCamera")]
+  [DllImport("QuaviTra")]
   public static extern bool vrCamera__IsSubCamera(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrCamera")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrCamera(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrCamera__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrCamera__SWIG_0(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrCamera__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrCamera__SWIG_1(string jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_Update")]
+  [DllImport("QuaviTra")]
   public static extern void vrCamera_Update(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_SetMainCamera")]
+  [DllImport("QuaviTra")]
   public static extern void vrCamera_SetMainCamera(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_IsMainCamera")]
+  [DllImport("QuaviTra")]
   public static extern bool vrCamera_IsMainCamera(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_SetICVFX")]
+  [DllImport("QuaviTra")]
   public static extern void vrCamera_SetICVFX(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_IsICVFX")]
+  [DllImport("QuaviTra")]
   public static extern bool vrCamera_IsICVFX(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCamera_GetProjectionMatrix")]
+  [DllImport("QuaviTra")]
   public static extern vrMatrix vrCamera_GetProjectionMatrix(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCameraStereo_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrCameraStereo_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrCameraStereo")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrCameraStereo(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrCameraStereo")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrCameraStereo(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCameraStereo_GetCameraLeft")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrCameraStereo_GetCameraLeft(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCameraStereo_GetCameraRight")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrCameraStereo_GetCameraRight(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCameraStereo_SetInterEyeDistance")]
+  [DllImport("QuaviTra")]
   public static extern void vrCameraStereo_SetInterEyeDistance(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCameraStereo_GetInterEyeDistance")]
+  [DllImport("QuaviTra")]
   public static extern float vrCameraStereo_GetInterEyeDistance(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCameraStereo_GetLinkConvergence")]
+  [DllImport("QuaviTra")]
   public static extern bool vrCameraStereo_GetLinkConvergence(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCameraStereo_SetLinkConvergence")]
+  [DllImport("QuaviTra")]
   public static extern void vrCameraStereo_SetLinkConvergence(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCameraStereo_EnableLinkConvergenceProperty")]
+  [DllImport("QuaviTra")]
   public static extern void vrCameraStereo_EnableLinkConvergenceProperty(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterClient_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterClient_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrClusterClient")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrClusterClient(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterClient_Stop")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterClient_Stop(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterClient_IsConnected")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterClient_IsConnected(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrClusterDiscovery")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrClusterDiscovery(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrClusterDiscovery")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrClusterDiscovery();
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterDiscovery_Start")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterDiscovery_Start(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterDiscovery_IsComplete")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterDiscovery_IsComplete(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterDiscovery_Complete")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterDiscovery_Complete(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterDiscovery_RefreshRemoteDisplays")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterDiscovery_RefreshRemoteDisplays(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterDiscovery_CreateConfiguration")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterDiscovery_CreateConfiguration(HandleRef jarg1, string jarg2, bool jarg3, bool jarg4);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterDiscovery_GetClusterHostsNb")]
+  [DllImport("QuaviTra")]
   public static extern int vrClusterDiscovery_GetClusterHostsNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterDiscovery_GetClusterHostName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterDiscovery_GetClusterHostName(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterDiscovery_GetClusterHostAddress")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterDiscovery_GetClusterHostAddress(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterHost_GetNVDriverDisplaySyncInfo")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterHost_GetNVDriverDisplaySyncInfo(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterHost_SetNVDriverVersion")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterHost_SetNVDriverVersion(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterHost_SetNVDriverVSync")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterHost_SetNVDriverVSync(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterHost_SetNVDriverStereoEnable")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterHost_SetNVDriverStereoEnable(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterHost_SetNVDriverStereoDisplayMode")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterHost_SetNVDriverStereoDisplayMode(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterHost_SetNVDriverDisplaySyncInfo")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterHost_SetNVDriverDisplaySyncInfo(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterHost_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterHost_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrClusterHost")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrClusterHost(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterHost_SetAddress")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterHost_SetAddress(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterHost_GetAddress")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterHost_GetAddress(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterHost_SetHostname")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterHost_SetHostname(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterHost_GetHostname")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterHost_GetHostname(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterHost_SetIsLocal")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterHost_SetIsLocal(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterHost_GetIsLocal")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterHost_GetIsLocal(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterHost_GetNVDriverVersion")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterHost_GetNVDriverVersion(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterHost_GetNVDriverVSync")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterHost_GetNVDriverVSync(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterHost_GetNVDriverStereoEnable")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterHost_GetNVDriverStereoEnable(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterHost_GetNVDriverStereoDisplayMode")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterHost_GetNVDriverStereoDisplayMode(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetConfigurationDescription")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_GetConfigurationDescription(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_PrepareSynchronizedMessage")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_PrepareSynchronizedMessage(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_SendPreparedSynchronizedMessage")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_SendPreparedSynchronizedMessage(HandleRef jarg1, int jarg2, int jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_ReceiveSynchronizedMessage")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterManager_ReceiveSynchronizedMessage(HandleRef jarg1, out int jarg2, out int jarg3, out IntPtr jarg4, out int jarg5);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_PrepareAsyncClientMessage")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_PrepareAsyncClientMessage(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_SendPreparedAsyncClientMessage")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_SendPreparedAsyncClientMessage(HandleRef jarg1, int jarg2, int jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_ReceiveAsyncClientMessage")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterManager_ReceiveAsyncClientMessage(HandleRef jarg1, out int jarg2, out int jarg3, out int jarg4, out IntPtr jarg5, out int jarg6);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_IsClusterConfig")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterManager_IsClusterConfig(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_IsClient")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterManager_IsClient(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_IsServer__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterManager_IsServer__SWIG_0(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_IsServer__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterManager_IsServer__SWIG_1(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_IsLocalhost")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterManager_IsLocalhost(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_SetDisableVSyncOnServer")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_SetDisableVSyncOnServer(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetDisableVSyncOnServer")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterManager_GetDisableVSyncOnServer(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_SetServerUnityWindow")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_SetServerUnityWindow(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetServerUnityWindow")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterManager_GetServerUnityWindow(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_SetForceOpenGLConversion")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_SetForceOpenGLConversion(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetMyClusterNode")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_GetMyClusterNode(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetClusterServer")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_GetClusterServer(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetMyClusterID")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_GetMyClusterID(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_FindAndSetMyClusterNode")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_FindAndSetMyClusterNode(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_StartMyClusterNode")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_StartMyClusterNode(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetClusterClientsNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrClusterManager_GetClusterClientsNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetEnabledClusterClientsNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrClusterManager_GetEnabledClusterClientsNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetMyClusterClient")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_GetMyClusterClient(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetClusterClient__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_GetClusterClient__SWIG_0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetClusterClient__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_GetClusterClient__SWIG_1(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetClusterNodesNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrClusterManager_GetClusterNodesNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetEnabledClusterNodesNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrClusterManager_GetEnabledClusterNodesNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetClusterNode__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_GetClusterNode__SWIG_0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetClusterNode__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_GetClusterNode__SWIG_1(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetClusterHostsAddresses__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_GetClusterHostsAddresses__SWIG_0(HandleRef jarg1, bool jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetClusterHostsAddresses__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_GetClusterHostsAddresses__SWIG_1(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetClusterHostsAddresses__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_GetClusterHostsAddresses__SWIG_2(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetClusterHostsNb__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern uint vrClusterManager_GetClusterHostsNb__SWIG_0(HandleRef jarg1, bool jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetClusterHostsNb__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern uint vrClusterManager_GetClusterHostsNb__SWIG_1(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetClusterHostAddress__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_GetClusterHostAddress__SWIG_0(HandleRef jarg1, uint jarg2, bool jarg3, bool jarg4);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetClusterHostAddress__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_GetClusterHostAddress__SWIG_1(HandleRef jarg1, uint jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetClusterHostAddress__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_GetClusterHostAddress__SWIG_2(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetClusterHostsNb__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern uint vrClusterManager_GetClusterHostsNb__SWIG_2(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetClusterHost")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_GetClusterHost(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_RefreshClusterInfo")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_RefreshClusterInfo(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_AddClusterClient")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_AddClusterClient(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_CreateClusterClient__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_CreateClusterClient__SWIG_0(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_CreateClusterClient__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_CreateClusterClient__SWIG_1(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_RemoveClusterClient")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_RemoveClusterClient(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_AddClusterServer")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_AddClusterServer(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_CreateClusterServer")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_CreateClusterServer(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_RemoveClusterServer")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_RemoveClusterServer(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_DestroyAllClusterNodes")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_DestroyAllClusterNodes(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_RemoteStartAll__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterManager_RemoteStartAll__SWIG_0(HandleRef jarg1, string jarg2, bool jarg3, bool jarg4, bool jarg5);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_RemoteStartAll__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterManager_RemoteStartAll__SWIG_1(HandleRef jarg1, string jarg2, bool jarg3, bool jarg4);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_RemoteStartAll__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterManager_RemoteStartAll__SWIG_2(HandleRef jarg1, string jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_RemoteStartAll__SWIG_3")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterManager_RemoteStartAll__SWIG_3(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_RemoteKillAll")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_RemoteKillAll(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_SetNVidiaSwapLock")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_SetNVidiaSwapLock(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetNVidiaSwapLock")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterManager_GetNVidiaSwapLock(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_SetSoftSwapLock")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_SetSoftSwapLock(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetSoftSwapLock")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterManager_GetSoftSwapLock(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_DisableSync")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_DisableSync(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_DisableSwapLock")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_DisableSwapLock(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_SetRequestedClusterID")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_SetRequestedClusterID(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetRequestedClusterID")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_GetRequestedClusterID(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_SwapLock")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_SwapLock(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_SetClientConnectionTimeout")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_SetClientConnectionTimeout(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetClientConnectionTimeout")]
+  [DllImport("QuaviTra")]
   public static extern uint vrClusterManager_GetClientConnectionTimeout(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_ConnectNetworkDrive__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_ConnectNetworkDrive__SWIG_0(HandleRef jarg1, string jarg2, string jarg3, bool jarg4);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_ConnectNetworkDrive__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_ConnectNetworkDrive__SWIG_1(HandleRef jarg1, string jarg2, string jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_SyncFolder")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_SyncFolder(HandleRef jarg1, string jarg2, string jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetDaemonVersion")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_GetDaemonVersion(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetAutodetectClusterInfos")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterManager_GetAutodetectClusterInfos(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_SetAutodetectClusterInfos")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_SetAutodetectClusterInfos(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetInstance")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_GetInstance();
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_Update")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_Update(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_EndFrameUpdate")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_EndFrameUpdate(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_PostFrameUpdate")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_PostFrameUpdate(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_IsClusterRunning")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterManager_IsClusterRunning(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_SetDebugClusterInEditorMode")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterManager_SetDebugClusterInEditorMode(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_GetDebugClusterInEditorMode")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterManager_GetDebugClusterInEditorMode(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_CreateCommandLineParameters")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterManager_CreateCommandLineParameters(HandleRef jarg1, string jarg2, string jarg3, int jarg4, string jarg5, bool jarg6);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterManager_CheckConsistency")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterManager_CheckConsistency(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterNode_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_AddViewport")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterNode_AddViewport(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_RemoveViewport")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterNode_RemoveViewport(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_SetViewport")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterNode_SetViewport(HandleRef jarg1, uint jarg2, HandleRef jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_GetViewport")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterNode_GetViewport(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_SetViewportsNb")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterNode_SetViewportsNb(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_GetViewportsNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrClusterNode_GetViewportsNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_FindViewport")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterNode_FindViewport(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_GetViewportIndex")]
+  [DllImport("QuaviTra")]
   public static extern int vrClusterNode_GetViewportIndex(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_ClearViewports")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterNode_ClearViewports(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_HasStereoViewport__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterNode_HasStereoViewport__SWIG_0(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_HasStereoViewport__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterNode_HasStereoViewport__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_SetAddress")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterNode_SetAddress(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_GetAddress")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterNode_GetAddress(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_SetIsLocal")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterNode_SetIsLocal(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_GetIsLocal")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterNode_GetIsLocal(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_SetClusterID")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterNode_SetClusterID(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_GetClusterID")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterNode_GetClusterID(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_SetPort")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterNode_SetPort(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_GetPort")]
+  [DllImport("QuaviTra")]
   public static extern uint vrClusterNode_GetPort(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_SetSoftSwapLockPort")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterNode_SetSoftSwapLockPort(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_GetSoftSwapLockPort")]
+  [DllImport("QuaviTra")]
   public static extern uint vrClusterNode_GetSoftSwapLockPort(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode__SetAffinityWithCPU")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterNode__SetAffinityWithCPU(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode__GetStringOfAffinityWithCPUs")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterNode__GetStringOfAffinityWithCPUs(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_SetAffinityWithCPU__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterNode_SetAffinityWithCPU__SWIG_0(HandleRef jarg1, uint jarg2, bool jarg3, bool jarg4);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_SetAffinityWithCPU__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterNode_SetAffinityWithCPU__SWIG_1(HandleRef jarg1, uint jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_SetAffinityWithCPU__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterNode_SetAffinityWithCPU__SWIG_2(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_IsCPUWithAffinity")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterNode_IsCPUWithAffinity(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_SetStartManually")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterNode_SetStartManually(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_GetStartManually")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterNode_GetStartManually(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_IsServer")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterNode_IsServer(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_IsClient")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterNode_IsClient(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_IsStarted")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterNode_IsStarted(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrClusterNode")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrClusterNode(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_IsEnabled")]
+  [DllImport("QuaviTra")]
   public static extern bool vrClusterNode_IsEnabled(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterNode_SetEnabled")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterNode_SetEnabled(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterServer_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrClusterServer_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrClusterServer")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrClusterServer(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrClusterServer_Stop")]
+  [DllImport("QuaviTra")]
   public static extern void vrClusterServer_Stop(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCoordinateSystem__GetConfigDescription")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrCoordinateSystem__GetConfigDescription(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCoordinateSystem_SetRight__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrCoordinateSystem_SetRight__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCoordinateSystem_SetFront__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrCoordinateSystem_SetFront__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCoordinateSystem_SetUp__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrCoordinateSystem_SetUp__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCoordinateSystem_SetRight__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrCoordinateSystem_SetRight__SWIG_1(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCoordinateSystem_SetFront__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrCoordinateSystem_SetFront__SWIG_1(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCoordinateSystem_SetUp__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrCoordinateSystem_SetUp__SWIG_1(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrCoordinateSystem_GetRight")]
+  [DllImport("QuaviTra")]
   public static extern int vrCoordinateSystem_GetRight(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCoordinateSystem_GetFront")]
+  [DllImport("QuaviTra")]
   public static extern int vrCoordinateSystem_GetFront(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCoordinateSystem_GetUp")]
+  [DllImport("QuaviTra")]
   public static extern int vrCoordinateSystem_GetUp(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCoordinateSystem_IsOrthogonal")]
+  [DllImport("QuaviTra")]
   public static extern bool vrCoordinateSystem_IsOrthogonal(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCoordinateSystem_IsRightHanded")]
+  [DllImport("QuaviTra")]
   public static extern bool vrCoordinateSystem_IsRightHanded(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCoordinateSystem_IsLeftHanded")]
+  [DllImport("QuaviTra")]
   public static extern bool vrCoordinateSystem_IsLeftHanded(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCoordinateSystem_To")]
+  [DllImport("QuaviTra")]
   public static extern vrMatrix vrCoordinateSystem_To(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrCoordinateSystem")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrCoordinateSystem(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCoordinateSystem_GetVRCSIdFromString")]
+  [DllImport("QuaviTra")]
   public static extern int vrCoordinateSystem_GetVRCSIdFromString(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCoordinateSystem_GetStringFromVRCSId")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrCoordinateSystem_GetStringFromVRCSId(int jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCoordinateSystem_GetVec3FromVRCSId")]
+  [DllImport("QuaviTra")]
   public static extern vrVec3 vrCoordinateSystem_GetVec3FromVRCSId(int jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCoordinateSystem_GetCoordinateSystem")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrCoordinateSystem_GetCoordinateSystem(int jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrCoordinateSystem__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrCoordinateSystem__SWIG_0();
 
-  [DllImport("QuaviTra", EntryPoint="new_vrCoordinateSystem__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrCoordinateSystem__SWIG_1(int jarg1, int jarg2, int jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrCoordinateSystem__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrCoordinateSystem__SWIG_2(string jarg1, string jarg2, string jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrCoordinateSystem__SWIG_3")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrCoordinateSystem__SWIG_3(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrCoordinateSystem__SetFromConfigDescription")]
+  [DllImport("QuaviTra")]
   public static extern bool vrCoordinateSystem__SetFromConfigDescription(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetTracker__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetTracker__SWIG_2(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetTrackerByIndex")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetTrackerByIndex(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_CreateTracker")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_CreateTracker(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetJoysticksNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDeviceManager_GetJoysticksNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetJoystick__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetJoystick__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetJoystick__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetJoystick__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetJoystick__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetJoystick__SWIG_2(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetJoystickByIndex__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetJoystickByIndex__SWIG_0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetJoystickByIndex__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetJoystickByIndex__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_CreateJoystick")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_CreateJoystick(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetAxisNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDeviceManager_GetAxisNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetAxissNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDeviceManager_GetAxissNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetAxis__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetAxis__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetAxis__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetAxis__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetAxis__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetAxis__SWIG_2(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetAxisByIndex__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetAxisByIndex__SWIG_0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetAxisByIndex__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetAxisByIndex__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_CreateAxis")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_CreateAxis(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetButtonsNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDeviceManager_GetButtonsNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetButtonssNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDeviceManager_GetButtonssNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetButtons__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetButtons__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetButtons__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetButtons__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetButtons__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetButtons__SWIG_2(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetButtonsByIndex__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetButtonsByIndex__SWIG_0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetButtonsByIndex__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetButtonsByIndex__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_CreateButtons")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_CreateButtons(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetMiceNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDeviceManager_GetMiceNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetMouse__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetMouse__SWIG_0(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetMouse__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetMouse__SWIG_1(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetMouseByName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetMouseByName(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetMouseByIndex__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetMouseByIndex__SWIG_0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetMouseByIndex__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetMouseByIndex__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_CreateMouse")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_CreateMouse(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_IsMouseButtonPressed")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDeviceManager_IsMouseButtonPressed(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_IsMouseButtonToggled")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDeviceManager_IsMouseButtonToggled(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetMouseAxisValue")]
+  [DllImport("QuaviTra")]
   public static extern float vrDeviceManager_GetMouseAxisValue(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetKeyboardsNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDeviceManager_GetKeyboardsNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetKeyboard")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetKeyboard(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetKeyboardByName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetKeyboardByName(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetKeyboardByIndex__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetKeyboardByIndex__SWIG_0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetKeyboardByIndex__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetKeyboardByIndex__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_CreateKeyboard")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_CreateKeyboard(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_IsKeyPressed")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDeviceManager_IsKeyPressed(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_IsKeyToggled")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDeviceManager_IsKeyToggled(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetFiltersNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDeviceManager_GetFiltersNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetFilter__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetFilter__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetFilter__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetFilter__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetFilter__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetFilter__SWIG_2(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetFilterByIndex__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetFilterByIndex__SWIG_0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetFilterByIndex__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetFilterByIndex__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_AddFilter")]
+  [DllImport("QuaviTra")]
   public static extern void vrDeviceManager_AddFilter(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_RemoveFilter")]
+  [DllImport("QuaviTra")]
   public static extern void vrDeviceManager_RemoveFilter(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetDevicesNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDeviceManager_GetDevicesNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetDevice__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetDevice__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetDevice__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetDevice__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetDevice__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetDevice__SWIG_2(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetDeviceByIndex__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetDeviceByIndex__SWIG_0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetDeviceByIndex__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetDeviceByIndex__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_CreateDevice__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_CreateDevice__SWIG_0(HandleRef jarg1, string jarg2, string jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_CreateDevice__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_CreateDevice__SWIG_1(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_DestroyDevice")]
+  [DllImport("QuaviTra")]
   public static extern void vrDeviceManager_DestroyDevice(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_AddDevice")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDeviceManager_AddDevice(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_RemoveDevice")]
+  [DllImport("QuaviTra")]
   public static extern void vrDeviceManager_RemoveDevice(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetDriversNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDeviceManager_GetDriversNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetDriver__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetDriver__SWIG_0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetDriver__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetDriver__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetDriver__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetDriver__SWIG_2(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetDriverByName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetDriverByName(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetDriverByType")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetDriverByType(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_DestroyDriver")]
+  [DllImport("QuaviTra")]
   public static extern void vrDeviceManager_DestroyDriver(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_AddDriver")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDeviceManager_AddDriver(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_RemoveDriver")]
+  [DllImport("QuaviTra")]
   public static extern void vrDeviceManager_RemoveDriver(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_ListAvailableDrivers")]
+  [DllImport("QuaviTra")]
   public static extern void vrDeviceManager_ListAvailableDrivers(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetAvailableDriversNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDeviceManager_GetAvailableDriversNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetUnavailableDriversNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDeviceManager_GetUnavailableDriversNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetAvailableDriver")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetAvailableDriver(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetUnavailableDriversNames")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetUnavailableDriversNames(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetWandsNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDeviceManager_GetWandsNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetWandByIndex")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetWandByIndex(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetWandById")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetWandById(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetWand__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetWand__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetWand__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetWand__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_CreateWand__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_CreateWand__SWIG_0(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_CreateWand__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_CreateWand__SWIG_1(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_CreateWandWithUniqueName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_CreateWandWithUniqueName(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetWandVerticalAxisValue")]
+  [DllImport("QuaviTra")]
   public static extern float vrDeviceManager_GetWandVerticalAxisValue(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetWandHorizontalAxisValue")]
+  [DllImport("QuaviTra")]
   public static extern float vrDeviceManager_GetWandHorizontalAxisValue(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_IsWandButtonPressed")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDeviceManager_IsWandButtonPressed(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_IsWandButtonToggled__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDeviceManager_IsWandButtonToggled__SWIG_0(HandleRef jarg1, uint jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_IsWandButtonToggled__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDeviceManager_IsWandButtonToggled__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_SetWandAxis")]
+  [DllImport("QuaviTra")]
   public static extern void vrDeviceManager_SetWandAxis(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetWandAxis")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetWandAxis(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_SetWandHorizontalAxis")]
+  [DllImport("QuaviTra")]
   public static extern void vrDeviceManager_SetWandHorizontalAxis(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetWandHorizontalAxis")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDeviceManager_GetWandHorizontalAxis(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_SetWandHorizontalAxisScale")]
+  [DllImport("QuaviTra")]
   public static extern void vrDeviceManager_SetWandHorizontalAxisScale(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetWandHorizontalAxisScale")]
+  [DllImport("QuaviTra")]
   public static extern float vrDeviceManager_GetWandHorizontalAxisScale(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_SetWandVerticalAxis")]
+  [DllImport("QuaviTra")]
   public static extern void vrDeviceManager_SetWandVerticalAxis(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetWandVerticalAxis")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDeviceManager_GetWandVerticalAxis(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_SetWandVerticalAxisScale")]
+  [DllImport("QuaviTra")]
   public static extern void vrDeviceManager_SetWandVerticalAxisScale(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetWandVerticalAxisScale")]
+  [DllImport("QuaviTra")]
   public static extern float vrDeviceManager_GetWandVerticalAxisScale(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_SetWandButtons")]
+  [DllImport("QuaviTra")]
   public static extern void vrDeviceManager_SetWandButtons(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetWandButtons")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetWandButtons(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_SetWandButton0")]
+  [DllImport("QuaviTra")]
   public static extern void vrDeviceManager_SetWandButton0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetWandButton0")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDeviceManager_GetWandButton0(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_SetWandButton1")]
+  [DllImport("QuaviTra")]
   public static extern void vrDeviceManager_SetWandButton1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetWandButton1")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDeviceManager_GetWandButton1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_SetWandButton2")]
+  [DllImport("QuaviTra")]
   public static extern void vrDeviceManager_SetWandButton2(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetWandButton2")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDeviceManager_GetWandButton2(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_SetWandButton3")]
+  [DllImport("QuaviTra")]
   public static extern void vrDeviceManager_SetWandButton3(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetWandButton3")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDeviceManager_GetWandButton3(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_SetWandButton4")]
+  [DllImport("QuaviTra")]
   public static extern void vrDeviceManager_SetWandButton4(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetWandButton4")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDeviceManager_GetWandButton4(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_SetWandButton5")]
+  [DllImport("QuaviTra")]
   public static extern void vrDeviceManager_SetWandButton5(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetWandButton5")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDeviceManager_GetWandButton5(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetWandAxisName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetWandAxisName(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetWandButtonsName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetWandButtonsName(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_Update")]
+  [DllImport("QuaviTra")]
   public static extern void vrDeviceManager_Update(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_SimulateKeyPress__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrDeviceManager_SimulateKeyPress__SWIG_0(HandleRef jarg1, char jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_SimulateKeyPress__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrDeviceManager_SimulateKeyPress__SWIG_1(HandleRef jarg1, char jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetInstance")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetInstance();
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_SimulateMouseButtonPress__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrDeviceManager_SimulateMouseButtonPress__SWIG_0(HandleRef jarg1, uint jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_SimulateMouseButtonPress__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrDeviceManager_SimulateMouseButtonPress__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_SimulateMouseCursorMovement")]
+  [DllImport("QuaviTra")]
   public static extern void vrDeviceManager_SimulateMouseCursorMovement(HandleRef jarg1, int jarg2, int jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_SetMouseCursorPosition")]
+  [DllImport("QuaviTra")]
   public static extern void vrDeviceManager_SetMouseCursorPosition(HandleRef jarg1, int jarg2, int jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetConfigurationDescription")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetConfigurationDescription(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetTrackersNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDeviceManager_GetTrackersNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetTracker__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetTracker__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDeviceManager_GetTracker__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDeviceManager_GetTracker__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay_SetDeviceString")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplay_SetDeviceString(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay_GetAdapterIndex")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDisplay_GetAdapterIndex(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay_SetAdapterIndex")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplay_SetAdapterIndex(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplay_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay_IsPrimary")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDisplay_IsPrimary(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay_SetPrimary")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplay_SetPrimary(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay_GetBPP")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDisplay_GetBPP(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay_SetBPP")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplay_SetBPP(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay_GetFrequency")]
+  [DllImport("QuaviTra")]
   public static extern double vrDisplay_GetFrequency(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay_SetFrequency")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplay_SetFrequency(HandleRef jarg1, double jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay_GetWidth")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDisplay_GetWidth(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay_SetWidth")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplay_SetWidth(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay_GetHeight")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDisplay_GetHeight(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay_SetHeight")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplay_SetHeight(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay_GetLeft")]
+  [DllImport("QuaviTra")]
   public static extern int vrDisplay_GetLeft(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay_SetLeft")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplay_SetLeft(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay_GetTop")]
+  [DllImport("QuaviTra")]
   public static extern int vrDisplay_GetTop(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay_SetTop")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplay_SetTop(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay_IsStereoCapable")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDisplay_IsStereoCapable(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay_SetStereoCapable")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplay_SetStereoCapable(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay_ContainsViewportPart")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDisplay_ContainsViewportPart(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrDisplay")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrDisplay(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrDisplay")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrDisplay(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay__Initialize__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDisplay__Initialize__SWIG_0(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay__Initialize__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDisplay__Initialize__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay__Destroy__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDisplay__Destroy__SWIG_0(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay__Destroy__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDisplay__Destroy__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay__RegisterProperties")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplay__RegisterProperties(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay_IsLocal")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDisplay_IsLocal(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay_SetLocal")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplay_SetLocal(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay_GetAddress")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplay_GetAddress(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay_SetAddress")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplay_SetAddress(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplay_GetDeviceString")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplay_GetDeviceString(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetInstance")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetInstance();
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_Update")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_Update(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_CheckConsistency__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDisplayManager_CheckConsistency__SWIG_0(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_CheckConsistency__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDisplayManager_CheckConsistency__SWIG_1(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetConfigurationDescription")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetConfigurationDescription(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_CreateViewport__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_CreateViewport__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_CreateViewport__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_CreateViewport__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_CreateViewportWithUniqueName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_CreateViewportWithUniqueName(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetViewportsNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDisplayManager_GetViewportsNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetViewport__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetViewport__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetViewport__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetViewport__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetViewport__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetViewport__SWIG_2(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetViewportByIndex__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetViewportByIndex__SWIG_0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetViewportByIndex__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetViewportByIndex__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetViewportById")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetViewportById(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_RemoveViewport")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_RemoveViewport(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_DestroyViewport")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_DestroyViewport(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_DestroyAllViewports")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_DestroyAllViewports(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetActiveViewportsNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDisplayManager_GetActiveViewportsNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetActiveViewport")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetActiveViewport(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_SetForceViewportSize")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_SetForceViewportSize(HandleRef jarg1, uint jarg2, uint jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_CreateNode__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_CreateNode__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_CreateNode__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_CreateNode__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_CreateNodeWithUniqueName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_CreateNodeWithUniqueName(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetNodesNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDisplayManager_GetNodesNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetNode__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetNode__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetNode__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetNode__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetNodeByIndex")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetNodeByIndex(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetNodeById")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetNodeById(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetRootNode")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetRootNode(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_RemoveNode__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_RemoveNode__SWIG_0(HandleRef jarg1, HandleRef jarg2, bool jarg3, bool jarg4);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_RemoveNode__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_RemoveNode__SWIG_1(HandleRef jarg1, HandleRef jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_RemoveNode__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_RemoveNode__SWIG_2(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_DestroyNode__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_DestroyNode__SWIG_0(HandleRef jarg1, HandleRef jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_DestroyNode__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_DestroyNode__SWIG_1(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetOrCreateNode")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetOrCreateNode(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_CreateScreen__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_CreateScreen__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_CreateScreen__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_CreateScreen__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_CreateScreenWithUniqueName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_CreateScreenWithUniqueName(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetScreensNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDisplayManager_GetScreensNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetScreen__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetScreen__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetScreen__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetScreen__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetScreen__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetScreen__SWIG_2(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetScreenByIndex__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetScreenByIndex__SWIG_0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetScreenByIndex__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetScreenByIndex__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetScreenById")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetScreenById(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_CreateArrayWithUniqueName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_CreateArrayWithUniqueName(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetArraysNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDisplayManager_GetArraysNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetArray__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetArray__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetArray__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetArray__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetArray__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetArray__SWIG_2(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetArrayByIndex__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetArrayByIndex__SWIG_0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetArrayByIndex__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetArrayByIndex__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetArrayById")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetArrayById(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_CreateWarperWithUniqueName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_CreateWarperWithUniqueName(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetWarpersNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDisplayManager_GetWarpersNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetWarper__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetWarper__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetWarper__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetWarper__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetWarper__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetWarper__SWIG_2(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetWarperByIndex__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetWarperByIndex__SWIG_0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetWarperByIndex__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetWarperByIndex__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetWarperById")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetWarperById(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_CreateCamera__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_CreateCamera__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_CreateCamera__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_CreateCamera__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_CreateCameraWithUniqueName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_CreateCameraWithUniqueName(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetCamerasNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDisplayManager_GetCamerasNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetCamera__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetCamera__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetCamera__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetCamera__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetCamera__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetCamera__SWIG_2(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetCameraByIndex__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetCameraByIndex__SWIG_0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetCameraByIndex__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetCameraByIndex__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetCameraById")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetCameraById(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_DestroyCamera")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_DestroyCamera(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetMainCamera")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetMainCamera(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_SetMainCamera")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_SetMainCamera(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetCameraStereo__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetCameraStereo__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetCameraStereo__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetCameraStereo__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetCameraStereo__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetCameraStereo__SWIG_2(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetCameraStereoByIndex__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetCameraStereoByIndex__SWIG_0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetCameraStereoByIndex__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetCameraStereoByIndex__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetCameraStereoById")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetCameraStereoById(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_CreateCameraStereo__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_CreateCameraStereo__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_CreateCameraStereo__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_CreateCameraStereo__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_CreateCameraStereoWithUniqueName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_CreateCameraStereoWithUniqueName(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_CreateMeshWithUniqueName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_CreateMeshWithUniqueName(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetMeshesNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDisplayManager_GetMeshesNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetMesh__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetMesh__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetMesh__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetMesh__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetMesh__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetMesh__SWIG_2(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetMeshByIndex__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetMeshByIndex__SWIG_0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetMeshByIndex__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetMeshByIndex__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetMeshById")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetMeshById(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_RefreshLocalDisplays")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_RefreshLocalDisplays(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_RefreshRemoteDisplays")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_RefreshRemoteDisplays(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetDisplaysNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDisplayManager_GetDisplaysNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetDisplay__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetDisplay__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetDisplay__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetDisplay__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetDisplay__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetDisplay__SWIG_2(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetDisplayByIndex__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetDisplayByIndex__SWIG_0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetDisplayByIndex__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetDisplayByIndex__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetDisplayPrimary")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrDisplayManager_GetDisplayPrimary(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_SetShowMouseCursor")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_SetShowMouseCursor(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetShowMouseCursor")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDisplayManager_GetShowMouseCursor(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_SetForceHideTaskbar")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_SetForceHideTaskbar(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetForceHideTaskbar")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDisplayManager_GetForceHideTaskbar(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_SetWindowAlwaysOnTop")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_SetWindowAlwaysOnTop(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_IsWindowAlwaysOnTop")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDisplayManager_IsWindowAlwaysOnTop(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_SetWindowFullscreen")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_SetWindowFullscreen(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_IsWindowFullscreen")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDisplayManager_IsWindowFullscreen(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_SetBPP")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_SetBPP(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetBPP")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDisplayManager_GetBPP(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetAntiAliasing")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDisplayManager_GetAntiAliasing(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_SetAntiAliasing")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_SetAntiAliasing(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetVSync")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDisplayManager_GetVSync(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_SetVSync")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_SetVSync(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetHDR")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDisplayManager_GetHDR(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_SetHDR")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_SetHDR(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetWindowTop")]
+  [DllImport("QuaviTra")]
   public static extern int vrDisplayManager_GetWindowTop(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetWindowLeft")]
+  [DllImport("QuaviTra")]
   public static extern int vrDisplayManager_GetWindowLeft(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetWindowWidth")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDisplayManager_GetWindowWidth(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetWindowHeight")]
+  [DllImport("QuaviTra")]
   public static extern uint vrDisplayManager_GetWindowHeight(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_RenameUnityWindow")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_RenameUnityWindow(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_HideUnityWindow")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_HideUnityWindow(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_UndecorateUnityWindow")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_UndecorateUnityWindow(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_SetUnityWindowGeometry")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_SetUnityWindowGeometry(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_HasQuadBufferStereoViewport")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDisplayManager_HasQuadBufferStereoViewport(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_RenameWindow")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_RenameWindow(HandleRef jarg1, IntPtr jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_HideWindow")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_HideWindow(HandleRef jarg1, IntPtr jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_UndecorateWindow")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_UndecorateWindow(HandleRef jarg1, IntPtr jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_SetWindowGeometry")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_SetWindowGeometry(HandleRef jarg1, IntPtr jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_ShowTaskbar__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_ShowTaskbar__SWIG_0(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_ShowTaskbar__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_ShowTaskbar__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetGraphicsRenderer")]
+  [DllImport("QuaviTra")]
   public static extern int vrDisplayManager_GetGraphicsRenderer(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_SetGraphicsRenderer")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_SetGraphicsRenderer(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_CheckViewportsSizeValidity")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDisplayManager_CheckViewportsSizeValidity(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetWindowMode")]
+  [DllImport("QuaviTra")]
   public static extern int vrDisplayManager_GetWindowMode(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_SetWindowMode")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_SetWindowMode(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_SetForceWindowMode")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_SetForceWindowMode(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetCompositorMode")]
+  [DllImport("QuaviTra")]
   public static extern int vrDisplayManager_GetCompositorMode(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_SetCompositorMode")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_SetCompositorMode(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_GetWindowQuadBuffer")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDisplayManager_GetWindowQuadBuffer(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_DisableStereo")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_DisableStereo(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_DisableRendering")]
+  [DllImport("QuaviTra")]
   public static extern void vrDisplayManager_DisableRendering(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrDisplayManager_IsRenderingDisabled")]
+  [DllImport("QuaviTra")]
   public static extern bool vrDisplayManager_IsRenderingDisabled(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrEvent_source_set")]
+  [DllImport("QuaviTra")]
   public static extern void vrEvent_source_set(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrEvent_source_get")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrEvent_source_get(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrEvent_originalSource_set")]
+  [DllImport("QuaviTra")]
   public static extern void vrEvent_originalSource_set(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrEvent_originalSource_get")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrEvent_originalSource_get(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrEvent")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrEvent(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrEvent")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrEvent();
 
-  [DllImport("QuaviTra", EntryPoint="vrEvent_GetTimestamp")]
+  [DllImport("QuaviTra")]
   public static extern uint vrEvent_GetTimestamp(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrEvent_GetEventType")]
+  [DllImport("QuaviTra")]
   public static extern int vrEvent_GetEventType(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrEvent_GetSource")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrEvent_GetSource(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrEvent_ComesFrom")]
+  [DllImport("QuaviTra")]
   public static extern bool vrEvent_ComesFrom(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrEvent_AddRef")]
+  [DllImport("QuaviTra")]
   public static extern void vrEvent_AddRef(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrEvent_Release")]
+  [DllImport("QuaviTra")]
   public static extern void vrEvent_Release(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrEvent_timestamp_set")]
+  [DllImport("QuaviTra")]
   public static extern void vrEvent_timestamp_set(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrEvent_timestamp_get")]
+  [DllImport("QuaviTra")]
   public static extern uint vrEvent_timestamp_get(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrEvent_eventType_set")]
+  [DllImport("QuaviTra")]
   public static extern void vrEvent_eventType_set(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrEvent_eventType_get")]
+  [DllImport("QuaviTra")]
   public static extern int vrEvent_eventType_get(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrEventListener")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrEventListener(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrEventListener_HandleEvent")]
+  [DllImport("QuaviTra")]
   public static extern bool vrEventListener_HandleEvent(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrEventSender_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrEventSender_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrEventSender")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrEventSender(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrEventSender_AddEventListener")]
+  [DllImport("QuaviTra")]
   public static extern void vrEventSender_AddEventListener(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrEventSender_RemoveEventListener")]
+  [DllImport("QuaviTra")]
   public static extern void vrEventSender_RemoveEventListener(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrEventSender_BroadcastEvent")]
+  [DllImport("QuaviTra")]
   public static extern void vrEventSender_BroadcastEvent(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrImage_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrImage_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrImage")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrImage(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrImage__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrImage__SWIG_0(string jarg1, uint jarg2, uint jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrImage__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrImage__SWIG_1(string jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrImage__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrImage__SWIG_2(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrImage_SetWidth")]
+  [DllImport("QuaviTra")]
   public static extern void vrImage_SetWidth(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrImage_SetHeight")]
+  [DllImport("QuaviTra")]
   public static extern void vrImage_SetHeight(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrImage_GetWidth")]
+  [DllImport("QuaviTra")]
   public static extern uint vrImage_GetWidth(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrImage_GetHeight")]
+  [DllImport("QuaviTra")]
   public static extern uint vrImage_GetHeight(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_LoadConfig__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool vrKernel_LoadConfig__SWIG_1(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_SaveConfig__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrKernel_SaveConfig__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_SaveConfig__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool vrKernel_SaveConfig__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_CheckConsistency")]
+  [DllImport("QuaviTra")]
   public static extern bool vrKernel_CheckConsistency(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_LoadPluginByName")]
+  [DllImport("QuaviTra")]
   public static extern bool vrKernel_LoadPluginByName(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_LoadPlugin__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrKernel_LoadPlugin__SWIG_0(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_LoadPlugin__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool vrKernel_LoadPlugin__SWIG_1(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetScriptsNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrKernel_GetScriptsNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetScript__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetScript__SWIG_0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetScript__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetScript__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetScriptByIndex")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetScriptByIndex(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetScript__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetScript__SWIG_2(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_CreateScript")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_CreateScript(HandleRef jarg1, string jarg2, string jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_DestroyScript")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_DestroyScript(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_AddScript")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_AddScript(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_RemoveScript")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_RemoveScript(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetObjectsNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrKernel_GetObjectsNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetObject__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetObject__SWIG_0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetObjectByIndex")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetObjectByIndex(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetObject__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetObject__SWIG_1(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetObjectById")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetObjectById(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetLastObjectId")]
+  [DllImport("QuaviTra")]
   public static extern uint vrKernel_GetLastObjectId(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_CreateObject")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_CreateObject(HandleRef jarg1, string jarg2, string jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_CreateObjectFromString")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_CreateObjectFromString(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_AddObject")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_AddObject(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_RemoveObject")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_RemoveObject(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetTypesNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrKernel_GetTypesNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetType__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetType__SWIG_0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetTypeByIndex")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetTypeByIndex(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetType__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetType__SWIG_1(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetTypeByClassName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetTypeByClassName(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_AddType")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_AddType(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_RemoveType")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_RemoveType(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetFrame")]
+  [DllImport("QuaviTra")]
   public static extern uint vrKernel_GetFrame(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_SetFrame")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_SetFrame(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetTimer")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetTimer(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetDeltaTime")]
+  [DllImport("QuaviTra")]
   public static extern double vrKernel_GetDeltaTime(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_SetDeltaTime")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_SetDeltaTime(HandleRef jarg1, double jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetTime")]
+  [DllImport("QuaviTra")]
   public static extern double vrKernel_GetTime(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_SetTime")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_SetTime(HandleRef jarg1, double jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetFPS")]
+  [DllImport("QuaviTra")]
   public static extern double vrKernel_GetFPS(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetRandomSeed")]
+  [DllImport("QuaviTra")]
   public static extern uint vrKernel_GetRandomSeed(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel__SetRandomSeed")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel__SetRandomSeed(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetExecutablePath")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetExecutablePath(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetExecutableFolder")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetExecutableFolder(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetModulePath")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetModulePath(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetModuleFolder")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetModuleFolder(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetWorkingPath")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetWorkingPath(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetLicenseFolder")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetLicenseFolder(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetTempFolder")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetTempFolder(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetAppDataFolder")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetAppDataFolder(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetProgramDataFolder")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetProgramDataFolder(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_ReadCommandLine")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_ReadCommandLine(HandleRef jarg1, int jarg2, string[] jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_ExtractCommandLineArguments__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_ExtractCommandLineArguments__SWIG_0(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_ExtractCommandLineArguments__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_ExtractCommandLineArguments__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_AddCommandLineArgument")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_AddCommandLineArgument(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_ApplyCommandLineArguments")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_ApplyCommandLineArguments(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetCommandLineArgument")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetCommandLineArgument(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetCommandLineArgumentsNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrKernel_GetCommandLineArgumentsNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetVersionMajor")]
+  [DllImport("QuaviTra")]
   public static extern uint vrKernel_GetVersionMajor(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetVersionMinor")]
+  [DllImport("QuaviTra")]
   public static extern uint vrKernel_GetVersionMinor(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetVersionRevision")]
+  [DllImport("QuaviTra")]
   public static extern uint vrKernel_GetVersionRevision(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetVersionPostfix")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetVersionPostfix(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetVersionBuild")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetVersionBuild(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetVersionBuildHash")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetVersionBuildHash(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetVersionBuildDate")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetVersionBuildDate(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetVersionName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetVersionName(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetVersionString")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetVersionString(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_SetExportVersion")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_SetExportVersion(HandleRef jarg1, uint jarg2, uint jarg3, uint jarg4);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetExportVersion")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_GetExportVersion(HandleRef jarg1, out uint jarg2, out uint jarg3, out uint jarg4);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetConfigurationDescription")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetConfigurationDescription(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetSystemDescription")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetSystemDescription(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_Set3DEngine__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_Set3DEngine__SWIG_0(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_Set3DEngine__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_Set3DEngine__SWIG_1(int jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_Get3DEngine")]
+  [DllImport("QuaviTra")]
   public static extern int vrKernel_Get3DEngine();
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_IsEditorMode")]
+  [DllImport("QuaviTra")]
   public static extern bool vrKernel_IsEditorMode(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_IsConfigMode")]
+  [DllImport("QuaviTra")]
   public static extern bool vrKernel_IsConfigMode(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_IsPlayerMode")]
+  [DllImport("QuaviTra")]
   public static extern bool vrKernel_IsPlayerMode(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_IsUnitTestMode")]
+  [DllImport("QuaviTra")]
   public static extern bool vrKernel_IsUnitTestMode(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_SetRuntimeMode")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_SetRuntimeMode(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_SetQuitting")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_SetQuitting(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_IsQuitting")]
+  [DllImport("QuaviTra")]
   public static extern bool vrKernel_IsQuitting(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_AddEventListener")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_AddEventListener(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_RemoveEventListener")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_RemoveEventListener(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetTimeStamp")]
+  [DllImport("QuaviTra")]
   public static extern uint vrKernel_GetTimeStamp(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetCurrentCoordinateSystem")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetCurrentCoordinateSystem(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_GetInstance")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrKernel_GetInstance();
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_IsInit")]
+  [DllImport("QuaviTra")]
   public static extern bool vrKernel_IsInit();
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_PreFrameUpdate")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_PreFrameUpdate(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_Update")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_Update(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_EndFrameUpdate")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_EndFrameUpdate(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_PostFrameUpdate")]
+  [DllImport("QuaviTra")]
   public static extern void vrKernel_PostFrameUpdate(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrKernel_LoadConfig__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrKernel_LoadConfig__SWIG_0(HandleRef jarg1, string jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrLicenseManager_StoreLicense__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrLicenseManager_StoreLicense__SWIG_0(HandleRef jarg1, string jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrLicenseManager_StoreLicense__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool vrLicenseManager_StoreLicense__SWIG_1(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrLicenseManager_CheckoutCustomLicense")]
+  [DllImport("QuaviTra")]
   public static extern bool vrLicenseManager_CheckoutCustomLicense(HandleRef jarg1, string jarg2, string jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrLicenseManager_GetFeatureOption")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrLicenseManager_GetFeatureOption(HandleRef jarg1, string jarg2, string jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrLicenseManager_DumpLicense")]
+  [DllImport("QuaviTra")]
   public static extern void vrLicenseManager_DumpLicense(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLicenseManager_GetLicenseHostId")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrLicenseManager_GetLicenseHostId(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLicenseManager_GetLicenseExpiryDate")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrLicenseManager_GetLicenseExpiryDate(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLicenseManager_GetLicenseLicensee")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrLicenseManager_GetLicenseLicensee(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLicenseManager_IsLicenseAllowingWarping")]
+  [DllImport("QuaviTra")]
   public static extern bool vrLicenseManager_IsLicenseAllowingWarping(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLicenseManager_GetMaxViewportsHDNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrLicenseManager_GetMaxViewportsHDNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLicenseManager_GetMaxViewports4KNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrLicenseManager_GetMaxViewports4KNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLicenseManager_NoLicDialog")]
+  [DllImport("QuaviTra")]
   public static extern bool vrLicenseManager_NoLicDialog(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLicenseManager_IsLicenseTemporary")]
+  [DllImport("QuaviTra")]
   public static extern bool vrLicenseManager_IsLicenseTemporary(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLicenseManager_EnableAutomaticServerDiscovery")]
+  [DllImport("QuaviTra")]
   public static extern void vrLicenseManager_EnableAutomaticServerDiscovery(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrLicenseManager_GetInstance")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrLicenseManager_GetInstance();
 
-  [DllImport("QuaviTra", EntryPoint="vrLicenseManager_GetInstancePtr")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrLicenseManager_GetInstancePtr();
 
-  [DllImport("QuaviTra", EntryPoint="vrLicenseManager_DestroyInstance")]
+  [DllImport("QuaviTra")]
   public static extern void vrLicenseManager_DestroyInstance();
 
-  [DllImport("QuaviTra", EntryPoint="vrLicenseManager_HasProLicense")]
+  [DllImport("QuaviTra")]
   public static extern bool vrLicenseManager_HasProLicense(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLicenseManager_Checkout")]
+  [DllImport("QuaviTra")]
   public static extern bool vrLicenseManager_Checkout(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrLicenseManager_CheckoutTrial")]
+  [DllImport("QuaviTra")]
   public static extern bool vrLicenseManager_CheckoutTrial(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLicenseManager_SetLicenseServer")]
+  [DllImport("QuaviTra")]
   public static extern bool vrLicenseManager_SetLicenseServer(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrLicenseManager_StartTrial")]
+  [DllImport("QuaviTra")]
   public static extern bool vrLicenseManager_StartTrial(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLicenseManager_IsTrialEnabled")]
+  [DllImport("QuaviTra")]
   public static extern bool vrLicenseManager_IsTrialEnabled(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrLogger")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrLogger(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLogger_MessageWindow")]
+  [DllImport("QuaviTra")]
   public static extern void vrLogger_MessageWindow(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrLogger")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrLogger();
 
-  [DllImport("QuaviTra", EntryPoint="vrLogger_Get__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrLogger_Get__SWIG_0(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrLogger_Get__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrLogger_Get__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLogger_GetMessageLevel")]
+  [DllImport("QuaviTra")]
   public static extern int vrLogger_GetMessageLevel(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLogManager_ClearLogFoldersPaths")]
+  [DllImport("QuaviTra")]
   public static extern void vrLogManager_ClearLogFoldersPaths(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLogManager_SetLogBaseFolder")]
+  [DllImport("QuaviTra")]
   public static extern void vrLogManager_SetLogBaseFolder(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrLogManager_SetLogLevel__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrLogManager_SetLogLevel__SWIG_0(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrLogManager_SetLogLevel__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool vrLogManager_SetLogLevel__SWIG_1(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrLogManager_GetLogLevel")]
+  [DllImport("QuaviTra")]
   public static extern int vrLogManager_GetLogLevel(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLogManager_GetLogString__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrLogManager_GetLogString__SWIG_0(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrLogManager_GetLogString__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrLogManager_GetLogString__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLogManager_HasNewLog")]
+  [DllImport("QuaviTra")]
   public static extern bool vrLogManager_HasNewLog(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLogManager_SetHasNewLog")]
+  [DllImport("QuaviTra")]
   public static extern void vrLogManager_SetHasNewLog(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLogManager_ClearBuffer")]
+  [DllImport("QuaviTra")]
   public static extern void vrLogManager_ClearBuffer(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLogManager_SetLogDatePrefix")]
+  [DllImport("QuaviTra")]
   public static extern void vrLogManager_SetLogDatePrefix(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrLogManager_GetLogDatePrefix")]
+  [DllImport("QuaviTra")]
   public static extern bool vrLogManager_GetLogDatePrefix(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLogManager_SetAutoClearLogger")]
+  [DllImport("QuaviTra")]
   public static extern void vrLogManager_SetAutoClearLogger(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrLogManager_GetAutoClearLogger")]
+  [DllImport("QuaviTra")]
   public static extern bool vrLogManager_GetAutoClearLogger(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLogManager_IsLogPopupEnabled")]
+  [DllImport("QuaviTra")]
   public static extern bool vrLogManager_IsLogPopupEnabled(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLogManager_SetLogPopupEnabled")]
+  [DllImport("QuaviTra")]
   public static extern void vrLogManager_SetLogPopupEnabled(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrLogManager_GetInstance")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrLogManager_GetInstance();
 
-  [DllImport("QuaviTra", EntryPoint="vrLogManager_LogMessage")]
+  [DllImport("QuaviTra")]
   public static extern void vrLogManager_LogMessage(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrLogManager_GetLogBaseFolder")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrLogManager_GetLogBaseFolder(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLogManager_GetLogFolder")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrLogManager_GetLogFolder(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLogManager_GetLogFileName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrLogManager_GetLogFileName(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLogManager_GetTodayFolder")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrLogManager_GetTodayFolder(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrLogManager_GetDefaultLogBaseFolder")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrLogManager_GetDefaultLogBaseFolder(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_AddNormal")]
+  [DllImport("QuaviTra")]
   public static extern void vrMesh_AddNormal(HandleRef jarg1, vrVec3 jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_GetNormal")]
+  [DllImport("QuaviTra")]
   public static extern vrVec3 vrMesh_GetNormal(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_GetNormalsNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrMesh_GetNormalsNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_GetAABBMin")]
+  [DllImport("QuaviTra")]
   public static extern vrVec3 vrMesh_GetAABBMin(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrMesh_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_SetAABBMin")]
+  [DllImport("QuaviTra")]
   public static extern void vrMesh_SetAABBMin(HandleRef jarg1, vrVec3 jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_GetAABBMax")]
+  [DllImport("QuaviTra")]
   public static extern vrVec3 vrMesh_GetAABBMax(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_SetAABBMax")]
+  [DllImport("QuaviTra")]
   public static extern void vrMesh_SetAABBMax(HandleRef jarg1, vrVec3 jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_GetCenter")]
+  [DllImport("QuaviTra")]
   public static extern vrVec3 vrMesh_GetCenter(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_GetWidth")]
+  [DllImport("QuaviTra")]
   public static extern float vrMesh_GetWidth(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_GetHeight")]
+  [DllImport("QuaviTra")]
   public static extern float vrMesh_GetHeight(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_GetDepth")]
+  [DllImport("QuaviTra")]
   public static extern float vrMesh_GetDepth(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_Load__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrMesh_Load__SWIG_0(HandleRef jarg1, string jarg2, float jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_Load__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool vrMesh_Load__SWIG_1(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_GetFilename")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrMesh_GetFilename(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_ComputeExtent")]
+  [DllImport("QuaviTra")]
   public static extern void vrMesh_ComputeExtent(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_Subdivide")]
+  [DllImport("QuaviTra")]
   public static extern void vrMesh_Subdivide(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_ComputeParameters")]
+  [DllImport("QuaviTra")]
   public static extern void vrMesh_ComputeParameters(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrMesh")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrMesh(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrMesh")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrMesh(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_Clear")]
+  [DllImport("QuaviTra")]
   public static extern void vrMesh_Clear(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_AddVertex")]
+  [DllImport("QuaviTra")]
   public static extern void vrMesh_AddVertex(HandleRef jarg1, vrVec3 jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_GetVertex")]
+  [DllImport("QuaviTra")]
   public static extern vrVec3 vrMesh_GetVertex(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_GetVertexNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrMesh_GetVertexNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_AddTrianglesIndex")]
+  [DllImport("QuaviTra")]
   public static extern void vrMesh_AddTrianglesIndex(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_GetTrianglesIndex")]
+  [DllImport("QuaviTra")]
   public static extern uint vrMesh_GetTrianglesIndex(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_GetTrianglesIndexNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrMesh_GetTrianglesIndexNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_AddUV")]
+  [DllImport("QuaviTra")]
   public static extern void vrMesh_AddUV(HandleRef jarg1, vrVec2 jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_GetUV")]
+  [DllImport("QuaviTra")]
   public static extern vrVec2 vrMesh_GetUV(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrMesh_GetUVNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrMesh_GetUVNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrMouse_SetAxisNb")]
+  [DllImport("QuaviTra")]
   public static extern void vrMouse_SetAxisNb(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrMouse_SetCursorPosition")]
+  [DllImport("QuaviTra")]
   public static extern void vrMouse_SetCursorPosition(HandleRef jarg1, vrVec2 jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrMouse_SetButtonState__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrMouse_SetButtonState__SWIG_0(HandleRef jarg1, uint jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrMouse_SetButtonState__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrMouse_SetButtonState__SWIG_1(HandleRef jarg1, int jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrMouse_SetButtonsNb")]
+  [DllImport("QuaviTra")]
   public static extern void vrMouse_SetButtonsNb(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrMouse_GetAxisDevice")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrMouse_GetAxisDevice(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrMouse_GetButtonsDevice")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrMouse_GetButtonsDevice(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrMouse_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrMouse_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrMouse")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrMouse(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrMouse")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrMouse(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrMouse_GetCursorPosition")]
+  [DllImport("QuaviTra")]
   public static extern vrVec2 vrMouse_GetCursorPosition(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrMouse_GetAxisValue")]
+  [DllImport("QuaviTra")]
   public static extern float vrMouse_GetAxisValue(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrMouse_IsButtonPressed__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrMouse_IsButtonPressed__SWIG_0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrMouse_IsButtonPressed__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool vrMouse_IsButtonPressed__SWIG_1(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrMouse_HasAxisMoved")]
+  [DllImport("QuaviTra")]
   public static extern bool vrMouse_HasAxisMoved(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrMouse_IsButtonToggled__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrMouse_IsButtonToggled__SWIG_0(HandleRef jarg1, uint jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrMouse_IsButtonToggled__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool vrMouse_IsButtonToggled__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrMouse_IsButtonToggled__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern bool vrMouse_IsButtonToggled__SWIG_2(HandleRef jarg1, int jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrMouse_IsButtonToggled__SWIG_3")]
+  [DllImport("QuaviTra")]
   public static extern bool vrMouse_IsButtonToggled__SWIG_3(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrMouse_GetAxisNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrMouse_GetAxisNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrMouse_GetButtonsNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrMouse_GetButtonsNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrMouse_SetAxisValue")]
+  [DllImport("QuaviTra")]
   public static extern void vrMouse_SetAxisValue(HandleRef jarg1, uint jarg2, float jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_SetType__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrObject_SetType__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_SetType__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrObject_SetType__SWIG_1(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_IsA__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrObject_IsA__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_IsA__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool vrObject_IsA__SWIG_1(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_ToString")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrObject_ToString(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_FromString__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrObject_FromString__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_FromString__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrObject_FromString__SWIG_1(HandleRef jarg1, string jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_Serialize")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrObject_Serialize(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_GetPropertiesNb")]
+  [DllImport("QuaviTra")]
   public static extern uint vrObject_GetPropertiesNb(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_GetPropertyByIndex")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrObject_GetPropertyByIndex(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_GetProperty__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrObject_GetProperty__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_GetProperty__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrObject_GetProperty__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrObject_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_RemoveProperty__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrObject_RemoveProperty__SWIG_0(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_RemoveProperty__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrObject_RemoveProperty__SWIG_1(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_RemoveAllProperties")]
+  [DllImport("QuaviTra")]
   public static extern void vrObject_RemoveAllProperties(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_BroadcastEvent")]
+  [DllImport("QuaviTra")]
   public static extern void vrObject_BroadcastEvent(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_ClearEvents")]
+  [DllImport("QuaviTra")]
   public static extern void vrObject_ClearEvents(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_SetOwner")]
+  [DllImport("QuaviTra")]
   public static extern void vrObject_SetOwner(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_GetOwner")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrObject_GetOwner(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_SetReadOnly__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrObject_SetReadOnly__SWIG_0(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_SetReadOnly__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrObject_SetReadOnly__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_GetReadOnly")]
+  [DllImport("QuaviTra")]
   public static extern bool vrObject_GetReadOnly(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_SetGUIInvisible__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrObject_SetGUIInvisible__SWIG_0(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_SetGUIInvisible__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrObject_SetGUIInvisible__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_GetGUIInvisible")]
+  [DllImport("QuaviTra")]
   public static extern bool vrObject_GetGUIInvisible(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_SetDontSave__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrObject_SetDontSave__SWIG_0(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_SetDontSave__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrObject_SetDontSave__SWIG_1(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_GetDontSave")]
+  [DllImport("QuaviTra")]
   public static extern bool vrObject_GetDontSave(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_GetDump")]
+  [DllImport("QuaviTra")]
   public static extern bool vrObject_GetDump(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_SetDump")]
+  [DllImport("QuaviTra")]
   public static extern void vrObject_SetDump(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrObject")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrObject(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrObject__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrObject__SWIG_0(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrObject__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrObject__SWIG_1();
 
-  [DllImport("QuaviTra", EntryPoint="new_vrObject__SWIG_2")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrObject__SWIG_2(string jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrObject__SWIG_3")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrObject__SWIG_3(string jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_GetName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrObject_GetName(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_SetName")]
+  [DllImport("QuaviTra")]
   public static extern void vrObject_SetName(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_GetId")]
+  [DllImport("QuaviTra")]
   public static extern uint vrObject_GetId(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_SetId")]
+  [DllImport("QuaviTra")]
   public static extern void vrObject_SetId(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_GetType")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrObject_GetType(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrObject_GetTypeName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrObject_GetTypeName(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrObjectEvent_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrObjectEvent_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrObjectEvent")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrObjectEvent(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrObjectEvent_Cast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrObjectEvent_Cast(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrObjectEvent")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrObjectEvent();
 
-  [DllImport("QuaviTra", EntryPoint="vrObjectEvent_GetObject")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrObjectEvent_GetObject(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrObjectEvent_SetObject")]
+  [DllImport("QuaviTra")]
   public static extern void vrObjectEvent_SetObject(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetTypeClassName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrProperty_GetTypeClassName(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetTypeClassName")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetTypeClassName(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetDisplayName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrProperty_GetDisplayName(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetDisplayName")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetDisplayName(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetDescription")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrProperty_GetDescription(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetDescription")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetDescription(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetFlags")]
+  [DllImport("QuaviTra")]
   public static extern int vrProperty_GetFlags(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetFlags")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetFlags(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetOwner")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrProperty_GetOwner(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetPropertyType")]
+  [DllImport("QuaviTra")]
   public static extern int vrProperty_GetPropertyType(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_HasReader")]
+  [DllImport("QuaviTra")]
   public static extern bool vrProperty_HasReader(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_HasWriter")]
+  [DllImport("QuaviTra")]
   public static extern bool vrProperty_HasWriter(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_HasArraySizeReader")]
+  [DllImport("QuaviTra")]
   public static extern bool vrProperty_HasArraySizeReader(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_HasArraySizeWriter")]
+  [DllImport("QuaviTra")]
   public static extern bool vrProperty_HasArraySizeWriter(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_IsReadOnly")]
+  [DllImport("QuaviTra")]
   public static extern bool vrProperty_IsReadOnly(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_IsWriteOnly")]
+  [DllImport("QuaviTra")]
   public static extern bool vrProperty_IsWriteOnly(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_IsArray")]
+  [DllImport("QuaviTra")]
   public static extern bool vrProperty_IsArray(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetArraySize")]
+  [DllImport("QuaviTra")]
   public static extern uint vrProperty_GetArraySize(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetArraySize")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetArraySize(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_IsObject")]
+  [DllImport("QuaviTra")]
   public static extern bool vrProperty_IsObject(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_IsMatchingType")]
+  [DllImport("QuaviTra")]
   public static extern bool vrProperty_IsMatchingType(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetObject__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrProperty_GetObject__SWIG_0(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetObject__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetObject__SWIG_0(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetObject__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrProperty_GetObject__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetObject__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetObject__SWIG_1(HandleRef jarg1, uint jarg2, HandleRef jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_IsBool")]
+  [DllImport("QuaviTra")]
   public static extern bool vrProperty_IsBool(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetBool__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrProperty_GetBool__SWIG_0(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetBool__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool vrProperty_GetBool__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetBool__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetBool__SWIG_0(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetBool__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetBool__SWIG_1(HandleRef jarg1, uint jarg2, bool jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_IsString")]
+  [DllImport("QuaviTra")]
   public static extern bool vrProperty_IsString(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetString__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrProperty_GetString__SWIG_0(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetString__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrProperty_GetString__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetString__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetString__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetString__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetString__SWIG_1(HandleRef jarg1, uint jarg2, string jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_IsFloat")]
+  [DllImport("QuaviTra")]
   public static extern bool vrProperty_IsFloat(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetFloat__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern float vrProperty_GetFloat__SWIG_0(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetFloat__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern float vrProperty_GetFloat__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetFloat__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetFloat__SWIG_0(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetFloat__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetFloat__SWIG_1(HandleRef jarg1, uint jarg2, float jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_IsDouble")]
+  [DllImport("QuaviTra")]
   public static extern bool vrProperty_IsDouble(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetDouble__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern double vrProperty_GetDouble__SWIG_0(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetDouble__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern double vrProperty_GetDouble__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetDouble__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetDouble__SWIG_0(HandleRef jarg1, double jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetDouble__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetDouble__SWIG_1(HandleRef jarg1, uint jarg2, double jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_IsInt")]
+  [DllImport("QuaviTra")]
   public static extern bool vrProperty_IsInt(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetInt__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern int vrProperty_GetInt__SWIG_0(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetInt__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern int vrProperty_GetInt__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetInt__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetInt__SWIG_0(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetInt__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetInt__SWIG_1(HandleRef jarg1, uint jarg2, int jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_IsUInt")]
+  [DllImport("QuaviTra")]
   public static extern bool vrProperty_IsUInt(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetUInt__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern uint vrProperty_GetUInt__SWIG_0(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetUInt__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern uint vrProperty_GetUInt__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetUInt__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetUInt__SWIG_0(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetUInt__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetUInt__SWIG_1(HandleRef jarg1, uint jarg2, uint jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_IsInt64")]
+  [DllImport("QuaviTra")]
   public static extern bool vrProperty_IsInt64(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetInt64__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern long vrProperty_GetInt64__SWIG_0(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetInt64__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern long vrProperty_GetInt64__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetInt64__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetInt64__SWIG_0(HandleRef jarg1, long jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetInt64__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetInt64__SWIG_1(HandleRef jarg1, uint jarg2, long jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_IsUInt64")]
+  [DllImport("QuaviTra")]
   public static extern bool vrProperty_IsUInt64(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetUInt64__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern ulong vrProperty_GetUInt64__SWIG_0(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetUInt64__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern ulong vrProperty_GetUInt64__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetUInt64__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetUInt64__SWIG_0(HandleRef jarg1, ulong jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetUInt64__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetUInt64__SWIG_1(HandleRef jarg1, uint jarg2, ulong jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_IsVec2")]
+  [DllImport("QuaviTra")]
   public static extern bool vrProperty_IsVec2(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetVec2__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern vrVec2 vrProperty_GetVec2__SWIG_0(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetVec2__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern vrVec2 vrProperty_GetVec2__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetVec2__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetVec2__SWIG_0(HandleRef jarg1, vrVec2 jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetVec2__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetVec2__SWIG_1(HandleRef jarg1, uint jarg2, vrVec2 jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_IsVec3")]
+  [DllImport("QuaviTra")]
   public static extern bool vrProperty_IsVec3(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetVec3__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern vrVec3 vrProperty_GetVec3__SWIG_0(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetVec3__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern vrVec3 vrProperty_GetVec3__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetVec3__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetVec3__SWIG_0(HandleRef jarg1, vrVec3 jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetVec3__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetVec3__SWIG_1(HandleRef jarg1, uint jarg2, vrVec3 jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_IsVec4")]
+  [DllImport("QuaviTra")]
   public static extern bool vrProperty_IsVec4(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetVec4__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern vrVec4 vrProperty_GetVec4__SWIG_0(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetVec4__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern vrVec4 vrProperty_GetVec4__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetVec4__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetVec4__SWIG_0(HandleRef jarg1, vrVec4 jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetVec4__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetVec4__SWIG_1(HandleRef jarg1, uint jarg2, vrVec4 jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_IsQuat")]
+  [DllImport("QuaviTra")]
   public static extern bool vrProperty_IsQuat(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetQuat__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern vrQuat vrProperty_GetQuat__SWIG_0(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrProperty")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrProperty(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetQuat__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern vrQuat vrProperty_GetQuat__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetQuat__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetQuat__SWIG_0(HandleRef jarg1, vrQuat jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetQuat__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetQuat__SWIG_1(HandleRef jarg1, uint jarg2, vrQuat jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_IsMatrix")]
+  [DllImport("QuaviTra")]
   public static extern bool vrProperty_IsMatrix(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetMatrix__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern vrMatrix vrProperty_GetMatrix__SWIG_0(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetMatrix__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern vrMatrix vrProperty_GetMatrix__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetMatrix__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetMatrix__SWIG_0(HandleRef jarg1, vrMatrix jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_SetMatrix__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern void vrProperty_SetMatrix__SWIG_1(HandleRef jarg1, uint jarg2, vrMatrix jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_ToString__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrProperty_ToString__SWIG_0(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_FromString__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrProperty_FromString__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_ToString__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrProperty_ToString__SWIG_1(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_FromString__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool vrProperty_FromString__SWIG_1(HandleRef jarg1, uint jarg2, string jarg3);
 
-  [DllImport("QuaviTra", EntryPoint="vrProperty_GetName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrProperty_GetName(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrRenderTexture_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrRenderTexture_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrRenderTexture")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrRenderTexture(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrRenderTexture")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrRenderTexture(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrRenderTexture_GetRenderTextureType")]
+  [DllImport("QuaviTra")]
   public static extern int vrRenderTexture_GetRenderTextureType(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrRenderTexture_SetID3D11Resource")]
+  [DllImport("QuaviTra")]
   public static extern void vrRenderTexture_SetID3D11Resource(HandleRef jarg1, IntPtr jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrRenderTexture_GetID3D11Resource")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrRenderTexture_GetID3D11Resource(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrRenderTexture_SetOpenGLTextureId")]
+  [DllImport("QuaviTra")]
   public static extern void vrRenderTexture_SetOpenGLTextureId(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrRenderTexture_GetOpenGLTextureId")]
+  [DllImport("QuaviTra")]
   public static extern uint vrRenderTexture_GetOpenGLTextureId(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrRenderTexture_SetAutoSizeToViewport")]
+  [DllImport("QuaviTra")]
   public static extern void vrRenderTexture_SetAutoSizeToViewport(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrRenderTexture_IsAutoSizingToViewport")]
+  [DllImport("QuaviTra")]
   public static extern bool vrRenderTexture_IsAutoSizingToViewport(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrRenderTexture_SetWidth")]
+  [DllImport("QuaviTra")]
   public static extern void vrRenderTexture_SetWidth(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrRenderTexture_GetWidth")]
+  [DllImport("QuaviTra")]
   public static extern uint vrRenderTexture_GetWidth(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrRenderTexture_SetHeight")]
+  [DllImport("QuaviTra")]
   public static extern void vrRenderTexture_SetHeight(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrRenderTexture_GetHeight")]
+  [DllImport("QuaviTra")]
   public static extern uint vrRenderTexture_GetHeight(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrScreen_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrScreen_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrScreen")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrScreen(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrScreen")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrScreen(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrScreen_GetWidth")]
+  [DllImport("QuaviTra")]
   public static extern float vrScreen_GetWidth(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrScreen_SetWidth")]
+  [DllImport("QuaviTra")]
   public static extern void vrScreen_SetWidth(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrScreen_GetHeight")]
+  [DllImport("QuaviTra")]
   public static extern float vrScreen_GetHeight(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrScreen_SetHeight")]
+  [DllImport("QuaviTra")]
   public static extern void vrScreen_SetHeight(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrScreen_GetOriginX")]
+  [DllImport("QuaviTra")]
   public static extern float vrScreen_GetOriginX(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrScreen_SetOriginX")]
+  [DllImport("QuaviTra")]
   public static extern void vrScreen_SetOriginX(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrScreen_GetOriginZ")]
+  [DllImport("QuaviTra")]
   public static extern float vrScreen_GetOriginZ(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrScreen_SetOriginZ")]
+  [DllImport("QuaviTra")]
   public static extern void vrScreen_SetOriginZ(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrScript_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrScript_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrScript")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrScript(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrScript__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrScript__SWIG_0(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrScript__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrScript__SWIG_1(string jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrScript_Update")]
+  [DllImport("QuaviTra")]
   public static extern void vrScript_Update(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrType_New")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrType_New(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrType")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrType(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrType_ToString")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrType_ToString(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrType_GetName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrType_GetName(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrType_SetName")]
+  [DllImport("QuaviTra")]
   public static extern void vrType_SetName(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrType_GetTypeClassName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrType_GetTypeClassName(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrType_SetTypeClassName")]
+  [DllImport("QuaviTra")]
   public static extern void vrType_SetTypeClassName(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrType_GetParent")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrType_GetParent(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrType_SetParent")]
+  [DllImport("QuaviTra")]
   public static extern void vrType_SetParent(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrType_IsA__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern bool vrType_IsA__SWIG_0(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrType_IsA__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern bool vrType_IsA__SWIG_1(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetStereo")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetStereo(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetStereo")]
+  [DllImport("QuaviTra")]
   public static extern bool vrViewport_GetStereo(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetStereoMode")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetStereoMode(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetStereoMode")]
+  [DllImport("QuaviTra")]
   public static extern int vrViewport_GetStereoMode(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetCompressSideBySide")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetCompressSideBySide(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetCompressSideBySide")]
+  [DllImport("QuaviTra")]
   public static extern bool vrViewport_GetCompressSideBySide(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetStereoInvertEyes")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetStereoInvertEyes(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetStereoInvertEyes")]
+  [DllImport("QuaviTra")]
   public static extern bool vrViewport_GetStereoInvertEyes(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetUseCustomStereoCameras")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetUseCustomStereoCameras(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetUseCustomStereoCameras")]
+  [DllImport("QuaviTra")]
   public static extern bool vrViewport_GetUseCustomStereoCameras(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetCustomLeftBufferCamera")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetCustomLeftBufferCamera(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetCustomLeftBufferCamera")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrViewport_GetCustomLeftBufferCamera(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetCustomRightBufferCamera")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetCustomRightBufferCamera(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetCustomRightBufferCamera")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrViewport_GetCustomRightBufferCamera(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetRenderToTexture")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetRenderToTexture(HandleRef jarg1, bool jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetRenderToTexture")]
+  [DllImport("QuaviTra")]
   public static extern bool vrViewport_GetRenderToTexture(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetRenderTextureGPUIndex")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetRenderTextureGPUIndex(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrViewport_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetRenderTextureGPUIndex")]
+  [DllImport("QuaviTra")]
   public static extern int vrViewport_GetRenderTextureGPUIndex(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetCornerOffsetTopLeftX")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetCornerOffsetTopLeftX(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetCornerOffsetTopLeftY")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetCornerOffsetTopLeftY(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetCornerOffsetTopLeftX")]
+  [DllImport("QuaviTra")]
   public static extern int vrViewport_GetCornerOffsetTopLeftX(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetCornerOffsetTopLeftY")]
+  [DllImport("QuaviTra")]
   public static extern int vrViewport_GetCornerOffsetTopLeftY(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetCornerOffsetTopRightX")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetCornerOffsetTopRightX(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetCornerOffsetTopRightY")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetCornerOffsetTopRightY(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetCornerOffsetTopRightX")]
+  [DllImport("QuaviTra")]
   public static extern int vrViewport_GetCornerOffsetTopRightX(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetCornerOffsetTopRightY")]
+  [DllImport("QuaviTra")]
   public static extern int vrViewport_GetCornerOffsetTopRightY(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetCornerOffsetBottomRightX")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetCornerOffsetBottomRightX(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetCornerOffsetBottomRightY")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetCornerOffsetBottomRightY(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetCornerOffsetBottomRightX")]
+  [DllImport("QuaviTra")]
   public static extern int vrViewport_GetCornerOffsetBottomRightX(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetCornerOffsetBottomRightY")]
+  [DllImport("QuaviTra")]
   public static extern int vrViewport_GetCornerOffsetBottomRightY(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetCornerOffsetBottomLeftX")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetCornerOffsetBottomLeftX(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetCornerOffsetBottomLeftY")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetCornerOffsetBottomLeftY(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetCornerOffsetBottomLeftX")]
+  [DllImport("QuaviTra")]
   public static extern int vrViewport_GetCornerOffsetBottomLeftX(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetCornerOffsetBottomLeftY")]
+  [DllImport("QuaviTra")]
   public static extern int vrViewport_GetCornerOffsetBottomLeftY(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetBlendingZoneLeft")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetBlendingZoneLeft(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetBlendingZoneLeft")]
+  [DllImport("QuaviTra")]
   public static extern int vrViewport_GetBlendingZoneLeft(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetBlendingZoneRight")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetBlendingZoneRight(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetBlendingZoneRight")]
+  [DllImport("QuaviTra")]
   public static extern int vrViewport_GetBlendingZoneRight(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetBlendingZoneBottom")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetBlendingZoneBottom(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetBlendingZoneBottom")]
+  [DllImport("QuaviTra")]
   public static extern int vrViewport_GetBlendingZoneBottom(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetBlendingZoneTop")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetBlendingZoneTop(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetBlendingZoneTop")]
+  [DllImport("QuaviTra")]
   public static extern int vrViewport_GetBlendingZoneTop(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetClusterNode")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetClusterNode(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetClusterNode")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrViewport_GetClusterNode(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrViewport")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrViewport(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrViewport")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrViewport(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetWidth")]
+  [DllImport("QuaviTra")]
   public static extern uint vrViewport_GetWidth(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetWidth")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetWidth(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetHeight")]
+  [DllImport("QuaviTra")]
   public static extern uint vrViewport_GetHeight(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetHeight")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetHeight(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetTop")]
+  [DllImport("QuaviTra")]
   public static extern int vrViewport_GetTop(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetTop")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetTop(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetLeft")]
+  [DllImport("QuaviTra")]
   public static extern int vrViewport_GetLeft(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetLeft")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetLeft(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_GetCamera")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrViewport_GetCamera(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrViewport_SetCamera")]
+  [DllImport("QuaviTra")]
   public static extern void vrViewport_SetCamera(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarper_SetUnitScale")]
+  [DllImport("QuaviTra")]
   public static extern void vrWarper_SetUnitScale(HandleRef jarg1, float jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarper_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrWarper_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrWarper")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrWarper(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrWarper__SWIG_0")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrWarper__SWIG_0(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrWarper__SWIG_1")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrWarper__SWIG_1(string jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarper_PostLoadConfigInitialize")]
+  [DllImport("QuaviTra")]
   public static extern void vrWarper_PostLoadConfigInitialize(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarper_InitializeCamera")]
+  [DllImport("QuaviTra")]
   public static extern void vrWarper_InitializeCamera(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarper_UpdateCamera")]
+  [DllImport("QuaviTra")]
   public static extern void vrWarper_UpdateCamera(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarper_GetWarpingType")]
+  [DllImport("QuaviTra")]
   public static extern int vrWarper_GetWarpingType(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarper_GetMesh")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrWarper_GetMesh(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarper_SetMesh")]
+  [DllImport("QuaviTra")]
   public static extern void vrWarper_SetMesh(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarper_SetRecommendedViewportWidth")]
+  [DllImport("QuaviTra")]
   public static extern void vrWarper_SetRecommendedViewportWidth(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarper_GetRecommendedViewportWidth")]
+  [DllImport("QuaviTra")]
   public static extern uint vrWarper_GetRecommendedViewportWidth(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarper_SetRecommendedViewportHeight")]
+  [DllImport("QuaviTra")]
   public static extern void vrWarper_SetRecommendedViewportHeight(HandleRef jarg1, uint jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarper_GetRecommendedViewportHeight")]
+  [DllImport("QuaviTra")]
   public static extern uint vrWarper_GetRecommendedViewportHeight(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarper_SetUnit")]
+  [DllImport("QuaviTra")]
   public static extern void vrWarper_SetUnit(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarper_GetUnit")]
+  [DllImport("QuaviTra")]
   public static extern int vrWarper_GetUnit(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarper_GetUnitScale")]
+  [DllImport("QuaviTra")]
   public static extern float vrWarper_GetUnitScale(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarperMesh_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrWarperMesh_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrWarperMesh")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrWarperMesh(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrWarperMesh")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrWarperMesh(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarperMesh_SetMeshFile")]
+  [DllImport("QuaviTra")]
   public static extern void vrWarperMesh_SetMeshFile(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarperMesh_GetMeshFile")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrWarperMesh_GetMeshFile(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarperMeshInterface_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrWarperMeshInterface_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrWarperMeshInterface")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrWarperMeshInterface(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarperMeshInterface_SetManualScreen")]
+  [DllImport("QuaviTra")]
   public static extern void vrWarperMeshInterface_SetManualScreen(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarperMeshInterface_GetManualScreen")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrWarperMeshInterface_GetManualScreen(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarperMeshInterface_SetSubdivision")]
+  [DllImport("QuaviTra")]
   public static extern void vrWarperMeshInterface_SetSubdivision(HandleRef jarg1, int jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarperMeshInterface_GetSubdivision")]
+  [DllImport("QuaviTra")]
   public static extern int vrWarperMeshInterface_GetSubdivision(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarperMPCDI_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrWarperMPCDI_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrWarperMPCDI")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrWarperMPCDI(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrWarperMPCDI")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrWarperMPCDI(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarperMPCDI_SetMPCDIFile")]
+  [DllImport("QuaviTra")]
   public static extern void vrWarperMPCDI_SetMPCDIFile(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarperMPCDI_GetMPCDIFile")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrWarperMPCDI_GetMPCDIFile(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarperMPCDI_SetRegion")]
+  [DllImport("QuaviTra")]
   public static extern void vrWarperMPCDI_SetRegion(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarperMPCDI_GetRegion")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrWarperMPCDI_GetRegion(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarperMPCDI_ImportMPCDI")]
+  [DllImport("QuaviTra")]
   public static extern bool vrWarperMPCDI_ImportMPCDI(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarperScalableDisplay_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrWarperScalableDisplay_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrWarperScalableDisplay")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrWarperScalableDisplay(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrWarperScalableDisplay")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrWarperScalableDisplay(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarperScalableDisplay_SetConfigurationFile")]
+  [DllImport("QuaviTra")]
   public static extern void vrWarperScalableDisplay_SetConfigurationFile(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarperScalableDisplay_GetConfigurationFile")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrWarperScalableDisplay_GetConfigurationFile(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="delete_vrWarperVioso")]
+  [DllImport("QuaviTra")]
   public static extern void delete_vrWarperVioso(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="new_vrWarperVioso")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr new_vrWarperVioso(string jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarperVioso_SetConfigurationFile")]
+  [DllImport("QuaviTra")]
   public static extern void vrWarperVioso_SetConfigurationFile(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarperVioso_GetConfigurationFile")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrWarperVioso_GetConfigurationFile(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarperVioso_SetChannelName")]
+  [DllImport("QuaviTra")]
   public static extern void vrWarperVioso_SetChannelName(HandleRef jarg1, string jarg2);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarperVioso_GetChannelName")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrWarperVioso_GetChannelName(HandleRef jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarperVioso_GetErrorDesc")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrWarperVioso_GetErrorDesc(int jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarperVioso_GetLogLevel")]
+  [DllImport("QuaviTra")]
   public static extern int vrWarperVioso_GetLogLevel();
 
-  [DllImport("QuaviTra", EntryPoint="vrWarperVioso_SWIGUpcast")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrWarperVioso_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("QuaviTra", EntryPoint="vrWarperVioso_GetLogFile")]
+  [DllImport("QuaviTra")]
   public static extern IntPtr vrWarperVioso_GetLogFile();
 }
 
