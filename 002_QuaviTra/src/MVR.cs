@@ -391,7 +391,9 @@ public class MVR {
 
 	public static vrKernel VRInitializeWithCfg(string iConfig)
 	{
-		return QuaviTraSWIG.ObjectCache.GetKernel(QuaviTraSWIG.VRInitializeWithCfg(iConfig));
+		vrKernel ret = QuaviTraSWIG.ObjectCache.GetKernel(QuaviTraSWIG.VRInitializeWithCfg(iConfig));
+		if (QuaviTraSWIG.SWIGPendingException.Pending) throw QuaviTraSWIG.SWIGPendingException.Retrieve();
+		return ret;
 	}
 
 	/// <summary>

@@ -48,13 +48,14 @@ public class vrLicenseManager : IDisposable {
   }
 
   public static vrLicenseManager GetInstance() {
-    vrLicenseManager ret = new vrLicenseManager(QuaviTraSWIG.vrLicenseManager_GetInstance(), false);
+    IntPtr cPtr = QuaviTraSWIG.vrLicenseManager_GetInstance();
+    vrLicenseManager ret = (cPtr == IntPtr.Zero) ? null : new vrLicenseManager(cPtr, false);
     return ret;
   }
 
   public static vrLicenseManager GetInstancePtr() {
     IntPtr cPtr = QuaviTraSWIG.vrLicenseManager_GetInstancePtr();
-    // Returns null when the native pointer is zero. GetInstance does not check.
+    // Returns null when the native pointer is zero, as GetInstance does.
     vrLicenseManager ret = (cPtr == IntPtr.Zero) ? null : new vrLicenseManager(cPtr, false);
     return ret;
   }

@@ -52,7 +52,8 @@ public class vrLogManager : IDisposable {
 
   public static vrLogManager GetInstance() {
     // false: the singleton belongs to the native side and must not be deleted from here.
-    vrLogManager ret = new vrLogManager(QuaviTraSWIG.vrLogManager_GetInstance(), false);
+    IntPtr cPtr = QuaviTraSWIG.vrLogManager_GetInstance();
+    vrLogManager ret = (cPtr == IntPtr.Zero) ? null : new vrLogManager(cPtr, false);
     return ret;
   }
 

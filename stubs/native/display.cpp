@@ -1,0 +1,384 @@
+// Stand-in for the native VR runtime (see QuaviTra.h): the scene graph, transforms and the display
+// configuration.
+#include "QuaviTra.h"
+
+// ---- math ----
+vrMatrix MatIdentity() {
+  vrMatrix r = {};
+  r.m[0] = r.m[5] = r.m[10] = r.m[15] = 1;
+  return r;
+}
+
+vrMatrix MatMul(const vrMatrix& a, const vrMatrix& b) {
+  vrMatrix r = {};
+  for (int i = 0; i < 4; i++)
+    for (int j = 0; j < 4; j++)
+      for (int k = 0; k < 4; k++) r.m[i * 4 + j] += a.m[i * 4 + k] * b.m[k * 4 + j];
+  return r;
+}
+
+vrMatrix MatInverse(const vrMatrix& a) {
+  double m[4][8];
+  for (int i = 0; i < 4; i++)
+    for (int j = 0; j < 8; j++) m[i][j] = j < 4 ? a.m[i * 4 + j] : (j - 4 == i);
+  for (int c = 0; c < 4; c++) {
+    int p = c;
+    for (int r = c + 1; r < 4; r++) if (fabs(m[r][c]) > fabs(m[p][c])) p = r;
+    if (fabs(m[p][c]) < 1e-12) return MatIdentity();
+    for (int j = 0; j < 8; j++) std::swap(m[c][j], m[p][j]);
+    double d = m[c][c];
+    for (int j = 0; j < 8; j++) m[c][j] /= d;
+    for (int r = 0; r < 4; r++)
+      if (r != c) {
+        double f = m[r][c];
+        for (int j = 0; j < 8; j++) m[r][j] -= f * m[c][j];
+      }
+  }
+  vrMatrix r;
+  for (int i = 0; i < 4; i++)
+    for (int j = 0; j < 4; j++) r.m[i * 4 + j] = (float)m[i][j + 4];
+  return r;
+}
+
+vrMatrix MatCompose(vrVec3 p, vrQuat q, vrVec3 s) {
+  float x = q.x, y = q.y, z = q.z, w = q.w;
+  float r[9] = {1 - 2 * (y * y + z * z), 2 * (x * y - z * w), 2 * (x * z + y * w),
+                2 * (x * y + z * w), 1 - 2 * (x * x + z * z), 2 * (y * z - x * w),
+                2 * (x * z - y * w), 2 * (y * z + x * w), 1 - 2 * (x * x + y * y)};
+  float sc[3] = {s.x, s.y, s.z}, t[3] = {p.x, p.y, p.z};
+  vrMatrix m = MatIdentity();
+  for (int i = 0; i < 3; i++) {
+    for (int j = 0; j < 3; j++) m.m[i * 4 + j] = r[i * 3 + j] * sc[j];
+    m.m[i * 4 + 3] = t[i];
+  }
+  return m;
+}
+
+void MatDecompose(const vrMatrix& m, vrVec3* pos, vrQuat* q, vrVec3* scale) {
+  float s[3];
+  for (int j = 0; j < 3; j++)
+    s[j] = sqrtf(m.m[j] * m.m[j] + m.m[4 + j] * m.m[4 + j] + m.m[8 + j] * m.m[8 + j]);
+  if (pos) *pos = {m.m[3], m.m[7], m.m[11]};
+  if (scale) *scale = {s[0], s[1], s[2]};
+  if (!q) return;
+  float r[3][3];
+  for (int i = 0; i < 3; i++)
+    for (int j = 0; j < 3; j++) r[i][j] = s[j] ? m.m[i * 4 + j] / s[j] : 0;
+  float tr = r[0][0] + r[1][1] + r[2][2];
+  if (tr > 0) {
+    float k = sqrtf(tr + 1) * 2;
+    *q = {(r[2][1] - r[1][2]) / k, (r[0][2] - r[2][0]) / k, (r[1][0] - r[0][1]) / k, k / 4};
+  } else if (r[0][0] > r[1][1] && r[0][0] > r[2][2]) {
+    float k = sqrtf(1 + r[0][0] - r[1][1] - r[2][2]) * 2;
+    *q = {k / 4, (r[0][1] + r[1][0]) / k, (r[0][2] + r[2][0]) / k, (r[2][1] - r[1][2]) / k};
+  } else if (r[1][1] > r[2][2]) {
+    float k = sqrtf(1 + r[1][1] - r[0][0] - r[2][2]) * 2;
+    *q = {(r[0][1] + r[1][0]) / k, k / 4, (r[1][2] + r[2][1]) / k, (r[0][2] - r[2][0]) / k};
+  } else {
+    float k = sqrtf(1 + r[2][2] - r[0][0] - r[1][1]) * 2;
+    *q = {(r[0][2] + r[2][0]) / k, (r[1][2] + r[2][1]) / k, k / 4, (r[1][0] - r[0][1]) / k};
+  }
+}
+
+vrQuat QuatMul(vrQuat a, vrQuat b) {
+  return {a.w * b.x + a.x * b.w + a.y * b.z - a.z * b.y, a.w * b.y - a.x * b.z + a.y * b.w + a.z * b.x,
+          a.w * b.z + a.x * b.y - a.y * b.x + a.z * b.w, a.w * b.w - a.x * b.x - a.y * b.y - a.z * b.z};
+}
+
+// Yaw turns about Y, pitch about X, roll about Z, applied as yaw * pitch * roll.
+vrQuat QuatFromYPR(float yaw, float pitch, float roll) {
+  float h = (float)M_PI / 360.0f;
+  vrQuat qy = {0, sinf(yaw * h), 0, cosf(yaw * h)}, qp = {sinf(pitch * h), 0, 0, cosf(pitch * h)},
+         qr = {0, 0, sinf(roll * h), cosf(roll * h)};
+  return QuatMul(QuatMul(qy, qp), qr);
+}
+
+vrVec3 QuatToYPR(vrQuat q) {
+  vrMatrix m = MatCompose({0, 0, 0}, q, {1, 1, 1});
+  float d = 180.0f / (float)M_PI;
+  float sp = -m.m[6];
+  sp = sp > 1 ? 1 : sp < -1 ? -1 : sp;
+  return {atan2f(m.m[2], m.m[10]) * d, asinf(sp) * d, atan2f(m.m[4], m.m[5]) * d};
+}
+
+void UpdateNodesFromTrackers() {}
+
+// ---- plain get/set pairs: each stores or reads the property named after it ----
+SET_O(vrNode3D_SetTracker, "Tracker")
+SET_B(vrNode3D_SetUseTrackerX, "UseTrackerX")
+SET_B(vrNode3D_SetUseTrackerY, "UseTrackerY")
+SET_B(vrNode3D_SetUseTrackerZ, "UseTrackerZ")
+SET_B(vrNode3D_SetUseTrackerYaw, "UseTrackerYaw")
+SET_B(vrNode3D_SetUseTrackerPitch, "UseTrackerPitch")
+SET_B(vrNode3D_SetUseTrackerRoll, "UseTrackerRoll")
+SET_V(vrNode3D_SetMatrixLocal, "MatrixLocal", vrMatrix, P_Matrix)
+SET_V(vrNode3D_SetPositionLocal, "PositionLocal", vrVec3, P_Vec3)
+SET_F(vrNode3D_SetXLocal, "XLocal")
+SET_F(vrNode3D_SetYLocal, "YLocal")
+SET_F(vrNode3D_SetZLocal, "ZLocal")
+SET_V(vrNode3D_SetOrientationLocal, "OrientationLocal", vrQuat, P_Quat)
+SET_F(vrNode3D_SetYawLocal, "YawLocal")
+SET_F(vrNode3D_SetPitchLocal, "PitchLocal")
+SET_F(vrNode3D_SetRollLocal, "RollLocal")
+SET_V(vrNode3D_SetScaleLocal, "ScaleLocal", vrVec3, P_Vec3)
+SET_V(vrNode3D_SetMatrixOffset, "MatrixOffset", vrMatrix, P_Matrix)
+SET_V(vrNode3D_SetMatrixWorld, "MatrixWorld", vrMatrix, P_Matrix)
+SET_V(vrNode3D_SetPositionWorld, "PositionWorld", vrVec3, P_Vec3)
+SET_V(vrNode3D_SetOrientationWorld, "OrientationWorld", vrQuat, P_Quat)
+SET_F(vrNode3D_SetXWorld, "XWorld")
+SET_F(vrNode3D_SetYWorld, "YWorld")
+SET_F(vrNode3D_SetZWorld, "ZWorld")
+SET_F(vrNode3D_SetYawWorld, "YawWorld")
+SET_F(vrNode3D_SetPitchWorld, "PitchWorld")
+SET_F(vrNode3D_SetRollWorld, "RollWorld")
+SET_B(vrNode3D_SetFiltered__SWIG_0, "Filtered")
+SET_O(vrNode3D_SetFilter, "Filter")
+SET_F(vrArray_SetScreenWidth, "ScreenWidth")
+SET_F(vrArray_SetScreenHeight, "ScreenHeight")
+SET_I(vrArray_SetHorizontalScreensNb, "HorizontalScreensNb")
+SET_I(vrArray_SetVerticalScreensNb, "VerticalScreensNb")
+SET_F(vrArray_SetHorizontalOverlap, "HorizontalOverlap")
+SET_F(vrArray_SetVerticalOverlap, "VerticalOverlap")
+SET_F(vrArray_SetTotalWidth, "TotalWidth")
+SET_F(vrArray_SetTotalHeight, "TotalHeight")
+SET_B(vrArray_SetHorizontalBlending, "HorizontalBlending")
+SET_B(vrArray_SetVerticalBlending, "VerticalBlending")
+SET_O(vrNode3D_SetParent__SWIG_0, "Parent")
+SET_F(vrArray_SetStartHorizontalAngle, "StartHorizontalAngle")
+SET_F(vrArray_SetStartVerticalAngle, "StartVerticalAngle")
+SET_F(vrArray_SetRadius, "Radius")
+SET_F(vrArray_SetHorizontalScreensAngle, "HorizontalScreensAngle")
+SET_V(vrCamera_SetProjectionMatrix, "ProjectionMatrix", vrMatrix, P_Matrix)
+SET_B(vrCamera_SetUseViewportAspectRatio, "UseViewportAspectRatio")
+SET_F(vrCamera_SetAspectRatio, "AspectRatio")
+SET_F(vrCamera_SetFrustumNear, "FrustumNear")
+SET_F(vrCamera_SetFrustumFar, "FrustumFar")
+SET_F(vrCamera_SetVerticalFov, "VerticalFov")
+SET_F(vrCamera_SetScreenDistance, "ScreenDistance")
+SET_V(vrCamera_SetFrustumOffset, "FrustumOffset", vrVec2, P_Vec2)
+SET_O(vrCamera_SetScreen, "Screen")
+SET_O(vrCamera_SetWarper, "Warper")
+SET_B(vrCamera_SetRenderToTexture, "RenderToTexture")
+SET_U(vrCamera_SetRenderTextureWidth, "RenderTextureWidth")
+SET_U(vrCamera_SetRenderTextureHeight, "RenderTextureHeight")
+SET_I(vrCamera_SetRenderTextureGPUIndex, "RenderTextureGPUIndex")
+SET_O(vrCamera_SetClusterNode, "ClusterNode")
+SET_B(vrCamera_SetMainCamera, "MainCamera")
+SET_B(vrCamera_SetICVFX, "ICVFX")
+SET_F(vrCameraStereo_SetInterEyeDistance, "InterEyeDistance")
+SET_B(vrCameraStereo_SetLinkConvergence, "LinkConvergence")
+SET_S(vrDisplay_SetDeviceString, "DeviceString")
+SET_U(vrDisplay_SetAdapterIndex, "AdapterIndex")
+SET_B(vrDisplay_SetPrimary, "Primary")
+SET_U(vrDisplay_SetBPP, "BPP")
+SET_D(vrDisplay_SetFrequency, "Frequency")
+SET_U(vrDisplay_SetWidth, "Width")
+SET_U(vrDisplay_SetHeight, "Height")
+SET_I(vrDisplay_SetLeft, "Left")
+SET_I(vrDisplay_SetTop, "Top")
+SET_B(vrDisplay_SetStereoCapable, "StereoCapable")
+SET_B(vrDisplay_SetLocal, "Local")
+SET_S(vrDisplay_SetAddress, "Address")
+SET_O(vrDisplayManager_SetMainCamera, "MainCamera")
+SET_B(vrDisplayManager_SetShowMouseCursor, "ShowMouseCursor")
+SET_B(vrDisplayManager_SetForceHideTaskbar, "ForceHideTaskbar")
+SET_B(vrDisplayManager_SetWindowAlwaysOnTop, "WindowAlwaysOnTop")
+SET_B(vrDisplayManager_SetWindowFullscreen, "WindowFullscreen")
+SET_U(vrDisplayManager_SetBPP, "BPP")
+SET_U(vrDisplayManager_SetAntiAliasing, "AntiAliasing")
+SET_B(vrDisplayManager_SetVSync, "VSync")
+SET_B(vrDisplayManager_SetHDR, "HDR")
+SET_I(vrDisplayManager_SetGraphicsRenderer, "GraphicsRenderer")
+SET_I(vrDisplayManager_SetWindowMode, "WindowMode")
+SET_I(vrDisplayManager_SetForceWindowMode, "ForceWindowMode")
+SET_I(vrDisplayManager_SetCompositorMode, "CompositorMode")
+SET_U(vrImage_SetWidth, "Width")
+SET_U(vrImage_SetHeight, "Height")
+SET_V(vrMesh_SetAABBMin, "AABBMin", vrVec3, P_Vec3)
+SET_V(vrMesh_SetAABBMax, "AABBMax", vrVec3, P_Vec3)
+SET_U(vrRenderTexture_SetOpenGLTextureId, "OpenGLTextureId")
+SET_B(vrRenderTexture_SetAutoSizeToViewport, "AutoSizeToViewport")
+SET_U(vrRenderTexture_SetWidth, "Width")
+SET_U(vrRenderTexture_SetHeight, "Height")
+SET_F(vrScreen_SetWidth, "Width")
+SET_F(vrScreen_SetHeight, "Height")
+SET_F(vrScreen_SetOriginX, "OriginX")
+SET_F(vrScreen_SetOriginZ, "OriginZ")
+SET_B(vrViewport_SetStereo, "Stereo")
+SET_I(vrViewport_SetStereoMode, "StereoMode")
+SET_B(vrViewport_SetCompressSideBySide, "CompressSideBySide")
+SET_B(vrViewport_SetStereoInvertEyes, "StereoInvertEyes")
+SET_B(vrViewport_SetUseCustomStereoCameras, "UseCustomStereoCameras")
+SET_O(vrViewport_SetCustomLeftBufferCamera, "CustomLeftBufferCamera")
+SET_O(vrViewport_SetCustomRightBufferCamera, "CustomRightBufferCamera")
+SET_B(vrViewport_SetRenderToTexture, "RenderToTexture")
+SET_I(vrViewport_SetRenderTextureGPUIndex, "RenderTextureGPUIndex")
+SET_I(vrViewport_SetCornerOffsetTopLeftX, "CornerOffsetTopLeftX")
+SET_I(vrViewport_SetCornerOffsetTopLeftY, "CornerOffsetTopLeftY")
+SET_I(vrViewport_SetCornerOffsetTopRightX, "CornerOffsetTopRightX")
+SET_I(vrViewport_SetCornerOffsetTopRightY, "CornerOffsetTopRightY")
+SET_I(vrViewport_SetCornerOffsetBottomRightX, "CornerOffsetBottomRightX")
+SET_I(vrViewport_SetCornerOffsetBottomRightY, "CornerOffsetBottomRightY")
+SET_I(vrViewport_SetCornerOffsetBottomLeftX, "CornerOffsetBottomLeftX")
+SET_I(vrViewport_SetCornerOffsetBottomLeftY, "CornerOffsetBottomLeftY")
+SET_I(vrViewport_SetBlendingZoneLeft, "BlendingZoneLeft")
+SET_I(vrViewport_SetBlendingZoneRight, "BlendingZoneRight")
+SET_I(vrViewport_SetBlendingZoneBottom, "BlendingZoneBottom")
+SET_I(vrViewport_SetBlendingZoneTop, "BlendingZoneTop")
+SET_O(vrViewport_SetClusterNode, "ClusterNode")
+SET_U(vrViewport_SetWidth, "Width")
+SET_U(vrViewport_SetHeight, "Height")
+SET_I(vrViewport_SetTop, "Top")
+SET_I(vrViewport_SetLeft, "Left")
+SET_O(vrViewport_SetCamera, "Camera")
+SET_F(vrWarper_SetUnitScale, "UnitScale")
+SET_O(vrWarper_SetMesh, "Mesh")
+SET_U(vrWarper_SetRecommendedViewportWidth, "RecommendedViewportWidth")
+SET_U(vrWarper_SetRecommendedViewportHeight, "RecommendedViewportHeight")
+SET_I(vrWarper_SetUnit, "Unit")
+SET_S(vrWarperMesh_SetMeshFile, "MeshFile")
+SET_O(vrWarperMeshInterface_SetManualScreen, "ManualScreen")
+SET_I(vrWarperMeshInterface_SetSubdivision, "Subdivision")
+SET_S(vrWarperMPCDI_SetMPCDIFile, "MPCDIFile")
+SET_S(vrWarperMPCDI_SetRegion, "Region")
+SET_S(vrWarperScalableDisplay_SetConfigurationFile, "ConfigurationFile")
+SET_S(vrWarperVioso_SetConfigurationFile, "ConfigurationFile")
+SET_S(vrWarperVioso_SetChannelName, "ChannelName")
+GET_O(vrNode3D_GetTracker, "Tracker")
+GET_B(vrNode3D_GetUseTrackerX, "UseTrackerX")
+GET_B(vrNode3D_GetUseTrackerY, "UseTrackerY")
+GET_B(vrNode3D_GetUseTrackerZ, "UseTrackerZ")
+GET_B(vrNode3D_GetUseTrackerYaw, "UseTrackerYaw")
+GET_B(vrNode3D_GetUseTrackerPitch, "UseTrackerPitch")
+GET_B(vrNode3D_GetUseTrackerRoll, "UseTrackerRoll")
+GET_V(vrNode3D_GetMatrixLocal, "MatrixLocal", vrMatrix)
+GET_V(vrNode3D_GetPositionLocal, "PositionLocal", vrVec3)
+GET_F(vrNode3D_GetXLocal, "XLocal")
+GET_F(vrNode3D_GetYLocal, "YLocal")
+GET_F(vrNode3D_GetZLocal, "ZLocal")
+GET_V(vrNode3D_GetOrientationLocal, "OrientationLocal", vrQuat)
+GET_F(vrNode3D_GetYawLocal, "YawLocal")
+GET_F(vrNode3D_GetPitchLocal, "PitchLocal")
+GET_F(vrNode3D_GetRollLocal, "RollLocal")
+GET_V(vrNode3D_GetScaleLocal, "ScaleLocal", vrVec3)
+GET_V(vrNode3D_GetMatrixOffset, "MatrixOffset", vrMatrix)
+GET_V(vrNode3D_GetMatrixWorld, "MatrixWorld", vrMatrix)
+GET_V(vrNode3D_GetPositionWorld, "PositionWorld", vrVec3)
+GET_V(vrNode3D_GetOrientationWorld, "OrientationWorld", vrQuat)
+GET_F(vrNode3D_GetXWorld, "XWorld")
+GET_F(vrNode3D_GetYWorld, "YWorld")
+GET_F(vrNode3D_GetZWorld, "ZWorld")
+GET_F(vrNode3D_GetYawWorld, "YawWorld")
+GET_F(vrNode3D_GetPitchWorld, "PitchWorld")
+GET_F(vrNode3D_GetRollWorld, "RollWorld")
+GET_B(vrNode3D_IsFiltered, "Filtered")
+GET_O(vrNode3D_GetFilter, "Filter")
+GET_F(vrArray_GetScreenWidth, "ScreenWidth")
+GET_F(vrArray_GetScreenHeight, "ScreenHeight")
+GET_I(vrArray_GetHorizontalScreensNb, "HorizontalScreensNb")
+GET_I(vrArray_GetVerticalScreensNb, "VerticalScreensNb")
+GET_F(vrArray_GetHorizontalOverlap, "HorizontalOverlap")
+GET_F(vrArray_GetVerticalOverlap, "VerticalOverlap")
+GET_F(vrArray_GetTotalWidth, "TotalWidth")
+GET_F(vrArray_GetTotalHeight, "TotalHeight")
+GET_B(vrArray_GetHorizontalBlending, "HorizontalBlending")
+GET_B(vrArray_GetVerticalBlending, "VerticalBlending")
+GET_F(vrArray_GetStartHorizontalAngle, "StartHorizontalAngle")
+GET_F(vrArray_GetStartVerticalAngle, "StartVerticalAngle")
+GET_F(vrArray_GetRadius, "Radius")
+GET_F(vrArray_GetHorizontalScreensAngle, "HorizontalScreensAngle")
+GET_O(vrNode3D_GetParent, "Parent")
+GET_B(vrCamera_GetUseViewportAspectRatio, "UseViewportAspectRatio")
+GET_F(vrCamera_GetAspectRatio, "AspectRatio")
+GET_F(vrCamera_GetFrustumNear, "FrustumNear")
+GET_F(vrCamera_GetFrustumFar, "FrustumFar")
+GET_F(vrCamera_GetVerticalFov, "VerticalFov")
+GET_F(vrCamera_GetScreenDistance, "ScreenDistance")
+GET_V(vrCamera_GetFrustumOffset, "FrustumOffset", vrVec2)
+GET_O(vrCamera_GetScreen, "Screen")
+GET_O(vrCamera_GetWarper, "Warper")
+GET_B(vrCamera_GetRenderToTexture, "RenderToTexture")
+GET_U(vrCamera_GetRenderTextureWidth, "RenderTextureWidth")
+GET_U(vrCamera_GetRenderTextureHeight, "RenderTextureHeight")
+GET_I(vrCamera_GetRenderTextureGPUIndex, "RenderTextureGPUIndex")
+GET_O(vrCamera_GetClusterNode, "ClusterNode")
+GET_B(vrCamera_IsMainCamera, "MainCamera")
+GET_B(vrCamera_IsICVFX, "ICVFX")
+GET_V(vrCamera_GetProjectionMatrix, "ProjectionMatrix", vrMatrix)
+GET_F(vrCameraStereo_GetInterEyeDistance, "InterEyeDistance")
+GET_B(vrCameraStereo_GetLinkConvergence, "LinkConvergence")
+GET_U(vrDisplay_GetAdapterIndex, "AdapterIndex")
+GET_B(vrDisplay_IsPrimary, "Primary")
+GET_U(vrDisplay_GetBPP, "BPP")
+GET_D(vrDisplay_GetFrequency, "Frequency")
+GET_U(vrDisplay_GetWidth, "Width")
+GET_U(vrDisplay_GetHeight, "Height")
+GET_I(vrDisplay_GetLeft, "Left")
+GET_I(vrDisplay_GetTop, "Top")
+GET_B(vrDisplay_IsStereoCapable, "StereoCapable")
+GET_B(vrDisplay_IsLocal, "Local")
+GET_S(vrDisplay_GetAddress, "Address")
+GET_S(vrDisplay_GetDeviceString, "DeviceString")
+GET_O(vrDisplayManager_GetMainCamera, "MainCamera")
+GET_B(vrDisplayManager_GetShowMouseCursor, "ShowMouseCursor")
+GET_B(vrDisplayManager_GetForceHideTaskbar, "ForceHideTaskbar")
+GET_B(vrDisplayManager_IsWindowAlwaysOnTop, "WindowAlwaysOnTop")
+GET_B(vrDisplayManager_IsWindowFullscreen, "WindowFullscreen")
+GET_U(vrDisplayManager_GetBPP, "BPP")
+GET_U(vrDisplayManager_GetAntiAliasing, "AntiAliasing")
+GET_B(vrDisplayManager_GetVSync, "VSync")
+GET_B(vrDisplayManager_GetHDR, "HDR")
+GET_I(vrDisplayManager_GetGraphicsRenderer, "GraphicsRenderer")
+GET_I(vrDisplayManager_GetWindowMode, "WindowMode")
+GET_I(vrDisplayManager_GetCompositorMode, "CompositorMode")
+GET_U(vrImage_GetWidth, "Width")
+GET_U(vrImage_GetHeight, "Height")
+GET_V(vrMesh_GetAABBMin, "AABBMin", vrVec3)
+GET_V(vrMesh_GetAABBMax, "AABBMax", vrVec3)
+GET_U(vrRenderTexture_GetOpenGLTextureId, "OpenGLTextureId")
+GET_U(vrRenderTexture_GetWidth, "Width")
+GET_U(vrRenderTexture_GetHeight, "Height")
+GET_F(vrScreen_GetWidth, "Width")
+GET_F(vrScreen_GetHeight, "Height")
+GET_F(vrScreen_GetOriginX, "OriginX")
+GET_F(vrScreen_GetOriginZ, "OriginZ")
+GET_B(vrViewport_GetStereo, "Stereo")
+GET_I(vrViewport_GetStereoMode, "StereoMode")
+GET_B(vrViewport_GetCompressSideBySide, "CompressSideBySide")
+GET_B(vrViewport_GetStereoInvertEyes, "StereoInvertEyes")
+GET_B(vrViewport_GetUseCustomStereoCameras, "UseCustomStereoCameras")
+GET_O(vrViewport_GetCustomLeftBufferCamera, "CustomLeftBufferCamera")
+GET_O(vrViewport_GetCustomRightBufferCamera, "CustomRightBufferCamera")
+GET_B(vrViewport_GetRenderToTexture, "RenderToTexture")
+GET_I(vrViewport_GetRenderTextureGPUIndex, "RenderTextureGPUIndex")
+GET_I(vrViewport_GetCornerOffsetTopLeftX, "CornerOffsetTopLeftX")
+GET_I(vrViewport_GetCornerOffsetTopLeftY, "CornerOffsetTopLeftY")
+GET_I(vrViewport_GetCornerOffsetTopRightX, "CornerOffsetTopRightX")
+GET_I(vrViewport_GetCornerOffsetTopRightY, "CornerOffsetTopRightY")
+GET_I(vrViewport_GetCornerOffsetBottomRightX, "CornerOffsetBottomRightX")
+GET_I(vrViewport_GetCornerOffsetBottomRightY, "CornerOffsetBottomRightY")
+GET_I(vrViewport_GetCornerOffsetBottomLeftX, "CornerOffsetBottomLeftX")
+GET_I(vrViewport_GetCornerOffsetBottomLeftY, "CornerOffsetBottomLeftY")
+GET_I(vrViewport_GetBlendingZoneLeft, "BlendingZoneLeft")
+GET_I(vrViewport_GetBlendingZoneRight, "BlendingZoneRight")
+GET_I(vrViewport_GetBlendingZoneBottom, "BlendingZoneBottom")
+GET_I(vrViewport_GetBlendingZoneTop, "BlendingZoneTop")
+GET_O(vrViewport_GetClusterNode, "ClusterNode")
+GET_U(vrViewport_GetWidth, "Width")
+GET_U(vrViewport_GetHeight, "Height")
+GET_I(vrViewport_GetTop, "Top")
+GET_I(vrViewport_GetLeft, "Left")
+GET_O(vrViewport_GetCamera, "Camera")
+GET_O(vrWarper_GetMesh, "Mesh")
+GET_U(vrWarper_GetRecommendedViewportWidth, "RecommendedViewportWidth")
+GET_U(vrWarper_GetRecommendedViewportHeight, "RecommendedViewportHeight")
+GET_I(vrWarper_GetUnit, "Unit")
+GET_F(vrWarper_GetUnitScale, "UnitScale")
+GET_S(vrWarperMesh_GetMeshFile, "MeshFile")
+GET_O(vrWarperMeshInterface_GetManualScreen, "ManualScreen")
+GET_I(vrWarperMeshInterface_GetSubdivision, "Subdivision")
+GET_S(vrWarperMPCDI_GetMPCDIFile, "MPCDIFile")
+GET_S(vrWarperMPCDI_GetRegion, "Region")
+GET_S(vrWarperScalableDisplay_GetConfigurationFile, "ConfigurationFile")
+GET_S(vrWarperVioso_GetConfigurationFile, "ConfigurationFile")
+GET_S(vrWarperVioso_GetChannelName, "ChannelName")

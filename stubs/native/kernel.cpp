@@ -1,0 +1,688 @@
+// Stand-in for the native VR runtime (see QuaviTra.h): the kernel and its managers, objects, types,
+// properties, scripts, plugins and the serialized form.
+#include "QuaviTra.h"
+#include <chrono>
+#include <fstream>
+#include <sstream>
+#include <dlfcn.h>
+#include <strings.h>
+#include <unistd.h>
+
+void (*g_ApplicationError)(const char*) = nullptr;
+void (*g_ArgumentNullError)(const char*, const char*) = nullptr;
+
+EXPORT void SWIGRegisterExceptionCallbacks_QuaviTra(void (*app)(const char*), void (*argNull)(const char*, const char*)) {
+  g_ApplicationError = app;
+  g_ArgumentNullError = argNull;
+}
+
+EXPORT void QuaviTra_FreeString(char* s) { free(s); }
+
+char* RetStr(const std::string& s) {
+  char* r = (char*)malloc(s.size() + 1);
+  memcpy(r, s.c_str(), s.size() + 1);
+  return r;
+}
+
+// ---- classes ----
+static const std::map<std::string, std::string> s_Parents = {
+  {"Object", ""}, {"Kernel", "Object"}, {"ClusterManager", "Object"}, {"DeviceManager", "Object"},
+  {"DisplayManager", "Object"}, {"Script", "Object"}, {"Display", "Object"}, {"Node3D", "Object"},
+  {"Viewport", "Object"}, {"Array", "Node3D"}, {"Camera", "Node3D"}, {"Image", "Object"},
+  {"Screen", "Node3D"}, {"Mesh", "Node3D"}, {"Warper", "Node3D"}, {"WarperMeshInterface", "Warper"},
+  {"WarperMesh", "WarperMeshInterface"}, {"WarperMPCDI", "WarperMeshInterface"},
+  {"WarperVioso", "Warper"}, {"WarperScalableDisplay", "Warper"}, {"CameraStereo", "Camera"},
+  {"Driver", "Object"}, {"Device", "Object"}, {"Axis", "Device"}, {"Buttons", "Device"},
+  {"Mouse", "Device"}, {"Keyboard", "Device"}, {"Wand", "Device"}, {"Joystick", "Device"},
+  {"Tracker", "Device"}, {"Filter", "Object"}, {"ClusterNode", "Object"},
+  {"ClusterServer", "ClusterNode"}, {"ClusterClient", "ClusterNode"}, {"ClusterHost", "Object"},
+  {"Plugin", "Object"}, {"RenderTexture", "Object"},
+  {"Event", ""}, {"ObjectEvent", "Event"}, {"AxisEvent", "Event"}, {"ButtonEvent", "Event"},
+  {"TrackerEvent", "Event"}};
+
+bool IsKnownClass(const std::string& cls) { return s_Parents.count(cls) > 0; }
+
+bool IsA(const std::string& cls, const std::string& base) {
+  for (std::string c = cls; !c.empty(); c = s_Parents.count(c) ? s_Parents.at(c) : "")
+    if (c == base) return true;
+  return false;
+}
+
+// ---- the runtime ----
+struct Runtime {
+  Obj *kernel = nullptr, *deviceMgr = nullptr, *displayMgr = nullptr, *clusterMgr = nullptr;
+  Obj *licenseMgr = nullptr, *logMgr = nullptr;
+  std::vector<Obj*> objects, types, scripts;
+  unsigned lastId = 0;
+  std::chrono::steady_clock::time_point start, lastFrame;
+};
+static Runtime* g = nullptr;
+static int s_3DEngine = 0;
+
+std::vector<Obj*>& Objects() { return g->objects; }
+
+static Obj* MakeRecord(const std::string& cls, const std::string& name) {
+  Obj* o = new Obj();
+  o->cls = cls;
+  o->name = name;
+  if (g) o->id = ++g->lastId;
+  return o;
+}
+
+static Obj* ManagerOf(const std::string& cls);
+
+Obj* NewObj(const std::string& cls, const std::string& name) {
+  Obj* o = MakeRecord(cls, name);
+  if (g) g->objects.push_back(o);
+  if (Obj* m = ManagerOf(cls)) m->lists[cls].push_back(o);
+  return o;
+}
+
+static void Erase(std::vector<Obj*>& v, Obj* o) {
+  for (size_t i = 0; i < v.size(); )
+    if (v[i] == o) v.erase(v.begin() + i); else i++;
+}
+
+void DeleteObj(Obj* o) {
+  if (!o) return;
+  if (g) {
+    Erase(g->objects, o);
+    Erase(g->scripts, o);
+    for (Obj* m : {g->deviceMgr, g->displayMgr, g->clusterMgr})
+      if (m) for (auto& kv : m->lists) Erase(kv.second, o);
+  }
+  if (o->parent) Erase(o->parent->children, o);
+  for (Obj* c : o->children) c->parent = nullptr;
+  for (Prop* p : o->props) delete p;
+  delete o;
+}
+
+Obj* FindObj(const std::string& name) {
+  if (!g) return nullptr;
+  for (Obj* o : g->objects) if (o->name == name) return o;
+  return nullptr;
+}
+
+Prop* FindProp(Obj* o, const std::string& name) {
+  if (!o) return nullptr;
+  for (Prop* p : o->props) if (p->name == name) return p;
+  return nullptr;
+}
+
+Prop* PropOf(Obj* o, const std::string& name, int type) {
+  Prop* p = FindProp(o, name);
+  if (!p) {
+    p = new Prop();
+    p->name = p->displayName = name;
+    p->type = type;
+    p->owner = o;
+    o->props.push_back(p);
+  }
+  return p;
+}
+
+// ---- initialization ----
+void CreateDefaultDevices(Obj* deviceMgr);
+EXPORT BOOL vrKernel_LoadConfig__SWIG_1(Obj* self, const char* iFile);
+
+static Obj* Initialize() {
+  if (g) return g->kernel;
+  g = new Runtime();
+  g->start = g->lastFrame = std::chrono::steady_clock::now();
+  g->kernel = MakeRecord("Kernel", "Kernel");
+  g->deviceMgr = MakeRecord("DeviceManager", "DeviceManager");
+  g->displayMgr = MakeRecord("DisplayManager", "DisplayManager");
+  g->clusterMgr = MakeRecord("ClusterManager", "ClusterManager");
+  g->licenseMgr = MakeRecord("LicenseManager", "LicenseManager");
+  g->logMgr = MakeRecord("LogManager", "LogManager");
+  PV(g->logMgr, "LogLevel", P_Int)->i = 3;
+  PV(g->kernel, "RuntimeMode", P_Int)->i = 2;
+  for (auto& kv : s_Parents) {
+    if (IsA(kv.first, "Event")) continue;
+    Obj* t = MakeRecord("Type", kv.first);
+    PV(t, "TypeClassName", P_String)->s = "vr" + kv.first;
+    g->types.push_back(t);
+  }
+  for (Obj* t : g->types) {
+    const std::string& parent = s_Parents.at(t->name);
+    for (Obj* p : g->types) if (p->name == parent) t->parent = p;
+  }
+  CreateDefaultDevices(g->deviceMgr);
+  return g->kernel;
+}
+
+EXPORT Obj* VRInitialize() { return Initialize(); }
+
+EXPORT Obj* VRInitializeWithCfg(const char* iConfig) {
+  NOTNULL(iConfig, nullptr);
+  Obj* k = Initialize();
+  vrKernel_LoadConfig__SWIG_1(k, iConfig);
+  return k;
+}
+
+EXPORT Obj* VRInitializeWithCmdLine(int argc, const char** argv) {
+  Obj* k = Initialize();
+  for (int i = 0; i < argc; i++) if (argv[i]) k->names.push_back(argv[i]);
+  return k;
+}
+
+EXPORT void VRDestroyInternal() {
+  if (!g) return;
+  while (!g->objects.empty()) DeleteObj(g->objects.back());
+  for (Obj* o : g->types) o->parent = nullptr;
+  for (Obj* o : g->types) DeleteObj(o);
+  std::vector<Obj*> singletons = {g->kernel, g->deviceMgr, g->displayMgr, g->clusterMgr, g->licenseMgr, g->logMgr};
+  delete g;
+  g = nullptr;
+  for (Obj* o : singletons) DeleteObj(o);
+}
+
+EXPORT BOOL vrKernel_IsInit() { return g != nullptr; }
+EXPORT Obj* vrKernel_GetInstance() { return g ? g->kernel : nullptr; }
+EXPORT Obj* vrDeviceManager_GetInstance() { return g ? g->deviceMgr : nullptr; }
+EXPORT Obj* vrDisplayManager_GetInstance() { return g ? g->displayMgr : nullptr; }
+EXPORT Obj* vrClusterManager_GetInstance() { return g ? g->clusterMgr : nullptr; }
+EXPORT Obj* vrLicenseManager_GetInstance() { return g ? g->licenseMgr : nullptr; }
+EXPORT Obj* vrLicenseManager_GetInstancePtr() { return g ? g->licenseMgr : nullptr; }
+EXPORT Obj* vrLogManager_GetInstance() { return g ? g->logMgr : nullptr; }
+EXPORT void vrLicenseManager_DestroyInstance() {}
+
+// ---- frames ----
+
+EXPORT void vrKernel_PreFrameUpdate(Obj* self) {
+  auto now = std::chrono::steady_clock::now();
+  double dt = std::chrono::duration<double>(now - g->lastFrame).count();
+  g->lastFrame = now;
+  PV(self, "Frame", P_UInt)->u++;
+  PV(self, "Time", P_Double)->d = std::chrono::duration<double>(now - g->start).count();
+  PV(self, "DeltaTime", P_Double)->d = dt;
+  PV(self, "FPS", P_Double)->d = dt > 0 ? 1.0 / dt : 0;
+}
+
+EXPORT void vrKernel_Update(Obj* self) {
+  UpdateDevices();
+  UpdateNodesFromTrackers();
+}
+
+EXPORT void vrKernel_EndFrameUpdate(Obj* self) {}
+EXPORT void vrKernel_PostFrameUpdate(Obj* self) {}
+EXPORT unsigned vrKernel_GetTimeStamp(Obj* self) {
+  return (unsigned)std::chrono::duration_cast<std::chrono::milliseconds>(std::chrono::steady_clock::now() - g->start).count();
+}
+
+// ---- facts ----
+EXPORT unsigned vrKernel_GetVersionMajor(Obj* self) { return 1; }
+EXPORT unsigned vrKernel_GetVersionMinor(Obj* self) { return 0; }
+EXPORT unsigned vrKernel_GetVersionRevision(Obj* self) { return 0; }
+EXPORT char* vrKernel_GetVersionPostfix(Obj* self) { return RetStr(""); }
+EXPORT char* vrKernel_GetVersionBuild(Obj* self) { return RetStr("stand-in"); }
+EXPORT char* vrKernel_GetVersionBuildHash(Obj* self) { return RetStr(""); }
+EXPORT char* vrKernel_GetVersionBuildDate(Obj* self) { return RetStr(__DATE__); }
+EXPORT char* vrKernel_GetVersionName(Obj* self) { return RetStr("stand-in runtime"); }
+EXPORT char* vrKernel_GetVersionString(Obj* self) { return RetStr("1.0.0"); }
+
+EXPORT void vrKernel_SetExportVersion(Obj* self, unsigned a, unsigned b, unsigned c) {
+  PV(self, "ExportVersion", P_Vec3)->f[0] = a;
+  PV(self, "ExportVersion", P_Vec3)->f[1] = b;
+  PV(self, "ExportVersion", P_Vec3)->f[2] = c;
+}
+EXPORT void vrKernel_GetExportVersion(Obj* self, unsigned* a, unsigned* b, unsigned* c) {
+  const float* f = PR(self, "ExportVersion")->f;
+  *a = (unsigned)f[0]; *b = (unsigned)f[1]; *c = (unsigned)f[2];
+}
+
+static std::string Folder(const std::string& path) {
+  size_t p = path.find_last_of('/');
+  return p == std::string::npos ? "." : path.substr(0, p);
+}
+static std::string ExePath() {
+  char buf[4096];
+  ssize_t n = readlink("/proc/self/exe", buf, sizeof(buf) - 1);
+  return n > 0 ? std::string(buf, n) : "";
+}
+static std::string ModulePath() {
+  Dl_info info;
+  return dladdr((void*)&ModulePath, &info) && info.dli_fname ? info.dli_fname : "";
+}
+EXPORT char* vrKernel_GetExecutablePath(Obj* self) { return RetStr(ExePath()); }
+EXPORT char* vrKernel_GetExecutableFolder(Obj* self) { return RetStr(Folder(ExePath())); }
+EXPORT char* vrKernel_GetModulePath(Obj* self) { return RetStr(ModulePath()); }
+EXPORT char* vrKernel_GetModuleFolder(Obj* self) { return RetStr(Folder(ModulePath())); }
+EXPORT char* vrKernel_GetWorkingPath(Obj* self) {
+  char buf[4096];
+  return RetStr(getcwd(buf, sizeof(buf)) ? buf : "");
+}
+EXPORT char* vrKernel_GetTempFolder(Obj* self) {
+  const char* t = getenv("TMPDIR");
+  return RetStr(t && *t ? t : "/tmp");
+}
+
+EXPORT void vrKernel_ReadCommandLine(Obj* self, int argc, const char** argv) {
+  self->names.clear();
+  for (int i = 0; i < argc; i++) if (argv[i]) self->names.push_back(argv[i]);
+}
+EXPORT void vrKernel_AddCommandLineArgument(Obj* self, const char* a) { NOTNULL(a, ); self->names.push_back(a); }
+EXPORT unsigned vrKernel_GetCommandLineArgumentsNb(Obj* self) { return (unsigned)self->names.size(); }
+EXPORT char* vrKernel_GetCommandLineArgument(Obj* self, unsigned i) {
+  return RetStr(i < self->names.size() ? self->names[i] : "");
+}
+
+static const char* s_Engines[] = {"None", "Unity", "Unreal", "OpenSceneGraph", "Ogre", "Custom"};
+EXPORT void vrKernel_Set3DEngine__SWIG_1(int e) { s_3DEngine = e; }
+EXPORT void vrKernel_Set3DEngine__SWIG_0(const char* name) {
+  NOTNULL(name, );
+  for (int i = 0; i < 6; i++) if (strcasecmp(name, s_Engines[i]) == 0) s_3DEngine = i;
+}
+EXPORT int vrKernel_Get3DEngine() { return s_3DEngine; }
+
+EXPORT BOOL vrKernel_IsEditorMode(Obj* self) { return PR(self, "RuntimeMode")->i == 0; }
+EXPORT BOOL vrKernel_IsConfigMode(Obj* self) { return PR(self, "RuntimeMode")->i == 1; }
+EXPORT BOOL vrKernel_IsPlayerMode(Obj* self) { return PR(self, "RuntimeMode")->i == 2; }
+EXPORT BOOL vrKernel_IsUnitTestMode(Obj* self) { return PR(self, "RuntimeMode")->i == 3; }
+EXPORT void vrKernel_SetQuitting(Obj* self) { PV(self, "Quitting", P_Bool)->i = 1; }
+EXPORT BOOL vrKernel_IsQuitting(Obj* self) { return PR(self, "Quitting")->i != 0; }
+EXPORT double vrKernel_GetFPS(Obj* self) { return PR(self, "FPS")->d; }
+
+// ---- objects ----
+static Obj* ManagerOf(const std::string& cls) {
+  if (!g) return nullptr;
+  if (IsA(cls, "Device")) return g->deviceMgr;
+  if (cls == "Filter" || cls == "Driver") return g->deviceMgr;
+  if (IsA(cls, "ClusterNode") || cls == "ClusterHost") return g->clusterMgr;
+  for (const char* c : {"Node3D", "Viewport", "Display", "Image", "RenderTexture"})
+    if (IsA(cls, c)) return g->displayMgr;
+  return nullptr;
+}
+
+static Obj* TypeByName(const std::string& n) {
+  if (!g) return nullptr;
+  for (Obj* t : g->types) if (t->name == n || PR(t, "TypeClassName")->s == n) return t;
+  return nullptr;
+}
+
+EXPORT unsigned vrKernel_GetObjectsNb(Obj* self) { return (unsigned)g->objects.size(); }
+EXPORT Obj* vrKernel_GetObject__SWIG_0(Obj* self, unsigned i) { return i < g->objects.size() ? g->objects[i] : nullptr; }
+EXPORT Obj* vrKernel_GetObjectByIndex(Obj* self, unsigned i) { return vrKernel_GetObject__SWIG_0(self, i); }
+EXPORT Obj* vrKernel_GetObject__SWIG_1(Obj* self, const char* n) { NOTNULL(n, nullptr); return FindObj(n); }
+EXPORT Obj* vrKernel_GetObjectById(Obj* self, unsigned id) {
+  for (Obj* o : g->objects) if (o->id == id) return o;
+  return nullptr;
+}
+EXPORT unsigned vrKernel_GetLastObjectId(Obj* self) { return g->lastId; }
+EXPORT Obj* vrKernel_CreateObject(Obj* self, const char* n, const char* t) {
+  NOTNULL(n, nullptr); NOTNULL(t, nullptr);
+  Obj* type = TypeByName(t);
+  return type ? NewObj(type->name, n) : nullptr;
+}
+EXPORT void vrKernel_AddObject(Obj* self, Obj* o) {
+  if (!o) return;
+  for (Obj* x : g->objects) if (x == o) return;
+  g->objects.push_back(o);
+}
+EXPORT void vrKernel_RemoveObject(Obj* self, Obj* o) { DeleteObj(o); }
+
+EXPORT unsigned vrKernel_GetTypesNb(Obj* self) { return (unsigned)g->types.size(); }
+EXPORT Obj* vrKernel_GetType__SWIG_0(Obj* self, unsigned i) { return i < g->types.size() ? g->types[i] : nullptr; }
+EXPORT Obj* vrKernel_GetTypeByIndex(Obj* self, unsigned i) { return vrKernel_GetType__SWIG_0(self, i); }
+EXPORT Obj* vrKernel_GetType__SWIG_1(Obj* self, const char* n) {
+  NOTNULL(n, nullptr);
+  for (Obj* t : g->types) if (t->name == n) return t;
+  return nullptr;
+}
+EXPORT Obj* vrKernel_GetTypeByClassName(Obj* self, const char* n) {
+  NOTNULL(n, nullptr);
+  for (Obj* t : g->types) if (PR(t, "TypeClassName")->s == n) return t;
+  return nullptr;
+}
+EXPORT void vrKernel_AddType(Obj* self, Obj* t) { if (t) g->types.push_back(t); }
+EXPORT void vrKernel_RemoveType(Obj* self, Obj* t) { Erase(g->types, t); }
+
+EXPORT Obj* vrType_GetParent(Obj* self) { return self->parent; }
+EXPORT void vrType_SetParent(Obj* self, Obj* p) { self->parent = p; }
+EXPORT char* vrType_GetName(Obj* self) { return RetStr(self->name); }
+EXPORT void vrType_SetName(Obj* self, const char* n) { NOTNULL(n, ); self->name = n; }
+EXPORT BOOL vrType_IsA__SWIG_0(Obj* self, const char* n) {
+  NOTNULL(n, 0);
+  for (Obj* t = self; t; t = t->parent) if (t->name == n) return 1;
+  return 0;
+}
+EXPORT BOOL vrType_IsA__SWIG_1(Obj* self, Obj* type) {
+  for (Obj* t = self; t; t = t->parent) if (t == type) return 1;
+  return 0;
+}
+EXPORT Obj* vrType_New(Obj* self) { return NewObj(self->name, self->name + std::to_string(g->lastId + 1)); }
+EXPORT char* vrType_ToString(Obj* self) { return RetStr(self->name); }
+
+EXPORT char* vrObject_GetName(Obj* self) { return RetStr(self->name); }
+EXPORT void vrObject_SetName(Obj* self, const char* n) { NOTNULL(n, ); self->name = n; }
+EXPORT unsigned vrObject_GetId(Obj* self) { return self->id; }
+EXPORT void vrObject_SetId(Obj* self, unsigned id) { self->id = id; }
+EXPORT Obj* vrObject_GetType(Obj* self) { return TypeByName(self->cls); }
+EXPORT char* vrObject_GetTypeName(Obj* self) { return RetStr(self->cls); }
+EXPORT void vrObject_SetType__SWIG_0(Obj* self, const char* n) { NOTNULL(n, ); if (Obj* t = TypeByName(n)) self->cls = t->name; }
+EXPORT void vrObject_SetType__SWIG_1(Obj* self, Obj* t) { if (t) self->cls = t->name; }
+EXPORT BOOL vrObject_IsA__SWIG_0(Obj* self, const char* n) {
+  NOTNULL(n, 0);
+  Obj* t = TypeByName(n);
+  return t && IsA(self->cls, t->name);
+}
+EXPORT BOOL vrObject_IsA__SWIG_1(Obj* self, Obj* t) { return t && IsA(self->cls, t->name); }
+EXPORT void vrObject_SetOwner(Obj* self, Obj* o) { self->owner = o; }
+EXPORT Obj* vrObject_GetOwner(Obj* self) { return self->owner; }
+EXPORT void vrObject_SetReadOnly__SWIG_0(Obj* self, BOOL v) { self->readOnly = v; }
+EXPORT void vrObject_SetReadOnly__SWIG_1(Obj* self) { self->readOnly = true; }
+EXPORT BOOL vrObject_GetReadOnly(Obj* self) { return self->readOnly; }
+EXPORT void vrObject_SetGUIInvisible__SWIG_0(Obj* self, BOOL v) { self->guiInvisible = v; }
+EXPORT void vrObject_SetGUIInvisible__SWIG_1(Obj* self) { self->guiInvisible = true; }
+EXPORT BOOL vrObject_GetGUIInvisible(Obj* self) { return self->guiInvisible; }
+EXPORT void vrObject_SetDontSave__SWIG_0(Obj* self, BOOL v) { self->dontSave = v; }
+EXPORT void vrObject_SetDontSave__SWIG_1(Obj* self) { self->dontSave = true; }
+EXPORT BOOL vrObject_GetDontSave(Obj* self) { return self->dontSave; }
+EXPORT BOOL vrObject_GetDump(Obj* self) { return self->dump; }
+EXPORT void vrObject_SetDump(Obj* self, BOOL v) { self->dump = v; }
+
+EXPORT unsigned vrObject_GetPropertiesNb(Obj* self) { return (unsigned)self->props.size(); }
+EXPORT Prop* vrObject_GetPropertyByIndex(Obj* self, unsigned i) { return i < self->props.size() ? self->props[i] : nullptr; }
+EXPORT Prop* vrObject_GetProperty__SWIG_1(Obj* self, unsigned i) { return vrObject_GetPropertyByIndex(self, i); }
+EXPORT Prop* vrObject_GetProperty__SWIG_0(Obj* self, const char* n) { NOTNULL(n, nullptr); return FindProp(self, n); }
+EXPORT void vrObject_RemoveProperty__SWIG_0(Obj* self, Prop* p) {
+  for (size_t i = 0; i < self->props.size(); i++)
+    if (self->props[i] == p) { delete p; self->props.erase(self->props.begin() + i); return; }
+}
+EXPORT void vrObject_RemoveProperty__SWIG_1(Obj* self, const char* n) { NOTNULL(n, ); vrObject_RemoveProperty__SWIG_0(self, FindProp(self, n)); }
+EXPORT void vrObject_RemoveAllProperties(Obj* self) {
+  for (Prop* p : self->props) delete p;
+  self->props.clear();
+}
+
+// ---- the serialized form: "[Class] name", then one "property:type=value;value…" line each ----
+static const int s_Floats[] = {0, 0, 0, 0, 0, 0, 0, 0, 2, 3, 4, 4, 16, 0};
+
+static std::string Escape(const std::string& s) {
+  std::string r;
+  for (char c : s) {
+    if (c == '\\' || c == ';') r += '\\', r += c;
+    else if (c == '\n') r += "\\n";
+    else r += c;
+  }
+  return r;
+}
+
+std::string ValueToString(const Prop* p, const Val& v) {
+  char buf[64];
+  switch (p->type) {
+    case P_Bool: return v.i ? "true" : "false";
+    case P_String: return Escape(v.s);
+    case P_Float: case P_Double: snprintf(buf, sizeof(buf), "%.17g", v.d); return buf;
+    case P_Int: case P_Int64: return std::to_string(v.i);
+    case P_UInt: case P_UInt64: return std::to_string(v.u);
+    case P_Object: return v.o ? Escape(v.o->name) : "";
+  }
+  std::string r;
+  for (int i = 0; i < s_Floats[p->type]; i++) {
+    snprintf(buf, sizeof(buf), "%s%.9g", i ? " " : "", v.f[i]);
+    r += buf;
+  }
+  return r;
+}
+
+bool ValueFromString(const Prop* p, Val& v, const std::string& s) {
+  char* end = nullptr;
+  switch (p->type) {
+    case P_Bool:
+      if (s == "true" || s == "1") v.i = 1; else if (s == "false" || s == "0") v.i = 0; else return false;
+      return true;
+    case P_String: v.s = s; return true;
+    case P_Float: case P_Double: v.d = strtod(s.c_str(), &end); break;
+    case P_Int: case P_Int64: v.i = strtoll(s.c_str(), &end, 10); break;
+    case P_UInt: case P_UInt64: v.u = strtoull(s.c_str(), &end, 10); break;
+    case P_Object: v.o = s.empty() ? nullptr : FindObj(s); return s.empty() || v.o;
+    default: {
+      const char* c = s.c_str();
+      for (int i = 0; i < s_Floats[p->type]; i++) {
+        v.f[i] = strtof(c, &end);
+        if (end == c) return false;
+        c = end;
+      }
+      return *end == 0;
+    }
+  }
+  return !s.empty() && *end == 0;
+}
+
+static std::vector<std::string> SplitValues(const std::string& s) {
+  std::vector<std::string> r(1);
+  for (size_t i = 0; i < s.size(); i++) {
+    if (s[i] == '\\' && i + 1 < s.size()) { i++; r.back() += s[i] == 'n' ? '\n' : s[i]; }
+    else if (s[i] == ';') r.emplace_back();
+    else r.back() += s[i];
+  }
+  return r;
+}
+
+static std::string Serialize(Obj* o) {
+  std::string r = "[" + o->cls + "] " + o->name + "\n";
+  for (Prop* p : o->props) {
+    r += p->name + ":" + std::to_string(p->type) + (p->isArray ? "[]" : "") + "=";
+    for (size_t i = 0; i < p->vals.size(); i++) r += (i ? ";" : "") + ValueToString(p, p->vals[i]);
+    r += "\n";
+  }
+  return r;
+}
+
+static bool Deserialize(Obj* o, const std::string& text, bool ignoreName) {
+  std::istringstream in(text);
+  std::string line;
+  if (!std::getline(in, line) || line.size() < 3 || line[0] != '[') return false;
+  size_t close = line.find("] ");
+  if (close == std::string::npos) return false;
+  if (!ignoreName) o->name = line.substr(close + 2);
+  while (std::getline(in, line)) {
+    size_t colon = line.find(':'), eq = line.find('=');
+    if (colon == std::string::npos || eq == std::string::npos || eq < colon) continue;
+    std::string type = line.substr(colon + 1, eq - colon - 1);
+    bool isArray = type.size() > 2 && type.substr(type.size() - 2) == "[]";
+    Prop* p = PropOf(o, line.substr(0, colon), atoi(type.c_str()));
+    p->isArray = isArray;
+    std::vector<std::string> vs = SplitValues(line.substr(eq + 1));
+    p->vals.assign(vs.size(), Val());
+    for (size_t i = 0; i < vs.size(); i++) ValueFromString(p, p->vals[i], vs[i]);
+  }
+  return true;
+}
+
+static std::string HeaderClass(const std::string& text) {
+  size_t close = text.find("] ");
+  return text.size() > 1 && text[0] == '[' && close != std::string::npos ? text.substr(1, close - 1) : "";
+}
+
+EXPORT char* vrObject_ToString(Obj* self) { return RetStr(Serialize(self)); }
+EXPORT char* vrObject_Serialize(Obj* self) { return RetStr(Serialize(self)); }
+EXPORT void vrObject_FromString__SWIG_0(Obj* self, const char* s) { NOTNULL(s, ); Deserialize(self, s, false); }
+EXPORT void vrObject_FromString__SWIG_1(Obj* self, const char* s, BOOL ignoreName) { NOTNULL(s, ); Deserialize(self, s, ignoreName); }
+
+EXPORT Obj* vrKernel_CreateObjectFromString(Obj* self, const char* s) {
+  NOTNULL(s, nullptr);
+  std::string cls = HeaderClass(s);
+  if (!IsKnownClass(cls) || IsA(cls, "Event")) return nullptr;
+  Obj* o = NewObj(cls, "");
+  Deserialize(o, s, false);
+  return o;
+}
+
+EXPORT BOOL vrKernel_SaveConfig__SWIG_0(Obj* self, const char* file) {
+  NOTNULL(file, 0);
+  std::ofstream out(file);
+  for (Obj* o : g->objects) if (!o->dontSave) out << Serialize(o) << "\n";
+  return out.good();
+}
+EXPORT BOOL vrKernel_SaveConfig__SWIG_1(Obj* self) { return vrKernel_SaveConfig__SWIG_0(self, PR(self, "ConfigFile")->s.c_str()); }
+
+EXPORT BOOL vrKernel_LoadConfig__SWIG_0(Obj* self, const char* file, BOOL iClearExisting) {
+  NOTNULL(file, 0);
+  std::ifstream in(file);
+  if (!in) return 0;
+  if (iClearExisting) while (!g->objects.empty()) DeleteObj(g->objects.back());
+  PV(self, "ConfigFile", P_String)->s = file;
+  std::string line, block;
+  auto flush = [&]() {
+    std::string cls = HeaderClass(block);
+    if (IsKnownClass(cls) && !IsA(cls, "Event")) {
+      Obj* o = FindObj(block.substr(cls.size() + 3, block.find('\n') - cls.size() - 3));
+      Deserialize(o ? o : NewObj(cls, ""), block, false);
+    }
+    block.clear();
+  };
+  while (std::getline(in, line)) {
+    if (line.empty()) flush(); else block += line + "\n";
+  }
+  flush();
+  return 1;
+}
+EXPORT BOOL vrKernel_LoadConfig__SWIG_1(Obj* self, const char* file) { return vrKernel_LoadConfig__SWIG_0(self, file, 0); }
+
+// ---- scripts and plugins ----
+EXPORT Obj* new_vrScript__SWIG_0(const char* n) { NOTNULL(n, nullptr); return MakeRecord("Script", n); }
+EXPORT Obj* new_vrScript__SWIG_1(const char* n, const char* t) { NOTNULL(n, nullptr); NOTNULL(t, nullptr); return MakeRecord("Script", n); }
+EXPORT void delete_vrScript(Obj* o) { DeleteObj(o); }
+EXPORT void vrScript_Update(Obj* self) {}
+EXPORT Obj* vrKernel_CreateScript(Obj* self, const char* n, const char* t) {
+  NOTNULL(n, nullptr); NOTNULL(t, nullptr);
+  Obj* s = NewObj("Script", n);
+  PV(s, "ScriptType", P_String)->s = t;
+  g->scripts.push_back(s);
+  return s;
+}
+EXPORT void vrKernel_AddScript(Obj* self, Obj* s) { if (s) { Erase(g->scripts, s); g->scripts.push_back(s); } }
+EXPORT void vrKernel_RemoveScript(Obj* self, Obj* s) { Erase(g->scripts, s); }
+EXPORT void vrKernel_DestroyScript(Obj* self, Obj* s) { DeleteObj(s); }
+EXPORT unsigned vrKernel_GetScriptsNb(Obj* self) { return (unsigned)g->scripts.size(); }
+EXPORT Obj* vrKernel_GetScript__SWIG_0(Obj* self, unsigned i) { return i < g->scripts.size() ? g->scripts[i] : nullptr; }
+EXPORT Obj* vrKernel_GetScript__SWIG_1(Obj* self) { return vrKernel_GetScript__SWIG_0(self, 0); }
+EXPORT Obj* vrKernel_GetScriptByIndex(Obj* self, unsigned i) { return vrKernel_GetScript__SWIG_0(self, i); }
+EXPORT Obj* vrKernel_GetScript__SWIG_2(Obj* self, const char* n) {
+  NOTNULL(n, nullptr);
+  for (Obj* s : g->scripts) if (s->name == n) return s;
+  return nullptr;
+}
+
+EXPORT Obj* new_vrPlugin__SWIG_0(const char* n, const char* t) {
+  NOTNULL(n, nullptr); NOTNULL(t, nullptr);
+  Obj* p = MakeRecord("Plugin", n);
+  PV(p, "TypeName", P_String)->s = t;
+  return p;
+}
+EXPORT Obj* new_vrPlugin__SWIG_1(const char* n) { NOTNULL(n, nullptr); return MakeRecord("Plugin", n); }
+EXPORT void delete_vrPlugin(Obj* o) { DeleteObj(o); }
+EXPORT BOOL vrPlugin__Initialize__SWIG_0(Obj* self, BOOL iInitParent) { return 1; }
+EXPORT BOOL vrPlugin__Initialize__SWIG_1(Obj* self) { return 1; }
+EXPORT BOOL vrPlugin__Destroy__SWIG_0(Obj* self, BOOL iInitParent) { return 1; }
+EXPORT BOOL vrPlugin__Destroy__SWIG_1(Obj* self) { return 1; }
+EXPORT void vrPlugin_SetModule(Obj* self, void* m) { PV(self, "Module", P_UInt64)->u = (unsigned long long)m; }
+EXPORT void* vrPlugin_GetModule(Obj* self) { return (void*)PR(self, "Module")->u; }
+
+static void* OpenLibrary(const std::string& path) { return path.empty() ? nullptr : dlopen(path.c_str(), RTLD_NOW); }
+EXPORT BOOL vrKernel_LoadPlugin__SWIG_1(Obj* self, const char* path) { NOTNULL(path, 0); return OpenLibrary(path) != nullptr; }
+EXPORT BOOL vrKernel_LoadPlugin__SWIG_0(Obj* self, Obj* plugin) {
+  void* m = plugin ? OpenLibrary(PR(plugin, "Path")->s) : nullptr;
+  if (m) vrPlugin_SetModule(plugin, m);
+  return m != nullptr;
+}
+EXPORT BOOL vrKernel_LoadPluginByName(Obj* self, const char* n) {
+  NOTNULL(n, 0);
+  return OpenLibrary(Folder(ModulePath()) + "/lib" + n + ".so") != nullptr;
+}
+
+Obj* LogManager() { return g ? g->logMgr : nullptr; }
+Obj* NewRecord(const std::string& cls, const std::string& name) { return MakeRecord(cls, name); }
+unsigned TimeStamp() { return g ? vrKernel_GetTimeStamp(g->kernel) : 0; }
+
+// ---- casts: an upcast returns its argument; a downcast returns it when its class fits ----
+#define UPCAST(X) EXPORT void* X##_SWIGUpcast(void* p) { return p; }
+#define CAST(X) EXPORT Obj* Upcast_##X##_To_Object(Obj* p) { return p; } \
+  EXPORT Obj* Downcast_Object_To_##X(Obj* p) { return p && IsA(p->cls, #X) ? p : nullptr; }
+UPCAST(vrPlugin) UPCAST(vrDriver) UPCAST(vrDevice) UPCAST(vrTrackerEvent) UPCAST(vrTracker)
+UPCAST(vrWand) UPCAST(vrKeyboard) UPCAST(vrNode3D) UPCAST(vrArray) UPCAST(vrAxisEvent)
+UPCAST(vrButtonEvent) UPCAST(vrButtons) UPCAST(vrJoystick) UPCAST(vrFilter) UPCAST(vrAxis)
+UPCAST(vrCamera) UPCAST(vrCameraStereo) UPCAST(vrClusterClient) UPCAST(vrClusterHost)
+UPCAST(vrClusterManager) UPCAST(vrClusterNode) UPCAST(vrClusterServer) UPCAST(vrDeviceManager)
+UPCAST(vrDisplay) UPCAST(vrDisplayManager) UPCAST(vrEventSender) UPCAST(vrImage) UPCAST(vrKernel)
+UPCAST(vrMesh) UPCAST(vrMouse) UPCAST(vrObject) UPCAST(vrObjectEvent) UPCAST(vrRenderTexture)
+UPCAST(vrScreen) UPCAST(vrScript) UPCAST(vrViewport) UPCAST(vrWarper) UPCAST(vrWarperMesh)
+UPCAST(vrWarperMeshInterface) UPCAST(vrWarperMPCDI) UPCAST(vrWarperScalableDisplay)
+UPCAST(vrWarperVioso)
+CAST(ClusterManager) CAST(DeviceManager) CAST(DisplayManager) CAST(Script) CAST(Display)
+CAST(Node3D) CAST(Viewport) CAST(Array) CAST(Camera) CAST(Image) CAST(Screen) CAST(Mesh)
+CAST(Warper) CAST(WarperMeshInterface) CAST(WarperMesh) CAST(WarperMPCDI) CAST(WarperVioso)
+CAST(WarperScalableDisplay) CAST(CameraStereo) CAST(Driver) CAST(Device) CAST(Axis) CAST(Buttons)
+CAST(Mouse) CAST(Keyboard) CAST(Wand) CAST(Tracker) CAST(Joystick) CAST(Filter) CAST(ClusterHost)
+CAST(ClusterNode) CAST(ClusterServer) CAST(ClusterClient) CAST(Object) CAST(Kernel)
+
+// ---- plain get/set pairs: each stores or reads the property named after it ----
+SET_S(vrPlugin_SetPath, "Path")
+SET_S(vrPlugin_SetTypeName, "TypeName")
+SET_S(vrPlugin_SetCategory, "Category")
+SET_U(vrKernel_SetFrame, "Frame")
+SET_D(vrKernel_SetDeltaTime, "DeltaTime")
+SET_D(vrKernel_SetTime, "Time")
+SET_I(vrKernel_SetRuntimeMode, "RuntimeMode")
+SET_S(vrProperty_SetTypeClassName, "TypeClassName")
+SET_S(vrProperty_SetDisplayName, "DisplayName")
+SET_S(vrProperty_SetDescription, "Description")
+SET_I(vrProperty_SetFlags, "Flags")
+SET_U(vrProperty_SetArraySize, "ArraySize")
+SET_O(vrProperty_SetObject__SWIG_0, "Object")
+SET_B(vrProperty_SetBool__SWIG_0, "Bool")
+SET_S(vrProperty_SetString__SWIG_0, "String")
+SET_F(vrProperty_SetFloat__SWIG_0, "Float")
+SET_D(vrProperty_SetDouble__SWIG_0, "Double")
+SET_I(vrProperty_SetInt__SWIG_0, "Int")
+SET_U(vrProperty_SetUInt__SWIG_0, "UInt")
+SET_L(vrProperty_SetInt64__SWIG_0, "Int64")
+SET_UL(vrProperty_SetUInt64__SWIG_0, "UInt64")
+SET_V(vrProperty_SetVec2__SWIG_0, "Vec2", vrVec2, P_Vec2)
+SET_V(vrProperty_SetVec3__SWIG_0, "Vec3", vrVec3, P_Vec3)
+SET_V(vrProperty_SetVec4__SWIG_0, "Vec4", vrVec4, P_Vec4)
+SET_V(vrProperty_SetQuat__SWIG_0, "Quat", vrQuat, P_Quat)
+SET_V(vrProperty_SetMatrix__SWIG_0, "Matrix", vrMatrix, P_Matrix)
+SET_S(vrType_SetTypeClassName, "TypeClassName")
+GET_S(vrPlugin_GetPath, "Path")
+GET_S(vrPlugin_GetTypeName, "TypeName")
+GET_S(vrPlugin_GetCategory, "Category")
+GET_U(vrKernel_GetFrame, "Frame")
+GET_D(vrKernel_GetDeltaTime, "DeltaTime")
+GET_D(vrKernel_GetTime, "Time")
+GET_S(vrProperty_GetTypeClassName, "TypeClassName")
+GET_S(vrProperty_GetDisplayName, "DisplayName")
+GET_S(vrProperty_GetDescription, "Description")
+GET_I(vrProperty_GetFlags, "Flags")
+GET_U(vrProperty_GetArraySize, "ArraySize")
+GET_B(vrProperty_IsObject, "Object")
+GET_O(vrProperty_GetObject__SWIG_0, "Object")
+GET_B(vrProperty_IsBool, "Bool")
+GET_B(vrProperty_GetBool__SWIG_0, "Bool")
+GET_B(vrProperty_IsString, "String")
+GET_S(vrProperty_GetString__SWIG_0, "String")
+GET_B(vrProperty_IsFloat, "Float")
+GET_F(vrProperty_GetFloat__SWIG_0, "Float")
+GET_B(vrProperty_IsDouble, "Double")
+GET_D(vrProperty_GetDouble__SWIG_0, "Double")
+GET_B(vrProperty_IsInt, "Int")
+GET_I(vrProperty_GetInt__SWIG_0, "Int")
+GET_B(vrProperty_IsUInt, "UInt")
+GET_U(vrProperty_GetUInt__SWIG_0, "UInt")
+GET_B(vrProperty_IsInt64, "Int64")
+GET_L(vrProperty_GetInt64__SWIG_0, "Int64")
+GET_B(vrProperty_IsUInt64, "UInt64")
+GET_UL(vrProperty_GetUInt64__SWIG_0, "UInt64")
+GET_B(vrProperty_IsVec2, "Vec2")
+GET_V(vrProperty_GetVec2__SWIG_0, "Vec2", vrVec2)
+GET_B(vrProperty_IsVec3, "Vec3")
+GET_V(vrProperty_GetVec3__SWIG_0, "Vec3", vrVec3)
+GET_B(vrProperty_IsVec4, "Vec4")
+GET_V(vrProperty_GetVec4__SWIG_0, "Vec4", vrVec4)
+GET_B(vrProperty_IsQuat, "Quat")
+GET_V(vrProperty_GetQuat__SWIG_0, "Quat", vrQuat)
+GET_B(vrProperty_IsMatrix, "Matrix")
+GET_V(vrProperty_GetMatrix__SWIG_0, "Matrix", vrMatrix)
+GET_S(vrType_GetTypeClassName, "TypeClassName")
