@@ -191,6 +191,10 @@ EXPORT Obj* vrAxisEvent_Cast(Obj* e) { return CastTo(e, "AxisEvent"); }
 EXPORT Obj* vrButtonEvent_Cast(Obj* e) { return CastTo(e, "ButtonEvent"); }
 EXPORT Obj* vrTrackerEvent_Cast(Obj* e) { return CastTo(e, "TrackerEvent"); }
 
+#define NEW_EVENT(X) EXPORT Obj* new_vr##X() { return NewEvent(#X, nullptr); } \
+  EXPORT void delete_vr##X(Obj* e) { vrEvent_Release(e); }
+NEW_EVENT(Event) NEW_EVENT(ObjectEvent) NEW_EVENT(AxisEvent) NEW_EVENT(ButtonEvent) NEW_EVENT(TrackerEvent)
+
 // ---- plain get/set pairs: each stores or reads the property named after it ----
 SET_O(vrDevice_SetDriver, "Driver")
 SET_V(vrTrackerEvent_SetMatrix, "Matrix", vrMatrix, P_Matrix)

@@ -597,6 +597,56 @@ Obj* LogManager() { return g ? g->logMgr : nullptr; }
 Obj* NewRecord(const std::string& cls, const std::string& name) { return MakeRecord(cls, name); }
 unsigned TimeStamp() { return g ? vrKernel_GetTimeStamp(g->kernel) : 0; }
 
+// ---- constructors: each makes a registered record of its class; delete removes it ----
+Obj* NewDevice(const std::string& cls, const std::string& name);
+#define NEW(X) EXPORT Obj* new_vr##X(const char* n) { NOTNULL(n, nullptr); return NewObj(#X, n); }
+#define NEW_TYPED(X, F) EXPORT Obj* F(const char* n, const char* t) { NOTNULL(n, nullptr); NOTNULL(t, nullptr); \
+  Obj* type = TypeByName(t); return NewObj(type ? type->name : #X, n); }
+#define NEW_DEVICE(X) EXPORT Obj* new_vr##X(const char* n) { NOTNULL(n, nullptr); return NewDevice(#X, n); }
+#define DELETE(X) EXPORT void delete_vr##X(Obj* o) { DeleteObj(o); }
+NEW(Array) NEW(CameraStereo) NEW(Display) NEW(Driver) NEW(Mesh) NEW(RenderTexture) NEW(Screen) NEW(Viewport)
+NEW(WarperMPCDI) NEW(WarperMesh) NEW(WarperScalableDisplay) NEW(WarperVioso) NEW(Tracker) NEW(Wand)
+NEW_DEVICE(Axis) NEW_DEVICE(Buttons) NEW_DEVICE(Joystick) NEW_DEVICE(Keyboard) NEW_DEVICE(Mouse)
+EXPORT Obj* new_vrObject__SWIG_0(const char* n) { NOTNULL(n, nullptr); return NewObj("Object", n); }
+EXPORT Obj* new_vrObject__SWIG_1() { return NewObj("Object", ""); }
+NEW_TYPED(Object, new_vrObject__SWIG_2)
+EXPORT Obj* new_vrObject__SWIG_3(const char* n, Obj* t) { NOTNULL(n, nullptr); return NewObj(t ? t->name : "Object", n); }
+EXPORT Obj* new_vrCamera__SWIG_0(const char* n) { NOTNULL(n, nullptr); return NewObj("Camera", n); }
+EXPORT Obj* new_vrCamera__SWIG_1(const char* n, Obj* parent) {
+  NOTNULL(n, nullptr);
+  Obj* c = NewObj("Camera", n);
+  if (parent) c->parent = parent, parent->children.push_back(c);
+  return c;
+}
+EXPORT Obj* new_vrDevice__SWIG_0(const char* n) { NOTNULL(n, nullptr); return NewObj("Device", n); }
+NEW_TYPED(Device, new_vrDevice__SWIG_1)
+EXPORT Obj* new_vrFilter__SWIG_0(const char* n) { NOTNULL(n, nullptr); return NewObj("Filter", n); }
+NEW_TYPED(Filter, new_vrFilter__SWIG_1)
+EXPORT Obj* new_vrNode3D__SWIG_0(const char* n) { NOTNULL(n, nullptr); return NewObj("Node3D", n); }
+NEW_TYPED(Node3D, new_vrNode3D__SWIG_1)
+EXPORT Obj* new_vrWarper__SWIG_0(const char* n) { NOTNULL(n, nullptr); return NewObj("Warper", n); }
+NEW_TYPED(Warper, new_vrWarper__SWIG_1)
+EXPORT Obj* new_vrImage__SWIG_0(const char* n, unsigned w, unsigned h) {
+  NOTNULL(n, nullptr);
+  Obj* i = NewObj("Image", n);
+  PV(i, "Width", P_UInt)->u = w;
+  PV(i, "Height", P_UInt)->u = h;
+  return i;
+}
+EXPORT Obj* new_vrImage__SWIG_1(const char* n, unsigned w) { return new_vrImage__SWIG_0(n, w, 0); }
+EXPORT Obj* new_vrImage__SWIG_2(const char* n) { return new_vrImage__SWIG_0(n, 0, 0); }
+DELETE(Array) DELETE(Axis) DELETE(Buttons) DELETE(Camera) DELETE(CameraStereo) DELETE(ClusterClient)
+DELETE(ClusterHost) DELETE(ClusterNode) DELETE(ClusterServer) DELETE(Device) DELETE(Display) DELETE(Driver)
+DELETE(EventListener) DELETE(EventSender) DELETE(Filter) DELETE(Image) DELETE(Joystick) DELETE(Keyboard)
+DELETE(Mesh) DELETE(Mouse) DELETE(Node3D) DELETE(Object) DELETE(RenderTexture) DELETE(Screen) DELETE(Tracker)
+DELETE(Type) DELETE(Viewport) DELETE(Wand) DELETE(Warper) DELETE(WarperMPCDI) DELETE(WarperMesh)
+DELETE(WarperMeshInterface) DELETE(WarperScalableDisplay) DELETE(WarperVioso)
+EXPORT void delete_vrProperty(Prop* p) {
+  if (p && p->owner) for (size_t i = 0; i < p->owner->props.size(); i++)
+    if (p->owner->props[i] == p) p->owner->props.erase(p->owner->props.begin() + i);
+  delete p;
+}
+
 // ---- casts: an upcast returns its argument; a downcast returns it when its class fits ----
 #define UPCAST(X) EXPORT void* X##_SWIGUpcast(void* p) { return p; }
 #define CAST(X) EXPORT Obj* Upcast_##X##_To_Object(Obj* p) { return p; } \

@@ -83,6 +83,7 @@ EXPORT char* vrLogManager_GetLogString__SWIG_0(Obj* self, BOOL clear) {
 }
 EXPORT char* vrLogManager_GetLogString__SWIG_1(Obj* self) { return vrLogManager_GetLogString__SWIG_0(self, PR(self, "AutoClearLogger")->i); }
 EXPORT void vrLogManager_SetHasNewLog(Obj* self) { PV(self, "HasNewLog", P_Bool)->i = 1; }
+EXPORT BOOL vrLogManager_HasNewLog(Obj* self) { return PR(self, "HasNewLog")->i != 0; }
 EXPORT void vrLogManager_ClearBuffer(Obj* self) { PV(self, "LogString", P_String)->s.clear(); }
 
 EXPORT Obj* new_vrLogger() {
@@ -94,6 +95,7 @@ EXPORT Obj* new_vrLogger() {
 EXPORT void delete_vrLogger(Obj* self) { DeleteObj(self); }
 EXPORT Obj* vrLogger_Get__SWIG_0(Obj* self, int level) { PV(self, "MessageLevel", P_Int)->i = level; return self; }
 EXPORT Obj* vrLogger_Get__SWIG_1(Obj* self) { return vrLogger_Get__SWIG_0(self, 3); }
+EXPORT int vrLogger_GetMessageLevel(Obj* self) { return (int)PR(self, "MessageLevel")->i; }
 EXPORT void vrLogger_MessageWindow(const char* text) { NOTNULL(text, ); LogLine(3, text); }
 
 // ---- licence: the stand-in for the licence service refuses everything ----
