@@ -2,7 +2,6 @@
 // messages and discovery. No other machine is reached.
 #include "QuaviTra.h"
 
-
 // ---- plain get/set pairs: each stores or reads the property named after it ----
 SET_S(vrClusterHost_SetNVDriverVersion, "NVDriverVersion")
 SET_S(vrClusterHost_SetNVDriverVSync, "NVDriverVSync")

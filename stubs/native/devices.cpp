@@ -54,19 +54,18 @@ static Obj* AddPart(Obj* device, const char* cls, unsigned n) {
   return part;
 }
 
-Obj* NewDevice(const std::string& cls, const std::string& name) {
-  Obj* d = NewObj(cls, name);
-  if (cls == "Keyboard") AddPart(d, "Buttons", 256);
-  if (cls == "Mouse") AddPart(d, "Axis", 3), AddPart(d, "Buttons", 3);
-  if (cls == "Joystick") AddPart(d, "Axis", 8), AddPart(d, "Buttons", 16);
-  if (cls == "Axis") d->axes.assign(1, 0), d->axesBefore.assign(1, 0), d->moved.assign(1, 0);
-  if (cls == "Buttons") d->buttons.assign(1, 0), d->buttonsBefore.assign(1, 0), d->toggled.assign(1, 0);
-  return d;
+// A mouse, keyboard or joystick holds an axis and/or a buttons device.
+void AddDeviceParts(Obj* d) {
+  if (d->cls == "Keyboard") AddPart(d, "Buttons", 256);
+  if (d->cls == "Mouse") AddPart(d, "Axis", 3), AddPart(d, "Buttons", 3);
+  if (d->cls == "Joystick") AddPart(d, "Axis", 8), AddPart(d, "Buttons", 16);
+  if (d->cls == "Axis") d->axes.assign(1, 0), d->axesBefore.assign(1, 0), d->moved.assign(1, 0);
+  if (d->cls == "Buttons") d->buttons.assign(1, 0), d->buttonsBefore.assign(1, 0), d->toggled.assign(1, 0);
 }
 
 void CreateDefaultDevices(Obj* deviceMgr) {
-  NewDevice("Mouse", "Mouse");
-  NewDevice("Keyboard", "Keyboard");
+  NewObj("Mouse", "Mouse");
+  NewObj("Keyboard", "Keyboard");
 }
 
 // A toggle or a move is what this update finds changed since the update before; it holds until

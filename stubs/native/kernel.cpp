@@ -6,6 +6,7 @@
 #include <sstream>
 #include <dlfcn.h>
 #include <strings.h>
+#include <sys/utsname.h>
 #include <unistd.h>
 
 void (*g_ApplicationError)(const char*) = nullptr;
@@ -70,11 +71,13 @@ static Obj* MakeRecord(const std::string& cls, const std::string& name) {
 }
 
 static Obj* ManagerOf(const std::string& cls);
+void AddDeviceParts(Obj* device);
 
 Obj* NewObj(const std::string& cls, const std::string& name) {
   Obj* o = MakeRecord(cls, name);
   if (g) g->objects.push_back(o);
   if (Obj* m = ManagerOf(cls)) m->lists[cls].push_back(o);
+  AddDeviceParts(o);
   return o;
 }
 
@@ -341,16 +344,16 @@ EXPORT Obj* vrType_GetParent(Obj* self) { return self->parent; }
 EXPORT void vrType_SetParent(Obj* self, Obj* p) { self->parent = p; }
 EXPORT char* vrType_GetName(Obj* self) { return RetStr(self->name); }
 EXPORT void vrType_SetName(Obj* self, const char* n) { NOTNULL(n, ); self->name = n; }
-EXPORT BOOL vrType_IsA__SWIG_0(Obj* self, const char* n) {
+EXPORT BOOL vrType_IsA__SWIG_0(Obj* self, Obj* type) {
+  for (Obj* t = self; t; t = t->parent) if (t == type) return 1;
+  return 0;
+}
+EXPORT BOOL vrType_IsA__SWIG_1(Obj* self, const char* n) {
   NOTNULL(n, 0);
   for (Obj* t = self; t; t = t->parent) if (t->name == n) return 1;
   return 0;
 }
-EXPORT BOOL vrType_IsA__SWIG_1(Obj* self, Obj* type) {
-  for (Obj* t = self; t; t = t->parent) if (t == type) return 1;
-  return 0;
-}
-EXPORT Obj* vrType_New(Obj* self) { return NewObj(self->name, self->name + std::to_string(g->lastId + 1)); }
+EXPORT Obj* vrType_New(Obj* self, const char* n) { NOTNULL(n, nullptr); return NewObj(self->name, n); }
 EXPORT char* vrType_ToString(Obj* self) { return RetStr(self->name); }
 
 EXPORT char* vrObject_GetName(Obj* self) { return RetStr(self->name); }
@@ -541,6 +544,117 @@ EXPORT BOOL vrKernel_LoadConfig__SWIG_0(Obj* self, const char* file, BOOL iClear
 }
 EXPORT BOOL vrKernel_LoadConfig__SWIG_1(Obj* self, const char* file) { return vrKernel_LoadConfig__SWIG_0(self, file, 0); }
 
+// ---- properties: typed access checks the property's type and its array bounds ----
+static Val* Elem(Prop* p, int type, unsigned i) { return p && p->type == type && i < p->vals.size() ? &p->vals[i] : nullptr; }
+static const Val s_Zero;
+static const Val* CElem(Prop* p, int type, unsigned i) { const Val* v = Elem(p, type, i); return v ? v : &s_Zero; }
+
+#define PROP_NUM(N, T, PT, F) \
+  EXPORT BOOL vrProperty_Is##N(Prop* p) { return p->type == PT; } \
+  EXPORT T vrProperty_Get##N##__SWIG_0(Prop* p) { return (T)CElem(p, PT, 0)->F; } \
+  EXPORT T vrProperty_Get##N##__SWIG_1(Prop* p, unsigned i) { return (T)CElem(p, PT, i)->F; } \
+  EXPORT void vrProperty_Set##N##__SWIG_0(Prop* p, T v) { if (Val* e = Elem(p, PT, 0)) e->F = v; } \
+  EXPORT void vrProperty_Set##N##__SWIG_1(Prop* p, unsigned i, T v) { if (Val* e = Elem(p, PT, i)) e->F = v; }
+#define PROP_VEC(N, T, PT) \
+  EXPORT BOOL vrProperty_Is##N(Prop* p) { return p->type == PT; } \
+  EXPORT T vrProperty_Get##N##__SWIG_0(Prop* p) { T r; memcpy(&r, CElem(p, PT, 0)->f, sizeof(T)); return r; } \
+  EXPORT T vrProperty_Get##N##__SWIG_1(Prop* p, unsigned i) { T r; memcpy(&r, CElem(p, PT, i)->f, sizeof(T)); return r; } \
+  EXPORT void vrProperty_Set##N##__SWIG_0(Prop* p, T v) { if (Val* e = Elem(p, PT, 0)) memcpy(e->f, &v, sizeof(T)); } \
+  EXPORT void vrProperty_Set##N##__SWIG_1(Prop* p, unsigned i, T v) { if (Val* e = Elem(p, PT, i)) memcpy(e->f, &v, sizeof(T)); }
+PROP_NUM(Bool, BOOL, P_Bool, i) PROP_NUM(Float, float, P_Float, d) PROP_NUM(Double, double, P_Double, d)
+PROP_NUM(Int, int, P_Int, i) PROP_NUM(UInt, unsigned, P_UInt, u) PROP_NUM(Int64, long long, P_Int64, i)
+PROP_NUM(UInt64, unsigned long long, P_UInt64, u) PROP_NUM(Object, Obj*, P_Object, o)
+PROP_VEC(Vec2, vrVec2, P_Vec2) PROP_VEC(Vec3, vrVec3, P_Vec3) PROP_VEC(Vec4, vrVec4, P_Vec4)
+PROP_VEC(Quat, vrQuat, P_Quat) PROP_VEC(Matrix, vrMatrix, P_Matrix)
+EXPORT BOOL vrProperty_IsString(Prop* p) { return p->type == P_String; }
+EXPORT char* vrProperty_GetString__SWIG_1(Prop* p, unsigned i) { return RetStr(CElem(p, P_String, i)->s); }
+EXPORT char* vrProperty_GetString__SWIG_0(Prop* p) { return vrProperty_GetString__SWIG_1(p, 0); }
+EXPORT void vrProperty_SetString__SWIG_1(Prop* p, unsigned i, const char* v) { NOTNULL(v, ); if (Val* e = Elem(p, P_String, i)) e->s = v; }
+EXPORT void vrProperty_SetString__SWIG_0(Prop* p, const char* v) { vrProperty_SetString__SWIG_1(p, 0, v); }
+
+std::string ValueToString(const Prop* p, const Val& v);
+bool ValueFromString(const Prop* p, Val& v, const std::string& s);
+EXPORT char* vrProperty_ToString__SWIG_1(Prop* p, unsigned i) { return RetStr(i < p->vals.size() ? ValueToString(p, p->vals[i]) : ""); }
+EXPORT char* vrProperty_ToString__SWIG_0(Prop* p) { return vrProperty_ToString__SWIG_1(p, 0); }
+EXPORT BOOL vrProperty_FromString__SWIG_1(Prop* p, unsigned i, const char* s) {
+  NOTNULL(s, 0);
+  return i < p->vals.size() && ValueFromString(p, p->vals[i], s);
+}
+EXPORT BOOL vrProperty_FromString__SWIG_0(Prop* p, const char* s) { return vrProperty_FromString__SWIG_1(p, 0, s); }
+
+EXPORT char* vrProperty_GetName(Prop* p) { return RetStr(p->name); }
+EXPORT Obj* vrProperty_GetOwner(Prop* p) { return p->owner; }
+EXPORT int vrProperty_GetPropertyType(Prop* p) { return p->type; }
+EXPORT int vrProperty_GetFlags(Prop* p) { return p->flags; }
+EXPORT void vrProperty_SetFlags(Prop* p, int f) { p->flags = f; }
+EXPORT char* vrProperty_GetDisplayName(Prop* p) { return RetStr(p->displayName); }
+EXPORT void vrProperty_SetDisplayName(Prop* p, const char* v) { NOTNULL(v, ); p->displayName = v; }
+EXPORT char* vrProperty_GetDescription(Prop* p) { return RetStr(p->description); }
+EXPORT void vrProperty_SetDescription(Prop* p, const char* v) { NOTNULL(v, ); p->description = v; }
+EXPORT char* vrProperty_GetTypeClassName(Prop* p) { return RetStr(p->typeClassName); }
+EXPORT void vrProperty_SetTypeClassName(Prop* p, const char* v) { NOTNULL(v, ); p->typeClassName = v; }
+EXPORT BOOL vrProperty_HasReader(Prop* p) { return 1; }
+EXPORT BOOL vrProperty_HasWriter(Prop* p) { return !(p->owner && p->owner->readOnly); }
+EXPORT BOOL vrProperty_HasArraySizeReader(Prop* p) { return p->isArray; }
+EXPORT BOOL vrProperty_HasArraySizeWriter(Prop* p) { return p->isArray; }
+EXPORT BOOL vrProperty_IsReadOnly(Prop* p) { return p->owner && p->owner->readOnly; }
+EXPORT BOOL vrProperty_IsWriteOnly(Prop* p) { return 0; }
+EXPORT BOOL vrProperty_IsArray(Prop* p) { return p->isArray; }
+EXPORT unsigned vrProperty_GetArraySize(Prop* p) { return (unsigned)p->vals.size(); }
+EXPORT void vrProperty_SetArraySize(Prop* p, unsigned n) { p->isArray = true; p->vals.resize(n); }
+// An object fits when its class is the property's type class, or derives from it.
+EXPORT BOOL vrProperty_IsMatchingType(Prop* p, Obj* o) {
+  if (p->type != P_Object || !o) return 0;
+  if (p->typeClassName.empty()) return 1;
+  std::string t = p->typeClassName.compare(0, 2, "vr") == 0 ? p->typeClassName.substr(2) : p->typeClassName;
+  return IsA(o->cls, t);
+}
+
+// ---- more kernel facts ----
+EXPORT void vrKernel__SetRandomSeed(Obj* self, unsigned seed) { PV(self, "RandomSeed", P_UInt)->u = seed; srand(seed); }
+EXPORT unsigned vrKernel_GetRandomSeed(Obj* self) { return (unsigned)PR(self, "RandomSeed")->u; }
+static std::string Home() { const char* h = getenv("HOME"); return h ? h : ""; }
+EXPORT char* vrKernel_GetAppDataFolder(Obj* self) { return RetStr(Home() + "/.local/share"); }
+EXPORT char* vrKernel_GetProgramDataFolder(Obj* self) { return RetStr("/usr/local/share"); }
+EXPORT char* vrKernel_GetLicenseFolder(Obj* self) { return RetStr(Home() + "/.local/share/licenses"); }
+EXPORT char* vrKernel_GetConfigurationDescription(Obj* self) {
+  return RetStr("Configuration " + PR(self, "ConfigFile")->s + ": " + std::to_string(g->objects.size()) + " objects");
+}
+EXPORT char* vrKernel_GetSystemDescription(Obj* self) {
+  struct utsname u;
+  return RetStr(uname(&u) == 0 ? std::string(u.sysname) + " " + u.release + " " + u.machine : "");
+}
+EXPORT BOOL vrKernel_CheckConsistency(Obj* self) {
+  for (size_t i = 0; i < g->objects.size(); i++)
+    for (size_t j = i + 1; j < g->objects.size(); j++)
+      if (g->objects[i]->id == g->objects[j]->id) return 0;
+  return 1;
+}
+// The process's own arguments, from its command line.
+EXPORT void vrKernel_ExtractCommandLineArguments__SWIG_0(Obj* self, BOOL iSkipFirst) {
+  std::ifstream in("/proc/self/cmdline");
+  std::string arg;
+  self->names.clear();
+  for (int i = 0; std::getline(in, arg, '\0'); i++) if (i > 0 || !iSkipFirst) self->names.push_back(arg);
+}
+EXPORT void vrKernel_ExtractCommandLineArguments__SWIG_1(Obj* self) { vrKernel_ExtractCommandLineArguments__SWIG_0(self, 0); }
+// Applies the arguments the runtime knows: --config FILE, --log-level NAME and --cluster-id ID.
+EXPORT BOOL vrLogManager_SetLogLevel__SWIG_1(Obj* self, const char* name);
+EXPORT void vrKernel_ApplyCommandLineArguments(Obj* self) {
+  for (size_t i = 0; i + 1 < self->names.size(); i++) {
+    const std::string& a = self->names[i];
+    const char* v = self->names[i + 1].c_str();
+    if (a == "--config") vrKernel_LoadConfig__SWIG_1(self, v);
+    else if (a == "--log-level") vrLogManager_SetLogLevel__SWIG_1(g->logMgr, v);
+    else if (a == "--cluster-id") PV(g->clusterMgr, "RequestedClusterID", P_String)->s = v;
+  }
+}
+
+EXPORT BOOL vrDriver_Connect(Obj* self) { PV(self, "Connected", P_Bool)->i = 1; return 1; }
+EXPORT BOOL vrDriver_Disconnect(Obj* self) { PV(self, "Connected", P_Bool)->i = 0; return 1; }
+EXPORT BOOL vrDriver_Update(Obj* self) { return PR(self, "Connected")->i != 0; }
+EXPORT BOOL vrDriver_SupportsMultipleConnections(Obj* self) { return 0; }
+
 // ---- scripts and plugins ----
 EXPORT Obj* new_vrScript__SWIG_0(const char* n) { NOTNULL(n, nullptr); return MakeRecord("Script", n); }
 EXPORT Obj* new_vrScript__SWIG_1(const char* n, const char* t) { NOTNULL(n, nullptr); NOTNULL(t, nullptr); return MakeRecord("Script", n); }
@@ -598,15 +712,13 @@ Obj* NewRecord(const std::string& cls, const std::string& name) { return MakeRec
 unsigned TimeStamp() { return g ? vrKernel_GetTimeStamp(g->kernel) : 0; }
 
 // ---- constructors: each makes a registered record of its class; delete removes it ----
-Obj* NewDevice(const std::string& cls, const std::string& name);
 #define NEW(X) EXPORT Obj* new_vr##X(const char* n) { NOTNULL(n, nullptr); return NewObj(#X, n); }
 #define NEW_TYPED(X, F) EXPORT Obj* F(const char* n, const char* t) { NOTNULL(n, nullptr); NOTNULL(t, nullptr); \
   Obj* type = TypeByName(t); return NewObj(type ? type->name : #X, n); }
-#define NEW_DEVICE(X) EXPORT Obj* new_vr##X(const char* n) { NOTNULL(n, nullptr); return NewDevice(#X, n); }
 #define DELETE(X) EXPORT void delete_vr##X(Obj* o) { DeleteObj(o); }
 NEW(Array) NEW(CameraStereo) NEW(Display) NEW(Driver) NEW(Mesh) NEW(RenderTexture) NEW(Screen) NEW(Viewport)
 NEW(WarperMPCDI) NEW(WarperMesh) NEW(WarperScalableDisplay) NEW(WarperVioso) NEW(Tracker) NEW(Wand)
-NEW_DEVICE(Axis) NEW_DEVICE(Buttons) NEW_DEVICE(Joystick) NEW_DEVICE(Keyboard) NEW_DEVICE(Mouse)
+NEW(Axis) NEW(Buttons) NEW(Joystick) NEW(Keyboard) NEW(Mouse)
 EXPORT Obj* new_vrObject__SWIG_0(const char* n) { NOTNULL(n, nullptr); return NewObj("Object", n); }
 EXPORT Obj* new_vrObject__SWIG_1() { return NewObj("Object", ""); }
 NEW_TYPED(Object, new_vrObject__SWIG_2)
@@ -676,25 +788,6 @@ SET_U(vrKernel_SetFrame, "Frame")
 SET_D(vrKernel_SetDeltaTime, "DeltaTime")
 SET_D(vrKernel_SetTime, "Time")
 SET_I(vrKernel_SetRuntimeMode, "RuntimeMode")
-SET_S(vrProperty_SetTypeClassName, "TypeClassName")
-SET_S(vrProperty_SetDisplayName, "DisplayName")
-SET_S(vrProperty_SetDescription, "Description")
-SET_I(vrProperty_SetFlags, "Flags")
-SET_U(vrProperty_SetArraySize, "ArraySize")
-SET_O(vrProperty_SetObject__SWIG_0, "Object")
-SET_B(vrProperty_SetBool__SWIG_0, "Bool")
-SET_S(vrProperty_SetString__SWIG_0, "String")
-SET_F(vrProperty_SetFloat__SWIG_0, "Float")
-SET_D(vrProperty_SetDouble__SWIG_0, "Double")
-SET_I(vrProperty_SetInt__SWIG_0, "Int")
-SET_U(vrProperty_SetUInt__SWIG_0, "UInt")
-SET_L(vrProperty_SetInt64__SWIG_0, "Int64")
-SET_UL(vrProperty_SetUInt64__SWIG_0, "UInt64")
-SET_V(vrProperty_SetVec2__SWIG_0, "Vec2", vrVec2, P_Vec2)
-SET_V(vrProperty_SetVec3__SWIG_0, "Vec3", vrVec3, P_Vec3)
-SET_V(vrProperty_SetVec4__SWIG_0, "Vec4", vrVec4, P_Vec4)
-SET_V(vrProperty_SetQuat__SWIG_0, "Quat", vrQuat, P_Quat)
-SET_V(vrProperty_SetMatrix__SWIG_0, "Matrix", vrMatrix, P_Matrix)
 SET_S(vrType_SetTypeClassName, "TypeClassName")
 GET_S(vrPlugin_GetPath, "Path")
 GET_S(vrPlugin_GetTypeName, "TypeName")
@@ -702,37 +795,4 @@ GET_S(vrPlugin_GetCategory, "Category")
 GET_U(vrKernel_GetFrame, "Frame")
 GET_D(vrKernel_GetDeltaTime, "DeltaTime")
 GET_D(vrKernel_GetTime, "Time")
-GET_S(vrProperty_GetTypeClassName, "TypeClassName")
-GET_S(vrProperty_GetDisplayName, "DisplayName")
-GET_S(vrProperty_GetDescription, "Description")
-GET_I(vrProperty_GetFlags, "Flags")
-GET_U(vrProperty_GetArraySize, "ArraySize")
-GET_B(vrProperty_IsObject, "Object")
-GET_O(vrProperty_GetObject__SWIG_0, "Object")
-GET_B(vrProperty_IsBool, "Bool")
-GET_B(vrProperty_GetBool__SWIG_0, "Bool")
-GET_B(vrProperty_IsString, "String")
-GET_S(vrProperty_GetString__SWIG_0, "String")
-GET_B(vrProperty_IsFloat, "Float")
-GET_F(vrProperty_GetFloat__SWIG_0, "Float")
-GET_B(vrProperty_IsDouble, "Double")
-GET_D(vrProperty_GetDouble__SWIG_0, "Double")
-GET_B(vrProperty_IsInt, "Int")
-GET_I(vrProperty_GetInt__SWIG_0, "Int")
-GET_B(vrProperty_IsUInt, "UInt")
-GET_U(vrProperty_GetUInt__SWIG_0, "UInt")
-GET_B(vrProperty_IsInt64, "Int64")
-GET_L(vrProperty_GetInt64__SWIG_0, "Int64")
-GET_B(vrProperty_IsUInt64, "UInt64")
-GET_UL(vrProperty_GetUInt64__SWIG_0, "UInt64")
-GET_B(vrProperty_IsVec2, "Vec2")
-GET_V(vrProperty_GetVec2__SWIG_0, "Vec2", vrVec2)
-GET_B(vrProperty_IsVec3, "Vec3")
-GET_V(vrProperty_GetVec3__SWIG_0, "Vec3", vrVec3)
-GET_B(vrProperty_IsVec4, "Vec4")
-GET_V(vrProperty_GetVec4__SWIG_0, "Vec4", vrVec4)
-GET_B(vrProperty_IsQuat, "Quat")
-GET_V(vrProperty_GetQuat__SWIG_0, "Quat", vrQuat)
-GET_B(vrProperty_IsMatrix, "Matrix")
-GET_V(vrProperty_GetMatrix__SWIG_0, "Matrix", vrMatrix)
 GET_S(vrType_GetTypeClassName, "TypeClassName")
