@@ -60,6 +60,7 @@ struct Obj {
   int refs = 1;
   Obj* parent = nullptr;
   std::vector<Obj*> children;
+  vrMatrix local = {{1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1}};  // a node's or tracker's pose
   std::map<std::string, std::vector<Obj*>> lists;  // a manager's objects of each kind
   std::vector<float> axes, axesBefore;             // device state, and as the last update saw it
   std::vector<int> buttons, buttonsBefore, toggled, moved;
@@ -71,6 +72,7 @@ bool IsKnownClass(const std::string& cls);
 Obj* NewObj(const std::string& cls, const std::string& name);  // registered with the kernel and its manager
 Obj* NewRecord(const std::string& cls, const std::string& name);  // not registered
 void DeleteObj(Obj* o);
+void Unregister(Obj* o);  // out of the kernel's and the managers' lists, not deleted
 Obj* FindObj(const std::string& name);
 std::vector<Obj*>& Objects();
 
@@ -115,6 +117,9 @@ void MatDecompose(const vrMatrix& m, vrVec3* pos, vrQuat* q, vrVec3* scale);
 vrQuat QuatMul(vrQuat a, vrQuat b);
 vrQuat QuatFromYPR(float yawDeg, float pitchDeg, float rollDeg);
 vrVec3 QuatToYPR(vrQuat q);  // degrees: x yaw, y pitch, z roll
+
+vrMatrix World(Obj* node);  // the parent's world × local
+void SetWorld(Obj* node, const vrMatrix& world);
 
 // The kernel's log; lines above the log manager's level are dropped.
 void LogLine(int level, const std::string& text);

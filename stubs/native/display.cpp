@@ -101,36 +101,239 @@ vrVec3 QuatToYPR(vrQuat q) {
   return {atan2f(m.m[2], m.m[10]) * d, asinf(sp) * d, atan2f(m.m[4], m.m[5]) * d};
 }
 
-void UpdateNodesFromTrackers() {}
+
+// ---- scene graph ----
+vrMatrix World(Obj* n) { return n->parent ? MatMul(World(n->parent), n->local) : n->local; }
+void SetWorld(Obj* n, const vrMatrix& w) { n->local = n->parent ? MatMul(MatInverse(World(n->parent)), w) : w; }
+static vrMatrix Relative(Obj* n, Obj* rel) { return rel ? MatMul(MatInverse(World(rel)), World(n)) : World(n); }
+static void SetRelative(Obj* n, const vrMatrix& m, Obj* rel) { SetWorld(n, rel ? MatMul(World(rel), m) : m); }
+static vrVec3 Pos(const vrMatrix& m) { vrVec3 p; MatDecompose(m, &p, nullptr, nullptr); return p; }
+static vrQuat Rot(const vrMatrix& m) { vrQuat q; MatDecompose(m, nullptr, &q, nullptr); return q; }
+static vrVec3 Scale(const vrMatrix& m) { vrVec3 s; MatDecompose(m, nullptr, nullptr, &s); return s; }
+static vrMatrix WithPos(const vrMatrix& m, vrVec3 p) { vrMatrix r = m; r.m[3] = p.x; r.m[7] = p.y; r.m[11] = p.z; return r; }
+static vrMatrix WithRot(const vrMatrix& m, vrQuat q) { return MatCompose(Pos(m), q, Scale(m)); }
+static vrQuat Inverse(vrQuat q) { return {-q.x, -q.y, -q.z, q.w}; }
+
+static void Unlink(Obj* child) {
+  if (!child->parent) return;
+  auto& v = child->parent->children;
+  for (size_t i = 0; i < v.size(); i++) if (v[i] == child) { v.erase(v.begin() + i); break; }
+  child->parent = nullptr;
+}
+EXPORT void vrNode3D_SetParent__SWIG_1(Obj* self, Obj* parent, BOOL iAddToParent) {
+  Unlink(self);
+  self->parent = parent;
+  if (parent && iAddToParent) parent->children.push_back(self);
+}
+EXPORT void vrNode3D_SetParent__SWIG_0(Obj* self, Obj* parent) { vrNode3D_SetParent__SWIG_1(self, parent, 1); }
+EXPORT Obj* vrNode3D_GetParent(Obj* self) { return self->parent; }
+EXPORT void vrNode3D_AddChild__SWIG_1(Obj* self, Obj* child, BOOL iSetParent) {
+  if (!child) return;
+  if (iSetParent) vrNode3D_SetParent__SWIG_1(child, self, 1);
+  else self->children.push_back(child);
+}
+EXPORT void vrNode3D_AddChild__SWIG_0(Obj* self, Obj* child) { vrNode3D_AddChild__SWIG_1(self, child, 1); }
+EXPORT BOOL vrNode3D_RemoveChild(Obj* self, Obj* child) {
+  if (!child || child->parent != self) return 0;
+  Unlink(child);
+  return 1;
+}
+EXPORT void vrNode3D_RemoveAllChildren(Obj* self) { while (!self->children.empty()) Unlink(self->children.back()); }
+EXPORT Obj* vrNode3D_GetChild__SWIG_0(Obj* self, unsigned i) { return i < self->children.size() ? self->children[i] : nullptr; }
+EXPORT Obj* vrNode3D_GetChild__SWIG_1(Obj* self, const char* n) {
+  NOTNULL(n, nullptr);
+  for (Obj* c : self->children) if (c->name == n) return c;
+  return nullptr;
+}
+EXPORT Obj* vrNode3D_GetChildByName(Obj* self, const char* n) { return vrNode3D_GetChild__SWIG_1(self, n); }
+EXPORT unsigned vrNode3D_GetChildrenNb(Obj* self) { return (unsigned)self->children.size(); }
+EXPORT BOOL vrNode3D_IsChildOf(Obj* self, Obj* node) {
+  for (Obj* p = self->parent; p; p = p->parent) if (p == node) return 1;
+  return 0;
+}
+EXPORT char* vrNode3D_Dump__SWIG_0(Obj* self, int level);
+static std::string Dump(Obj* n, int level) {
+  std::string r = std::string(level * 2, ' ') + n->name + " (" + n->cls + ")\n";
+  for (Obj* c : n->children) r += Dump(c, level + 1);
+  return r;
+}
+EXPORT char* vrNode3D_Dump__SWIG_0(Obj* self, int level) { return RetStr(Dump(self, level)); }
+EXPORT char* vrNode3D_Dump__SWIG_1(Obj* self) { return RetStr(Dump(self, 0)); }
+
+// local
+EXPORT void vrNode3D_SetMatrixLocal(Obj* self, vrMatrix m) { self->local = m; }
+EXPORT vrMatrix vrNode3D_GetMatrixLocal(Obj* self) { return self->local; }
+EXPORT void vrNode3D_SetPositionLocal(Obj* self, vrVec3 p) { self->local = WithPos(self->local, p); }
+EXPORT vrVec3 vrNode3D_GetPositionLocal(Obj* self) { return Pos(self->local); }
+EXPORT void vrNode3D_SetXLocal(Obj* self, float v) { self->local.m[3] = v; }
+EXPORT void vrNode3D_SetYLocal(Obj* self, float v) { self->local.m[7] = v; }
+EXPORT void vrNode3D_SetZLocal(Obj* self, float v) { self->local.m[11] = v; }
+EXPORT float vrNode3D_GetXLocal(Obj* self) { return self->local.m[3]; }
+EXPORT float vrNode3D_GetYLocal(Obj* self) { return self->local.m[7]; }
+EXPORT float vrNode3D_GetZLocal(Obj* self) { return self->local.m[11]; }
+EXPORT void vrNode3D_SetOrientationLocal(Obj* self, vrQuat q) { self->local = WithRot(self->local, q); }
+EXPORT vrQuat vrNode3D_GetOrientationLocal(Obj* self) { return Rot(self->local); }
+EXPORT void vrNode3D_SetScaleLocal(Obj* self, vrVec3 s) { self->local = MatCompose(Pos(self->local), Rot(self->local), s); }
+EXPORT vrVec3 vrNode3D_GetScaleLocal(Obj* self) { return Scale(self->local); }
+EXPORT void vrNode3D_TranslateLocal(Obj* self, vrVec3 t) { self->local = MatMul(self->local, MatCompose(t, {0, 0, 0, 1}, {1, 1, 1})); }
+EXPORT void vrNode3D_RotateLocal(Obj* self, vrQuat q) { self->local = WithRot(self->local, QuatMul(Rot(self->local), q)); }
+
+// yaw, pitch and roll, in degrees, local and world
+static void SetYPR(Obj* n, int axis, float deg, bool world) {
+  vrVec3 ypr = QuatToYPR(Rot(world ? World(n) : n->local));
+  float* a = &ypr.x;
+  a[axis] = deg;
+  vrQuat q = QuatFromYPR(ypr.x, ypr.y, ypr.z);
+  if (world) SetWorld(n, WithRot(World(n), q)); else n->local = WithRot(n->local, q);
+}
+static float GetYPR(Obj* n, int axis, bool world) { vrVec3 v = QuatToYPR(Rot(world ? World(n) : n->local)); return (&v.x)[axis]; }
+#define YPR(N, A) \
+  EXPORT float vrNode3D_Get##N##Local(Obj* self) { return GetYPR(self, A, false); } \
+  EXPORT void vrNode3D_Set##N##Local(Obj* self, float d) { SetYPR(self, A, d, false); } \
+  EXPORT float vrNode3D_Get##N##World(Obj* self) { return GetYPR(self, A, true); } \
+  EXPORT void vrNode3D_Set##N##World(Obj* self, float d) { SetYPR(self, A, d, true); }
+YPR(Yaw, 0) YPR(Pitch, 1) YPR(Roll, 2)
+
+// world
+EXPORT void vrNode3D_SetMatrixWorld(Obj* self, vrMatrix m) { SetWorld(self, m); }
+EXPORT vrMatrix vrNode3D_GetMatrixWorld(Obj* self) { return World(self); }
+EXPORT void vrNode3D_SetPositionWorld(Obj* self, vrVec3 p) { SetWorld(self, WithPos(World(self), p)); }
+EXPORT vrVec3 vrNode3D_GetPositionWorld(Obj* self) { return Pos(World(self)); }
+EXPORT void vrNode3D_SetOrientationWorld(Obj* self, vrQuat q) { SetWorld(self, WithRot(World(self), q)); }
+EXPORT vrQuat vrNode3D_GetOrientationWorld(Obj* self) { return Rot(World(self)); }
+#define AXIS_WORLD(N, I) \
+  EXPORT void vrNode3D_Set##N##World(Obj* self, float v) { vrMatrix w = World(self); w.m[I] = v; SetWorld(self, w); } \
+  EXPORT float vrNode3D_Get##N##World(Obj* self) { return World(self).m[I]; }
+AXIS_WORLD(X, 3) AXIS_WORLD(Y, 7) AXIS_WORLD(Z, 11)
+EXPORT void vrNode3D_TranslateWorld(Obj* self, vrVec3 t) {
+  vrVec3 p = Pos(World(self));
+  vrNode3D_SetPositionWorld(self, {p.x + t.x, p.y + t.y, p.z + t.z});
+}
+EXPORT void vrNode3D_RotateWorld(Obj* self, vrQuat q) { vrNode3D_SetOrientationWorld(self, QuatMul(q, Rot(World(self)))); }
+
+// relative to another node (none: the world), or to a frame given as a matrix
+EXPORT void vrNode3D_SetMatrixRelative(Obj* self, vrMatrix m, Obj* rel) { SetRelative(self, m, rel); }
+EXPORT vrMatrix vrNode3D_GetMatrixRelative(Obj* self, Obj* rel) { return Relative(self, rel); }
+EXPORT void vrNode3D_SetPositionRelative(Obj* self, vrVec3 p, Obj* rel) { SetRelative(self, WithPos(Relative(self, rel), p), rel); }
+EXPORT vrVec3 vrNode3D_GetPositionRelative(Obj* self, Obj* rel) { return Pos(Relative(self, rel)); }
+EXPORT void vrNode3D_SetOrientationRelative(Obj* self, vrQuat q, Obj* rel) { SetRelative(self, WithRot(Relative(self, rel), q), rel); }
+EXPORT vrQuat vrNode3D_GetOrientationRelative(Obj* self, Obj* rel) { return Rot(Relative(self, rel)); }
+EXPORT void vrNode3D_TranslateRelative(Obj* self, vrVec3 t, Obj* rel) {
+  vrMatrix m = Relative(self, rel);
+  SetRelative(self, WithPos(m, {m.m[3] + t.x, m.m[7] + t.y, m.m[11] + t.z}), rel);
+}
+EXPORT void vrNode3D_RotateRelative__SWIG_0(Obj* self, vrQuat q, Obj* rel) {
+  vrMatrix m = Relative(self, rel);
+  SetRelative(self, WithRot(m, QuatMul(q, Rot(m))), rel);
+}
+EXPORT void vrNode3D_RotateRelative__SWIG_1(Obj* self, vrQuat q) { vrNode3D_RotateRelative__SWIG_0(self, q, self->parent); }
+EXPORT void vrNode3D_RotateRelative__SWIG_2(Obj* self, vrQuat q, vrMatrix frame) {
+  vrMatrix m = MatMul(MatInverse(frame), World(self));
+  SetWorld(self, MatMul(frame, WithRot(m, QuatMul(q, Rot(m)))));
+}
+
+// neutral pose, calibration, filter
+EXPORT void vrNode3D_SetNeutralPosition(Obj* self) { vrVec3 p = Pos(self->local); memcpy(PV(self, "NeutralPosition", P_Vec3)->f, &p, sizeof(p)); }
+EXPORT void vrNode3D_SetNeutralOrientation(Obj* self) { vrQuat q = Rot(self->local); memcpy(PV(self, "NeutralOrientation", P_Quat)->f, &q, sizeof(q)); }
+EXPORT void vrNode3D_SetNeutralTransformation(Obj* self) { vrNode3D_SetNeutralPosition(self); vrNode3D_SetNeutralOrientation(self); }
+// The parent takes the inverse of this node's local pose, so this node stands where the parent stood.
+EXPORT BOOL vrNode3D_CalibrateParent(Obj* self) {
+  if (!self->parent) return 0;
+  self->parent->local = MatMul(self->parent->local, MatInverse(self->local));
+  return 1;
+}
+EXPORT void vrNode3D_SetFiltered__SWIG_1(Obj* self) { PV(self, "Filtered", P_Bool)->i = 1; }
+
+// A node bound to a tracker takes its pose, axis by axis as the use flags allow.
+static const char* s_UseFlags[] = {"UseTrackerX", "UseTrackerY", "UseTrackerZ", "UseTrackerYaw", "UseTrackerPitch", "UseTrackerRoll"};
+EXPORT void vrNode3D_SetTracker(Obj* self, Obj* tracker) {
+  PV(self, "Tracker", P_Object)->o = tracker;
+  for (const char* f : s_UseFlags) if (!FindProp(self, f)) PV(self, f, P_Bool)->i = 1;
+}
+void UpdateNodesFromTrackers() {
+  for (Obj* n : Objects()) {
+    Obj* t = FindProp(n, "Tracker") ? PR(n, "Tracker")->o : nullptr;
+    if (!t) continue;
+    bool use[6];
+    for (int i = 0; i < 6; i++) use[i] = PR(n, s_UseFlags[i])->i != 0;
+    vrVec3 p = Pos(n->local), tp = Pos(t->local);
+    vrVec3 ypr = QuatToYPR(Rot(n->local)), typr = QuatToYPR(Rot(t->local));
+    for (int i = 0; i < 3; i++) {
+      if (use[i]) (&p.x)[i] = (&tp.x)[i];
+      if (use[3 + i]) (&ypr.x)[i] = (&typr.x)[i];
+    }
+    n->local = MatCompose(p, QuatFromYPR(ypr.x, ypr.y, ypr.z), Scale(n->local));
+  }
+}
+
+// The display manager's nodes: every object that is a Node3D.
+static std::vector<Obj*> Nodes() {
+  std::vector<Obj*> r;
+  for (Obj* o : Objects()) if (IsA(o->cls, "Node3D")) r.push_back(o);
+  return r;
+}
+static Obj* NodeNamed(const std::string& n) {
+  for (Obj* o : Nodes()) if (o->name == n) return o;
+  return nullptr;
+}
+static std::string UniqueName(const std::string& base) {
+  for (unsigned i = 1;; i++) {
+    std::string n = base + std::to_string(i);
+    if (!FindObj(n)) return n;
+  }
+}
+EXPORT Obj* vrDisplayManager_CreateNode__SWIG_0(Obj* self, const char* n) { NOTNULL(n, nullptr); return NewObj("Node3D", n); }
+EXPORT Obj* vrDisplayManager_CreateNodeWithUniqueName(Obj* self) { return NewObj("Node3D", UniqueName("Node")); }
+EXPORT Obj* vrDisplayManager_CreateNode__SWIG_1(Obj* self) { return vrDisplayManager_CreateNodeWithUniqueName(self); }
+EXPORT Obj* vrDisplayManager_GetNode__SWIG_0(Obj* self, const char* n) { NOTNULL(n, nullptr); return NodeNamed(n); }
+EXPORT Obj* vrDisplayManager_GetOrCreateNode(Obj* self, const char* n) {
+  NOTNULL(n, nullptr);
+  Obj* o = NodeNamed(n);
+  return o ? o : NewObj("Node3D", n);
+}
+EXPORT Obj* vrDisplayManager_GetNodeByIndex(Obj* self, unsigned i) { std::vector<Obj*> v = Nodes(); return i < v.size() ? v[i] : nullptr; }
+EXPORT Obj* vrDisplayManager_GetNode__SWIG_1(Obj* self, unsigned i) { return vrDisplayManager_GetNodeByIndex(self, i); }
+EXPORT Obj* vrDisplayManager_GetNodeById(Obj* self, unsigned id) {
+  for (Obj* o : Nodes()) if (o->id == id) return o;
+  return nullptr;
+}
+EXPORT unsigned vrDisplayManager_GetNodesNb(Obj* self) { return (unsigned)Nodes().size(); }
+// The root of the scene graph, made on first use.
+EXPORT Obj* vrDisplayManager_GetRootNode(Obj* self) {
+  Obj* root = PR(self, "RootNode")->o;
+  if (!root) {
+    root = PV(self, "RootNode", P_Object)->o = NewObj("Node3D", "RootNode");
+    root->dontSave = true;
+  }
+  return root;
+}
+// Removing takes the node out of the graph; with iHierarchy its children go with it, else they
+// move to its parent. With iDestroy the removed nodes are destroyed.
+EXPORT void vrDisplayManager_RemoveNode__SWIG_0(Obj* self, Obj* node, BOOL iHierarchy, BOOL iDestroy) {
+  if (!node) return;
+  Obj* parent = node->parent;
+  std::vector<Obj*> children = node->children;
+  for (Obj* c : children) {
+    if (iHierarchy) vrDisplayManager_RemoveNode__SWIG_0(self, c, 1, iDestroy);
+    else vrNode3D_SetParent__SWIG_1(c, parent, 1);
+  }
+  Unlink(node);
+  if (PR(self, "RootNode")->o == node) PV(self, "RootNode", P_Object)->o = nullptr;
+  if (iDestroy) DeleteObj(node); else Unregister(node);
+}
+EXPORT void vrDisplayManager_RemoveNode__SWIG_1(Obj* self, Obj* node, BOOL h) { vrDisplayManager_RemoveNode__SWIG_0(self, node, h, 0); }
+EXPORT void vrDisplayManager_RemoveNode__SWIG_2(Obj* self, Obj* node) { vrDisplayManager_RemoveNode__SWIG_0(self, node, 1, 0); }
+EXPORT void vrDisplayManager_DestroyNode__SWIG_0(Obj* self, Obj* node, BOOL h) { vrDisplayManager_RemoveNode__SWIG_0(self, node, h, 1); }
+EXPORT void vrDisplayManager_DestroyNode__SWIG_1(Obj* self, Obj* node) { vrDisplayManager_RemoveNode__SWIG_0(self, node, 1, 1); }
 
 // ---- plain get/set pairs: each stores or reads the property named after it ----
-SET_O(vrNode3D_SetTracker, "Tracker")
 SET_B(vrNode3D_SetUseTrackerX, "UseTrackerX")
 SET_B(vrNode3D_SetUseTrackerY, "UseTrackerY")
 SET_B(vrNode3D_SetUseTrackerZ, "UseTrackerZ")
 SET_B(vrNode3D_SetUseTrackerYaw, "UseTrackerYaw")
 SET_B(vrNode3D_SetUseTrackerPitch, "UseTrackerPitch")
 SET_B(vrNode3D_SetUseTrackerRoll, "UseTrackerRoll")
-SET_V(vrNode3D_SetMatrixLocal, "MatrixLocal", vrMatrix, P_Matrix)
-SET_V(vrNode3D_SetPositionLocal, "PositionLocal", vrVec3, P_Vec3)
-SET_F(vrNode3D_SetXLocal, "XLocal")
-SET_F(vrNode3D_SetYLocal, "YLocal")
-SET_F(vrNode3D_SetZLocal, "ZLocal")
-SET_V(vrNode3D_SetOrientationLocal, "OrientationLocal", vrQuat, P_Quat)
-SET_F(vrNode3D_SetYawLocal, "YawLocal")
-SET_F(vrNode3D_SetPitchLocal, "PitchLocal")
-SET_F(vrNode3D_SetRollLocal, "RollLocal")
-SET_V(vrNode3D_SetScaleLocal, "ScaleLocal", vrVec3, P_Vec3)
 SET_V(vrNode3D_SetMatrixOffset, "MatrixOffset", vrMatrix, P_Matrix)
-SET_V(vrNode3D_SetMatrixWorld, "MatrixWorld", vrMatrix, P_Matrix)
-SET_V(vrNode3D_SetPositionWorld, "PositionWorld", vrVec3, P_Vec3)
-SET_V(vrNode3D_SetOrientationWorld, "OrientationWorld", vrQuat, P_Quat)
-SET_F(vrNode3D_SetXWorld, "XWorld")
-SET_F(vrNode3D_SetYWorld, "YWorld")
-SET_F(vrNode3D_SetZWorld, "ZWorld")
-SET_F(vrNode3D_SetYawWorld, "YawWorld")
-SET_F(vrNode3D_SetPitchWorld, "PitchWorld")
-SET_F(vrNode3D_SetRollWorld, "RollWorld")
 SET_B(vrNode3D_SetFiltered__SWIG_0, "Filtered")
 SET_O(vrNode3D_SetFilter, "Filter")
 SET_F(vrArray_SetScreenWidth, "ScreenWidth")
@@ -143,7 +346,6 @@ SET_F(vrArray_SetTotalWidth, "TotalWidth")
 SET_F(vrArray_SetTotalHeight, "TotalHeight")
 SET_B(vrArray_SetHorizontalBlending, "HorizontalBlending")
 SET_B(vrArray_SetVerticalBlending, "VerticalBlending")
-SET_O(vrNode3D_SetParent__SWIG_0, "Parent")
 SET_F(vrArray_SetStartHorizontalAngle, "StartHorizontalAngle")
 SET_F(vrArray_SetStartVerticalAngle, "StartVerticalAngle")
 SET_F(vrArray_SetRadius, "Radius")
@@ -251,26 +453,7 @@ GET_B(vrNode3D_GetUseTrackerZ, "UseTrackerZ")
 GET_B(vrNode3D_GetUseTrackerYaw, "UseTrackerYaw")
 GET_B(vrNode3D_GetUseTrackerPitch, "UseTrackerPitch")
 GET_B(vrNode3D_GetUseTrackerRoll, "UseTrackerRoll")
-GET_V(vrNode3D_GetMatrixLocal, "MatrixLocal", vrMatrix)
-GET_V(vrNode3D_GetPositionLocal, "PositionLocal", vrVec3)
-GET_F(vrNode3D_GetXLocal, "XLocal")
-GET_F(vrNode3D_GetYLocal, "YLocal")
-GET_F(vrNode3D_GetZLocal, "ZLocal")
-GET_V(vrNode3D_GetOrientationLocal, "OrientationLocal", vrQuat)
-GET_F(vrNode3D_GetYawLocal, "YawLocal")
-GET_F(vrNode3D_GetPitchLocal, "PitchLocal")
-GET_F(vrNode3D_GetRollLocal, "RollLocal")
-GET_V(vrNode3D_GetScaleLocal, "ScaleLocal", vrVec3)
 GET_V(vrNode3D_GetMatrixOffset, "MatrixOffset", vrMatrix)
-GET_V(vrNode3D_GetMatrixWorld, "MatrixWorld", vrMatrix)
-GET_V(vrNode3D_GetPositionWorld, "PositionWorld", vrVec3)
-GET_V(vrNode3D_GetOrientationWorld, "OrientationWorld", vrQuat)
-GET_F(vrNode3D_GetXWorld, "XWorld")
-GET_F(vrNode3D_GetYWorld, "YWorld")
-GET_F(vrNode3D_GetZWorld, "ZWorld")
-GET_F(vrNode3D_GetYawWorld, "YawWorld")
-GET_F(vrNode3D_GetPitchWorld, "PitchWorld")
-GET_F(vrNode3D_GetRollWorld, "RollWorld")
 GET_B(vrNode3D_IsFiltered, "Filtered")
 GET_O(vrNode3D_GetFilter, "Filter")
 GET_F(vrArray_GetScreenWidth, "ScreenWidth")
@@ -287,7 +470,6 @@ GET_F(vrArray_GetStartHorizontalAngle, "StartHorizontalAngle")
 GET_F(vrArray_GetStartVerticalAngle, "StartVerticalAngle")
 GET_F(vrArray_GetRadius, "Radius")
 GET_F(vrArray_GetHorizontalScreensAngle, "HorizontalScreensAngle")
-GET_O(vrNode3D_GetParent, "Parent")
 GET_B(vrCamera_GetUseViewportAspectRatio, "UseViewportAspectRatio")
 GET_F(vrCamera_GetAspectRatio, "AspectRatio")
 GET_F(vrCamera_GetFrustumNear, "FrustumNear")

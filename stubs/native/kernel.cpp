@@ -86,14 +86,17 @@ static void Erase(std::vector<Obj*>& v, Obj* o) {
     if (v[i] == o) v.erase(v.begin() + i); else i++;
 }
 
+void Unregister(Obj* o) {
+  if (!g) return;
+  Erase(g->objects, o);
+  Erase(g->scripts, o);
+  for (Obj* m : {g->deviceMgr, g->displayMgr, g->clusterMgr})
+    if (m) for (auto& kv : m->lists) Erase(kv.second, o);
+}
+
 void DeleteObj(Obj* o) {
   if (!o) return;
-  if (g) {
-    Erase(g->objects, o);
-    Erase(g->scripts, o);
-    for (Obj* m : {g->deviceMgr, g->displayMgr, g->clusterMgr})
-      if (m) for (auto& kv : m->lists) Erase(kv.second, o);
-  }
+  Unregister(o);
   if (o->parent) Erase(o->parent->children, o);
   for (Obj* c : o->children) c->parent = nullptr;
   for (Prop* p : o->props) delete p;
@@ -126,6 +129,7 @@ Prop* PropOf(Obj* o, const std::string& name, int type) {
 
 // ---- initialization ----
 void CreateDefaultDevices(Obj* deviceMgr);
+EXPORT Obj* new_vrTimer();
 EXPORT BOOL vrKernel_LoadConfig__SWIG_1(Obj* self, const char* iFile);
 
 static Obj* Initialize() {
@@ -151,6 +155,7 @@ static Obj* Initialize() {
     for (Obj* p : g->types) if (p->name == parent) t->parent = p;
   }
   CreateDefaultDevices(g->deviceMgr);
+  PV(g->kernel, "Timer", P_Object)->o = new_vrTimer();
   return g->kernel;
 }
 
@@ -174,6 +179,7 @@ EXPORT void VRDestroyInternal() {
   while (!g->objects.empty()) DeleteObj(g->objects.back());
   for (Obj* o : g->types) o->parent = nullptr;
   for (Obj* o : g->types) DeleteObj(o);
+  DeleteObj(PR(g->kernel, "Timer")->o);
   std::vector<Obj*> singletons = {g->kernel, g->deviceMgr, g->displayMgr, g->clusterMgr, g->licenseMgr, g->logMgr};
   delete g;
   g = nullptr;
@@ -284,6 +290,7 @@ EXPORT BOOL vrKernel_IsPlayerMode(Obj* self) { return PR(self, "RuntimeMode")->i
 EXPORT BOOL vrKernel_IsUnitTestMode(Obj* self) { return PR(self, "RuntimeMode")->i == 3; }
 EXPORT void vrKernel_SetQuitting(Obj* self) { PV(self, "Quitting", P_Bool)->i = 1; }
 EXPORT BOOL vrKernel_IsQuitting(Obj* self) { return PR(self, "Quitting")->i != 0; }
+EXPORT Obj* vrKernel_GetTimer(Obj* self) { return PR(self, "Timer")->o; }
 EXPORT double vrKernel_GetFPS(Obj* self) { return PR(self, "FPS")->d; }
 
 // ---- objects ----

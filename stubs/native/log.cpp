@@ -2,6 +2,7 @@
 // manager (which always refuses), and MVR's math, text, file and process utilities.
 #include "QuaviTra.h"
 #include <cerrno>
+#include <chrono>
 #include <csignal>
 #include <cstdio>
 #include <ctime>
@@ -277,10 +278,119 @@ struct OptionalInt { bool has = false; int value = 0; };
 EXPORT OptionalInt* GetDXGIAdapterIndex(int, int, int, int) { return new OptionalInt(); }
 EXPORT void delete_std_optional_int(OptionalInt* o) { delete o; }
 
+// ---- timers, from a steady clock ----
+static double ClockSeconds() { return std::chrono::duration<double>(std::chrono::steady_clock::now().time_since_epoch()).count(); }
+EXPORT Obj* new_vrTimer() {
+  Obj* t = NewRecord("Timer", "");
+  PV(t, "Start", P_Double)->d = PV(t, "Split", P_Double)->d = ClockSeconds();
+  return t;
+}
+EXPORT void delete_vrTimer(Obj* t) { DeleteObj(t); }
+EXPORT double vrTimer_seconds(Obj* t) { return ClockSeconds() - PR(t, "Start")->d; }
+EXPORT double vrTimer_milliseconds(Obj* t) { return vrTimer_seconds(t) * 1e3; }
+EXPORT double vrTimer_microseconds(Obj* t) { return vrTimer_seconds(t) * 1e6; }
+EXPORT void vrTimer_Reset(Obj* t) { PV(t, "Start", P_Double)->d = PV(t, "Split", P_Double)->d = ClockSeconds(); }
+// Milliseconds since the last split (or the start), and a new split.
+EXPORT double vrTimer_SplitMs(Obj* t) {
+  double now = ClockSeconds(), ms = (now - PR(t, "Split")->d) * 1e3;
+  PV(t, "Split", P_Double)->d = now;
+  return ms;
+}
+
+// ---- coordinate systems: which signed axis is right, front and up ----
+static const char* s_Axes[] = {"X", "-X", "Y", "-Y", "Z", "-Z"};
+static vrVec3 AxisVec(int id) {
+  vrVec3 v = {0, 0, 0};
+  if (id >= 0 && id < 6) (&v.x)[id / 2] = id % 2 ? -1.0f : 1.0f;
+  return v;
+}
+EXPORT int vrCoordinateSystem_GetVRCSIdFromString(const char* s) {
+  NOTNULL(s, -1);
+  for (int i = 0; i < 6; i++) if (strcasecmp(s, s_Axes[i]) == 0) return i;
+  return -1;
+}
+EXPORT char* vrCoordinateSystem_GetStringFromVRCSId(int id) { return RetStr(id >= 0 && id < 6 ? s_Axes[id] : ""); }
+EXPORT char* CSAxisToString(int id) { return vrCoordinateSystem_GetStringFromVRCSId(id); }
+EXPORT vrVec3 vrCoordinateSystem_GetVec3FromVRCSId(int id) { return AxisVec(id); }
+
+static Obj* NewCS(int right, int front, int up) {
+  Obj* cs = NewRecord("CoordinateSystem", "");
+  PV(cs, "Right", P_Int)->i = right;
+  PV(cs, "Front", P_Int)->i = front;
+  PV(cs, "Up", P_Int)->i = up;
+  return cs;
+}
+static int Axis(Obj* cs, const char* which) { return (int)PR(cs, which)->i; }
+// Per 3D engine: none (and custom) and Ogre are right-handed with -Z in front, Unity left-handed
+// with Z in front, Unreal left-handed with Z up, OpenSceneGraph right-handed with Z up.
+EXPORT Obj* vrCoordinateSystem_GetCoordinateSystem(int engine) {
+  static Obj* systems[] = {NewCS(0, 5, 2), NewCS(0, 4, 2), NewCS(2, 0, 4), NewCS(0, 2, 4), NewCS(0, 5, 2), NewCS(0, 5, 2)};
+  return systems[engine >= 0 && engine < 6 ? engine : 0];
+}
+EXPORT int vrKernel_Get3DEngine();
+EXPORT Obj* vrKernel_GetCurrentCoordinateSystem(Obj* self) { return vrCoordinateSystem_GetCoordinateSystem(vrKernel_Get3DEngine()); }
+
+EXPORT Obj* new_vrCoordinateSystem__SWIG_0() { Obj* d = vrCoordinateSystem_GetCoordinateSystem(0); return NewCS(Axis(d, "Right"), Axis(d, "Front"), Axis(d, "Up")); }
+EXPORT Obj* new_vrCoordinateSystem__SWIG_1(int r, int f, int u) { return NewCS(r, f, u); }
+EXPORT Obj* new_vrCoordinateSystem__SWIG_2(const char* r, const char* f, const char* u) {
+  NOTNULL(r, nullptr); NOTNULL(f, nullptr); NOTNULL(u, nullptr);
+  return NewCS(vrCoordinateSystem_GetVRCSIdFromString(r), vrCoordinateSystem_GetVRCSIdFromString(f), vrCoordinateSystem_GetVRCSIdFromString(u));
+}
+EXPORT Obj* new_vrCoordinateSystem__SWIG_3(Obj* o) { return o ? NewCS(Axis(o, "Right"), Axis(o, "Front"), Axis(o, "Up")) : nullptr; }
+EXPORT void delete_vrCoordinateSystem(Obj* cs) { DeleteObj(cs); }
+static BOOL SetAxis(Obj* cs, const char* which, const char* s) {
+  NOTNULL(s, 0);
+  int id = vrCoordinateSystem_GetVRCSIdFromString(s);
+  if (id < 0) return 0;
+  PV(cs, which, P_Int)->i = id;
+  return 1;
+}
+EXPORT BOOL vrCoordinateSystem_SetRight__SWIG_0(Obj* cs, const char* s) { return SetAxis(cs, "Right", s); }
+EXPORT BOOL vrCoordinateSystem_SetFront__SWIG_0(Obj* cs, const char* s) { return SetAxis(cs, "Front", s); }
+EXPORT BOOL vrCoordinateSystem_SetUp__SWIG_0(Obj* cs, const char* s) { return SetAxis(cs, "Up", s); }
+EXPORT void vrCoordinateSystem_SetRight__SWIG_1(Obj* cs, int id) { PV(cs, "Right", P_Int)->i = id; }
+EXPORT void vrCoordinateSystem_SetFront__SWIG_1(Obj* cs, int id) { PV(cs, "Front", P_Int)->i = id; }
+EXPORT void vrCoordinateSystem_SetUp__SWIG_1(Obj* cs, int id) { PV(cs, "Up", P_Int)->i = id; }
+EXPORT BOOL vrCoordinateSystem_IsOrthogonal(Obj* cs) {
+  int r = Axis(cs, "Right"), f = Axis(cs, "Front"), u = Axis(cs, "Up");
+  return r >= 0 && f >= 0 && u >= 0 && r < 6 && f < 6 && u < 6 && r / 2 != f / 2 && f / 2 != u / 2 && r / 2 != u / 2;
+}
+// Right-handed when right × up points backwards (against front); left-handed when it points front.
+static float Handedness(Obj* cs) {
+  if (!vrCoordinateSystem_IsOrthogonal(cs)) return 0;
+  vrVec3 r = AxisVec(Axis(cs, "Right")), u = AxisVec(Axis(cs, "Up")), f = AxisVec(Axis(cs, "Front"));
+  vrVec3 c = {r.y * u.z - r.z * u.y, r.z * u.x - r.x * u.z, r.x * u.y - r.y * u.x};
+  return c.x * f.x + c.y * f.y + c.z * f.z;
+}
+EXPORT BOOL vrCoordinateSystem_IsRightHanded(Obj* cs) { return Handedness(cs) < 0; }
+EXPORT BOOL vrCoordinateSystem_IsLeftHanded(Obj* cs) { return Handedness(cs) > 0; }
+// The matrix that maps a point's coordinates in this system to its coordinates in dst.
+EXPORT vrMatrix vrCoordinateSystem_To(Obj* cs, Obj* dst) {
+  vrMatrix m = {};
+  m.m[15] = 1;
+  for (const char* which : {"Right", "Front", "Up"}) {
+    vrVec3 s = AxisVec(Axis(cs, which)), d = AxisVec(Axis(dst, which));
+    for (int i = 0; i < 3; i++)
+      for (int j = 0; j < 3; j++) m.m[i * 4 + j] += (&d.x)[i] * (&s.x)[j];
+  }
+  return m;
+}
+// The description is "right front up", e.g. "X -Z Y".
+EXPORT char* vrCoordinateSystem__GetConfigDescription(Obj* cs) {
+  std::string r;
+  for (const char* which : {"Right", "Front", "Up"}) r += (r.empty() ? "" : " ") + Take(CSAxisToString(Axis(cs, which)));
+  return RetStr(r);
+}
+EXPORT BOOL vrCoordinateSystem__SetFromConfigDescription(Obj* cs, const char* desc) {
+  NOTNULL(desc, 0);
+  std::istringstream in(desc);
+  std::string r, f, u;
+  if (!(in >> r >> f >> u) || vrCoordinateSystem_GetVRCSIdFromString(r.c_str()) < 0 ||
+      vrCoordinateSystem_GetVRCSIdFromString(f.c_str()) < 0 || vrCoordinateSystem_GetVRCSIdFromString(u.c_str()) < 0) return 0;
+  return SetAxis(cs, "Right", r.c_str()) && SetAxis(cs, "Front", f.c_str()) && SetAxis(cs, "Up", u.c_str());
+}
+
 // ---- plain get/set pairs: each stores or reads the property named after it ----
-SET_I(vrCoordinateSystem_SetRight__SWIG_1, "Right")
-SET_I(vrCoordinateSystem_SetFront__SWIG_1, "Front")
-SET_I(vrCoordinateSystem_SetUp__SWIG_1, "Up")
 SET_B(vrLogManager_SetLogDatePrefix, "LogDatePrefix")
 SET_B(vrLogManager_SetAutoClearLogger, "AutoClearLogger")
 SET_B(vrLogManager_SetLogPopupEnabled, "LogPopupEnabled")
