@@ -72,12 +72,19 @@ static Obj* MakeRecord(const std::string& cls, const std::string& name) {
 
 static Obj* ManagerOf(const std::string& cls);
 void AddDeviceParts(Obj* device);
+Obj* NewEvent(const char* cls, Obj* source);
+void SendEvent(Obj* sender, Obj* event);
 
 Obj* NewObj(const std::string& cls, const std::string& name) {
   Obj* o = MakeRecord(cls, name);
   if (g) g->objects.push_back(o);
   if (Obj* m = ManagerOf(cls)) m->lists[cls].push_back(o);
   AddDeviceParts(o);
+  if (g && !g->kernel->listeners.empty()) {  // the kernel tells its listeners of each new object
+    Obj* e = NewEvent("ObjectEvent", g->kernel);
+    PV(e, "Object", P_Object)->o = o;
+    SendEvent(g->kernel, e);
+  }
   return o;
 }
 
