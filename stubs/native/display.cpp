@@ -1,6 +1,8 @@
 // Stand-in for the native VR runtime (see QuaviTra.h): the scene graph, transforms and the display
 // configuration.
 #include "QuaviTra.h"
+#include <algorithm>
+#include <cstdio>
 
 // ---- math ----
 vrMatrix MatIdentity() {
@@ -326,6 +328,377 @@ EXPORT void vrDisplayManager_RemoveNode__SWIG_2(Obj* self, Obj* node) { vrDispla
 EXPORT void vrDisplayManager_DestroyNode__SWIG_0(Obj* self, Obj* node, BOOL h) { vrDisplayManager_RemoveNode__SWIG_0(self, node, h, 1); }
 EXPORT void vrDisplayManager_DestroyNode__SWIG_1(Obj* self, Obj* node) { vrDisplayManager_RemoveNode__SWIG_0(self, node, 1, 1); }
 
+// ---- the display manager's lists ----
+static std::vector<Obj*>& DList(Obj* m, const char* cls) { return m->lists[cls]; }
+static Obj* DAt(Obj* m, const char* cls, unsigned i) { auto& v = DList(m, cls); return i < v.size() ? v[i] : nullptr; }
+static Obj* DNamed(Obj* m, const char* cls, const char* n) {
+  for (Obj* o : DList(m, cls)) if (o->name == n) return o;
+  return nullptr;
+}
+static Obj* DById(Obj* m, const char* cls, unsigned id) {
+  for (Obj* o : DList(m, cls)) if (o->id == id) return o;
+  return nullptr;
+}
+#define DISPLAY_LIST(X, CLS, NB) \
+  EXPORT unsigned vrDisplayManager_##NB(Obj* self) { return (unsigned)DList(self, CLS).size(); } \
+  EXPORT Obj* vrDisplayManager_Get##X##__SWIG_0(Obj* self, const char* n) { NOTNULL(n, nullptr); return DNamed(self, CLS, n); } \
+  EXPORT Obj* vrDisplayManager_Get##X##__SWIG_1(Obj* self, unsigned i) { return DAt(self, CLS, i); } \
+  EXPORT Obj* vrDisplayManager_Get##X##__SWIG_2(Obj* self) { return DAt(self, CLS, 0); } \
+  EXPORT Obj* vrDisplayManager_Get##X##ByIndex__SWIG_0(Obj* self, unsigned i) { return DAt(self, CLS, i); } \
+  EXPORT Obj* vrDisplayManager_Get##X##ByIndex__SWIG_1(Obj* self) { return DAt(self, CLS, 0); }
+#define BY_ID(X, CLS) EXPORT Obj* vrDisplayManager_Get##X##ById(Obj* self, unsigned id) { return DById(self, CLS, id); }
+#define CREATE(X, CLS) \
+  EXPORT Obj* vrDisplayManager_Create##X##__SWIG_0(Obj* self, const char* n) { NOTNULL(n, nullptr); return NewObj(CLS, n); } \
+  EXPORT Obj* vrDisplayManager_Create##X##WithUniqueName(Obj* self) { return NewObj(CLS, UniqueName(CLS)); } \
+  EXPORT Obj* vrDisplayManager_Create##X##__SWIG_1(Obj* self) { return NewObj(CLS, UniqueName(CLS)); }
+DISPLAY_LIST(Viewport, "Viewport", GetViewportsNb) BY_ID(Viewport, "Viewport") CREATE(Viewport, "Viewport")
+DISPLAY_LIST(Camera, "Camera", GetCamerasNb) BY_ID(Camera, "Camera") CREATE(Camera, "Camera")
+DISPLAY_LIST(CameraStereo, "CameraStereo", GetCameraStereosNb) BY_ID(CameraStereo, "CameraStereo") CREATE(CameraStereo, "CameraStereo")
+DISPLAY_LIST(Screen, "Screen", GetScreensNb) BY_ID(Screen, "Screen") CREATE(Screen, "Screen")
+DISPLAY_LIST(Array, "Array", GetArraysNb) BY_ID(Array, "Array")
+DISPLAY_LIST(Mesh, "Mesh", GetMeshesNb) BY_ID(Mesh, "Mesh")
+DISPLAY_LIST(Display, "Display", GetDisplaysNb)
+EXPORT Obj* vrDisplayManager_CreateArrayWithUniqueName(Obj* self) { return NewObj("Array", UniqueName("Array")); }
+EXPORT Obj* vrDisplayManager_CreateMeshWithUniqueName(Obj* self) { return NewObj("Mesh", UniqueName("Mesh")); }
+
+// Warpers of every kind, in one list; a VRWarpingType value names the kind.
+static const char* s_WarperKinds[] = {"Warper", "WarperMesh", "WarperMPCDI", "WarperVioso", "WarperScalableDisplay"};
+static std::vector<Obj*> Warpers(Obj* m) {
+  std::vector<Obj*> r;
+  for (Obj* o : Objects()) if (IsA(o->cls, "Warper")) r.push_back(o);
+  return r;
+}
+EXPORT Obj* vrDisplayManager_CreateWarperWithUniqueName(Obj* self, int type) {
+  if (type < 0 || type > 4) return nullptr;
+  Obj* w = NewObj(s_WarperKinds[type], UniqueName(s_WarperKinds[type]));
+  return w;
+}
+EXPORT int vrWarper_GetWarpingType(Obj* self) {
+  for (int i = 0; i < 5; i++) if (self->cls == s_WarperKinds[i]) return i;
+  return -1;
+}
+EXPORT unsigned vrDisplayManager_GetWarpersNb(Obj* self) { return (unsigned)Warpers(self).size(); }
+EXPORT Obj* vrDisplayManager_GetWarper__SWIG_0(Obj* self, const char* n) {
+  NOTNULL(n, nullptr);
+  for (Obj* w : Warpers(self)) if (w->name == n) return w;
+  return nullptr;
+}
+EXPORT Obj* vrDisplayManager_GetWarper__SWIG_1(Obj* self, unsigned i) { auto v = Warpers(self); return i < v.size() ? v[i] : nullptr; }
+EXPORT Obj* vrDisplayManager_GetWarper__SWIG_2(Obj* self) { return vrDisplayManager_GetWarper__SWIG_1(self, 0); }
+EXPORT Obj* vrDisplayManager_GetWarperByIndex__SWIG_0(Obj* self, unsigned i) { return vrDisplayManager_GetWarper__SWIG_1(self, i); }
+EXPORT Obj* vrDisplayManager_GetWarperByIndex__SWIG_1(Obj* self) { return vrDisplayManager_GetWarper__SWIG_1(self, 0); }
+EXPORT Obj* vrDisplayManager_GetWarperById(Obj* self, unsigned id) {
+  for (Obj* w : Warpers(self)) if (w->id == id) return w;
+  return nullptr;
+}
+EXPORT void vrWarper_InitializeCamera(Obj* self, Obj* cam) { if (cam) PV(cam, "Warper", P_Object)->o = self; }
+EXPORT void vrCamera_ComputeProjectionMatrix(Obj* self);
+EXPORT void vrWarper_UpdateCamera(Obj* self, Obj* cam) { if (cam) vrCamera_ComputeProjectionMatrix(cam); }
+EXPORT void vrWarper_PostLoadConfigInitialize(Obj* self) {}
+EXPORT BOOL vrWarperMPCDI_ImportMPCDI(const char* file) { NOTNULL(file, 0); return fopen(file, "r") ? 1 : 0; }
+EXPORT char* vrWarperVioso_GetErrorDesc(int code) { return RetStr("Warping error " + std::to_string(code)); }
+EXPORT char* vrWarperVioso_GetLogFile() { return RetStr(""); }
+EXPORT int vrWarperVioso_GetLogLevel() { return 0; }
+
+EXPORT void vrDisplayManager_DestroyCamera(Obj* self, Obj* c) { DeleteObj(c); }
+EXPORT void vrDisplayManager_DestroyViewport(Obj* self, Obj* v) { DeleteObj(v); }
+EXPORT void vrDisplayManager_RemoveViewport(Obj* self, Obj* v) { if (v) Unregister(v); }
+EXPORT void vrDisplayManager_DestroyAllViewports(Obj* self) { while (!DList(self, "Viewport").empty()) DeleteObj(DList(self, "Viewport").back()); }
+
+// ---- cameras: the frustum from SetFrustum, or from the perspective and the aspect ratio ----
+EXPORT Obj* vrCamera_GetViewport(Obj* self) {
+  for (Obj* v : Objects()) if (v->cls == "Viewport" && PR(v, "Camera")->o == self) return v;
+  return nullptr;
+}
+static float Aspect(Obj* cam) {
+  Obj* vp = vrCamera_GetViewport(cam);
+  if (PR(cam, "UseViewportAspectRatio")->i && vp && PR(vp, "Height")->u)
+    return (float)PR(vp, "Width")->u / (float)PR(vp, "Height")->u;
+  float a = (float)PR(cam, "AspectRatio")->d;
+  return a > 0 ? a : 1;
+}
+// left, right, bottom, top
+static void Frustum(Obj* cam, float f[4]) {
+  if (PR(cam, "ExplicitFrustum")->i) {
+    const char* names[] = {"FrustumLeft", "FrustumRight", "FrustumBottom", "FrustumTop"};
+    for (int i = 0; i < 4; i++) f[i] = (float)PR(cam, names[i])->d;
+    return;
+  }
+  float top = (float)(PR(cam, "FrustumNear")->d * tan(PR(cam, "VerticalFov")->d * M_PI / 360.0)), right = top * Aspect(cam);
+  f[0] = -right, f[1] = right, f[2] = -top, f[3] = top;
+}
+EXPORT void vrCamera_SetFrustum(Obj* self, float l, float r, float b, float t, float n, float f) {
+  PV(self, "FrustumLeft", P_Float)->d = l;
+  PV(self, "FrustumRight", P_Float)->d = r;
+  PV(self, "FrustumBottom", P_Float)->d = b;
+  PV(self, "FrustumTop", P_Float)->d = t;
+  PV(self, "FrustumNear", P_Float)->d = n;
+  PV(self, "FrustumFar", P_Float)->d = f;
+  PV(self, "ExplicitFrustum", P_Bool)->i = 1;
+}
+EXPORT void vrCamera_SetVerticalFov(Obj* self, float fov) {
+  PV(self, "VerticalFov", P_Float)->d = fov;
+  PV(self, "ExplicitFrustum", P_Bool)->i = 0;
+}
+EXPORT void vrCamera_SetPerspectiveCamera(Obj* self, float fov, float n, float f) {
+  vrCamera_SetVerticalFov(self, fov);
+  PV(self, "FrustumNear", P_Float)->d = n;
+  PV(self, "FrustumFar", P_Float)->d = f;
+}
+#define FRUSTUM_SIDE(N, I) EXPORT float vrCamera_GetFrustum##N(Obj* self) { float f[4]; Frustum(self, f); return f[I]; }
+FRUSTUM_SIDE(Left, 0) FRUSTUM_SIDE(Right, 1) FRUSTUM_SIDE(Bottom, 2) FRUSTUM_SIDE(Top, 3)
+EXPORT float vrCamera_GetNear(Obj* self) { return (float)PR(self, "FrustumNear")->d; }
+EXPORT float vrCamera_GetFar(Obj* self) { return (float)PR(self, "FrustumFar")->d; }
+EXPORT void vrCamera_ComputeProjectionMatrix(Obj* self) {
+  float f[4], n = vrCamera_GetNear(self), fa = vrCamera_GetFar(self);
+  Frustum(self, f);
+  vrMatrix m = {};
+  float w = f[1] - f[0], h = f[3] - f[2], d = fa - n;
+  if (w == 0 || h == 0 || d == 0) return;
+  m.m[0] = 2 * n / w, m.m[2] = (f[1] + f[0]) / w;
+  m.m[5] = 2 * n / h, m.m[6] = (f[3] + f[2]) / h;
+  m.m[10] = -(fa + n) / d, m.m[11] = -2 * fa * n / d;
+  m.m[14] = -1;
+  memcpy(PV(self, "ProjectionMatrix", P_Matrix)->f, &m, sizeof(m));
+}
+// An off-axis frustum through the screen's edges, seen from the camera's position.
+EXPORT void vrCamera_ComputeProjectionMatrixFromScreen(Obj* self, Obj* screen) {
+  if (!screen) return;
+  vrVec3 e;
+  MatDecompose(MatMul(MatInverse(World(screen)), World(self)), &e, nullptr, nullptr);
+  float w = (float)PR(screen, "Width")->d / 2, h = (float)PR(screen, "Height")->d / 2, n = vrCamera_GetNear(self);
+  if (e.z == 0) return;
+  float k = n / e.z;
+  vrCamera_SetFrustum(self, (-w - e.x) * k, (w - e.x) * k, (-h - e.y) * k, (h - e.y) * k, n, vrCamera_GetFar(self));
+  vrCamera_ComputeProjectionMatrix(self);
+}
+EXPORT void vrCamera_Update(Obj* self) { vrCamera_ComputeProjectionMatrix(self); }
+EXPORT void vrCamera__SetIsSubCamera(Obj* self, BOOL v) { PV(self, "IsSubCamera", P_Bool)->i = v; }
+EXPORT BOOL vrCamera__IsSubCamera(Obj* self) { return PR(self, "IsSubCamera")->i != 0; }
+
+// A stereo camera holds a left and a right camera, half the inter-eye distance to each side.
+void AddDisplayParts(Obj* o) {
+  if (o->cls != "CameraStereo") return;
+  for (const char* side : {"Left", "Right"}) {
+    Obj* c = NewObj("Camera", o->name + "." + side);
+    vrCamera__SetIsSubCamera(c, 1);
+    vrNode3D_SetParent__SWIG_1(c, o, 1);
+    PV(o, side, P_Object)->o = c;
+  }
+}
+EXPORT Obj* vrCameraStereo_GetCameraLeft(Obj* self) { return PR(self, "Left")->o; }
+EXPORT Obj* vrCameraStereo_GetCameraRight(Obj* self) { return PR(self, "Right")->o; }
+EXPORT void vrCameraStereo_SetInterEyeDistance(Obj* self, float d) {
+  PV(self, "InterEyeDistance", P_Float)->d = d;
+  if (Obj* l = PR(self, "Left")->o) l->local.m[3] = -d / 2;
+  if (Obj* r = PR(self, "Right")->o) r->local.m[3] = d / 2;
+}
+EXPORT void vrCameraStereo_EnableLinkConvergenceProperty(Obj* self, BOOL v) { PV(self, "LinkConvergenceEnabled", P_Bool)->i = v; }
+
+// ---- screens, arrays, displays, render textures ----
+EXPORT BOOL vrArray_ContainsScreen(Obj* self, Obj* screen) { return screen && vrNode3D_IsChildOf(screen, self); }
+static bool Overlap(int l1, int t1, unsigned w1, unsigned h1, int l2, int t2, unsigned w2, unsigned h2) {
+  return l1 < l2 + (int)w2 && l2 < l1 + (int)w1 && t1 < t2 + (int)h2 && t2 < t1 + (int)h1;
+}
+EXPORT BOOL vrDisplay_ContainsViewportPart(Obj* self, Obj* vp) {
+  return vp && Overlap((int)PR(self, "Left")->i, (int)PR(self, "Top")->i, (unsigned)PR(self, "Width")->u, (unsigned)PR(self, "Height")->u,
+                       (int)PR(vp, "Left")->i, (int)PR(vp, "Top")->i, (unsigned)PR(vp, "Width")->u, (unsigned)PR(vp, "Height")->u);
+}
+EXPORT BOOL vrDisplay__Initialize__SWIG_0(Obj* self, BOOL p) { return 1; }
+EXPORT BOOL vrDisplay__Initialize__SWIG_1(Obj* self) { return 1; }
+EXPORT BOOL vrDisplay__Destroy__SWIG_0(Obj* self, BOOL p) { return 1; }
+EXPORT BOOL vrDisplay__Destroy__SWIG_1(Obj* self) { return 1; }
+EXPORT void vrDisplay__RegisterProperties(Obj* self) {}
+// One local primary display record; its fields are then set and read like any record's.
+EXPORT void vrDisplayManager_RefreshLocalDisplays(Obj* self) {
+  while (!DList(self, "Display").empty()) DeleteObj(DList(self, "Display").back());
+  Obj* d = NewObj("Display", "LocalDisplay");
+  d->dontSave = true;
+  PV(d, "Local", P_Bool)->i = 1;
+  PV(d, "Primary", P_Bool)->i = 1;
+}
+EXPORT void vrDisplayManager_RefreshRemoteDisplays(Obj* self, void* topology) {}
+EXPORT Obj* vrDisplayManager_GetDisplayPrimary(Obj* self) {
+  for (Obj* d : DList(self, "Display")) if (PR(d, "Primary")->i) return d;
+  return nullptr;
+}
+EXPORT void vrRenderTexture_SetID3D11Resource(Obj* self, void* r) { PV(self, "ID3D11Resource", P_UInt64)->u = (unsigned long long)r; }
+EXPORT void* vrRenderTexture_GetID3D11Resource(Obj* self) { return (void*)PR(self, "ID3D11Resource")->u; }
+// 1: a Direct3D 11 resource is set, 2: an OpenGL texture id, 0: neither.
+EXPORT int vrRenderTexture_GetRenderTextureType(Obj* self) {
+  return PR(self, "ID3D11Resource")->u ? 1 : PR(self, "OpenGLTextureId")->u ? 2 : 0;
+}
+EXPORT BOOL vrRenderTexture_IsAutoSizingToViewport(Obj* self) { return PR(self, "AutoSizeToViewport")->i != 0; }
+
+// ---- viewports and the window ----
+EXPORT unsigned vrDisplayManager_GetActiveViewportsNb(Obj* self) {
+  unsigned n = 0;
+  for (Obj* v : DList(self, "Viewport")) n += PR(v, "Camera")->o != nullptr;
+  return n;
+}
+EXPORT Obj* vrDisplayManager_GetActiveViewport(Obj* self, unsigned i) {
+  for (Obj* v : DList(self, "Viewport")) if (PR(v, "Camera")->o && i-- == 0) return v;
+  return nullptr;
+}
+EXPORT BOOL vrDisplayManager_CheckConsistency__SWIG_0(Obj* self) {
+  for (Obj* v : DList(self, "Viewport")) if (!PR(v, "Camera")->o) return 0;
+  return 1;
+}
+EXPORT BOOL vrDisplayManager_CheckConsistency__SWIG_1(Obj* self, Obj* node) {
+  for (Obj* v : DList(self, "Viewport")) if (PR(v, "ClusterNode")->o == node && !PR(v, "Camera")->o) return 0;
+  return 1;
+}
+EXPORT BOOL vrDisplayManager_CheckViewportsSizeValidity(Obj* self) {
+  for (Obj* v : DList(self, "Viewport")) if (!PR(v, "Width")->u || !PR(v, "Height")->u) return 0;
+  return 1;
+}
+EXPORT void vrDisplayManager_SetForceViewportSize(Obj* self, unsigned w, unsigned h) {
+  for (Obj* v : DList(self, "Viewport")) PV(v, "Width", P_UInt)->u = w, PV(v, "Height", P_UInt)->u = h;
+}
+EXPORT void vrDisplayManager_DisableStereo(Obj* self) { for (Obj* v : DList(self, "Viewport")) PV(v, "Stereo", P_Bool)->i = 0; }
+EXPORT void vrDisplayManager_DisableRendering(Obj* self) { PV(self, "RenderingDisabled", P_Bool)->i = 1; }
+EXPORT BOOL vrDisplayManager_IsRenderingDisabled(Obj* self) { return PR(self, "RenderingDisabled")->i != 0; }
+// Stereo mode 1 is quad-buffer stereo.
+EXPORT BOOL vrDisplayManager_HasQuadBufferStereoViewport(Obj* self) {
+  for (Obj* v : DList(self, "Viewport")) if (PR(v, "Stereo")->i && PR(v, "StereoMode")->i == 1) return 1;
+  return 0;
+}
+EXPORT BOOL vrDisplayManager_GetWindowQuadBuffer(Obj* self) { return vrDisplayManager_HasQuadBufferStereoViewport(self); }
+// The window covers the bounding box of the viewports.
+static void WindowBox(Obj* m, int box[4]) {
+  bool first = true;
+  for (Obj* v : DList(m, "Viewport")) {
+    int l = (int)PR(v, "Left")->i, t = (int)PR(v, "Top")->i, r = l + (int)PR(v, "Width")->u, b = t + (int)PR(v, "Height")->u;
+    if (first) box[0] = l, box[1] = t, box[2] = r, box[3] = b, first = false;
+    else box[0] = std::min(box[0], l), box[1] = std::min(box[1], t), box[2] = std::max(box[2], r), box[3] = std::max(box[3], b);
+  }
+  if (first) box[0] = box[1] = box[2] = box[3] = 0;
+}
+EXPORT int vrDisplayManager_GetWindowLeft(Obj* self) { int b[4]; WindowBox(self, b); return b[0]; }
+EXPORT int vrDisplayManager_GetWindowTop(Obj* self) { int b[4]; WindowBox(self, b); return b[1]; }
+EXPORT unsigned vrDisplayManager_GetWindowWidth(Obj* self) { int b[4]; WindowBox(self, b); return b[2] - b[0]; }
+EXPORT unsigned vrDisplayManager_GetWindowHeight(Obj* self) { int b[4]; WindowBox(self, b); return b[3] - b[1]; }
+// There is no window system to act on here.
+EXPORT void vrDisplayManager_RenameUnityWindow(Obj* self) {}
+EXPORT void vrDisplayManager_HideUnityWindow(Obj* self) {}
+EXPORT void vrDisplayManager_UndecorateUnityWindow(Obj* self) {}
+EXPORT void vrDisplayManager_SetUnityWindowGeometry(Obj* self) {}
+EXPORT void vrDisplayManager_RenameWindow(Obj* self, void* w) {}
+EXPORT void vrDisplayManager_HideWindow(Obj* self, void* w) {}
+EXPORT void vrDisplayManager_UndecorateWindow(Obj* self, void* w) {}
+EXPORT void vrDisplayManager_SetWindowGeometry(Obj* self, void* w) {}
+EXPORT void vrDisplayManager_ShowTaskbar__SWIG_0(Obj* self, BOOL show) {}
+EXPORT void vrDisplayManager_ShowTaskbar__SWIG_1(Obj* self) {}
+EXPORT void vrDisplayManager_Update(Obj* self) { for (Obj* c : Objects()) if (IsA(c->cls, "Camera")) vrCamera_ComputeProjectionMatrix(c); }
+EXPORT char* vrDisplayManager_GetConfigurationDescription(Obj* self) {
+  std::string r;
+  for (Obj* v : DList(self, "Viewport")) {
+    Obj* c = PR(v, "Camera")->o;
+    r += "Viewport " + v->name + " " + std::to_string(PR(v, "Width")->u) + "x" + std::to_string(PR(v, "Height")->u) + (c ? " camera " + c->name : "") + "\n";
+  }
+  return RetStr(r);
+}
+
+// ---- meshes: vertices, triangle indices, UVs and normals kept in order; extents from the vertices ----
+static std::vector<Val>& Items(Obj* m, const char* n, int type) {
+  Prop* p = FindProp(m, n);
+  if (!p) p = PropOf(m, n, type), p->isArray = true, p->vals.clear();
+  return p->vals;
+}
+template <class T> static void Push(Obj* m, const char* n, int type, T v) {
+  Val x;
+  memcpy(x.f, &v, sizeof(T));
+  Items(m, n, type).push_back(x);
+}
+template <class T> static T Item(Obj* m, const char* n, int type, unsigned i) {
+  T r = {};
+  auto& v = Items(m, n, type);
+  if (i < v.size()) memcpy(&r, v[i].f, sizeof(T));
+  return r;
+}
+static void Recompute(Obj* m);
+EXPORT void vrMesh_AddVertex(Obj* self, vrVec3 v) { Push(self, "Vertices", P_Vec3, v); Recompute(self); }
+EXPORT void vrMesh_AddNormal(Obj* self, vrVec3 v) { Push(self, "Normals", P_Vec3, v); }
+EXPORT void vrMesh_AddUV(Obj* self, vrVec2 v) { Push(self, "UVs", P_Vec2, v); }
+EXPORT void vrMesh_AddTrianglesIndex(Obj* self, unsigned i) { Val x; x.u = i; Items(self, "TrianglesIndices", P_UInt).push_back(x); }
+EXPORT vrVec3 vrMesh_GetVertex(Obj* self, unsigned i) { return Item<vrVec3>(self, "Vertices", P_Vec3, i); }
+EXPORT vrVec3 vrMesh_GetNormal(Obj* self, unsigned i) { return Item<vrVec3>(self, "Normals", P_Vec3, i); }
+EXPORT vrVec2 vrMesh_GetUV(Obj* self, unsigned i) { return Item<vrVec2>(self, "UVs", P_Vec2, i); }
+EXPORT unsigned vrMesh_GetTrianglesIndex(Obj* self, unsigned i) { auto& v = Items(self, "TrianglesIndices", P_UInt); return i < v.size() ? (unsigned)v[i].u : 0; }
+EXPORT unsigned vrMesh_GetVertexNb(Obj* self) { return (unsigned)Items(self, "Vertices", P_Vec3).size(); }
+EXPORT unsigned vrMesh_GetNormalsNb(Obj* self) { return (unsigned)Items(self, "Normals", P_Vec3).size(); }
+EXPORT unsigned vrMesh_GetUVNb(Obj* self) { return (unsigned)Items(self, "UVs", P_Vec2).size(); }
+EXPORT unsigned vrMesh_GetTrianglesIndexNb(Obj* self) { return (unsigned)Items(self, "TrianglesIndices", P_UInt).size(); }
+EXPORT void vrMesh_Clear(Obj* self) {
+  for (const char* n : {"Vertices", "Normals", "UVs", "TrianglesIndices"}) if (Prop* p = FindProp(self, n)) p->vals.clear();
+  Recompute(self);
+}
+// The axis-aligned box of the vertices: min and max.
+static void Box(Obj* m, vrVec3* lo, vrVec3* hi) {
+  auto& v = Items(m, "Vertices", P_Vec3);
+  *lo = *hi = {0, 0, 0};
+  for (size_t i = 0; i < v.size(); i++)
+    for (int k = 0; k < 3; k++) {
+      float x = v[i].f[k];
+      if (i == 0 || x < (&lo->x)[k]) (&lo->x)[k] = x;
+      if (i == 0 || x > (&hi->x)[k]) (&hi->x)[k] = x;
+    }
+}
+// The box is kept in AABBMin and AABBMax, recomputed as vertices come and go.
+static void Recompute(Obj* m) {
+  vrVec3 lo, hi;
+  Box(m, &lo, &hi);
+  memcpy(PV(m, "AABBMin", P_Vec3)->f, &lo, sizeof(lo));
+  memcpy(PV(m, "AABBMax", P_Vec3)->f, &hi, sizeof(hi));
+}
+static vrVec3 V3(Obj* m, const char* n) { vrVec3 v; memcpy(&v, PR(m, n)->f, sizeof(v)); return v; }
+#define EXTENT(N, K) EXPORT float vrMesh_Get##N(Obj* self) { vrVec3 lo = V3(self, "AABBMin"), hi = V3(self, "AABBMax"); return (&hi.x)[K] - (&lo.x)[K]; }
+EXTENT(Width, 0) EXTENT(Height, 1) EXTENT(Depth, 2)
+EXPORT vrVec3 vrMesh_GetCenter(Obj* self) {
+  vrVec3 lo = V3(self, "AABBMin"), hi = V3(self, "AABBMax");
+  return {(lo.x + hi.x) / 2, (lo.y + hi.y) / 2, (lo.z + hi.z) / 2};
+}
+EXPORT void vrMesh_ComputeParameters(Obj* self) { Recompute(self); }
+EXPORT void vrMesh_ComputeExtent(Obj* self, Obj* screen, Obj* camera) { Recompute(self); }
+EXPORT char* vrMesh_GetFilename(Obj* self) { return RetStr(PR(self, "Filename")->s); }
+EXPORT BOOL vrMesh_Load__SWIG_0(Obj* self, const char* file, float scale) {
+  NOTNULL(file, 0);
+  PV(self, "Filename", P_String)->s = file;
+  PV(self, "Scale", P_Float)->d = scale;
+  FILE* f = fopen(file, "r");
+  if (f) fclose(f);
+  return f != nullptr;
+}
+EXPORT BOOL vrMesh_Load__SWIG_1(Obj* self, const char* file) { return vrMesh_Load__SWIG_0(self, file, 1); }
+// Splits each triangle into four through the midpoints of its edges.
+EXPORT void vrMesh_Subdivide(Obj* self) {
+  std::vector<Val> tris = Items(self, "TrianglesIndices", P_UInt);
+  auto& verts = Items(self, "Vertices", P_Vec3);
+  auto& uvs = Items(self, "UVs", P_Vec2);
+  auto& normals = Items(self, "Normals", P_Vec3);
+  bool withUV = uvs.size() == verts.size(), withNormals = normals.size() == verts.size();
+  auto mid = [&](std::vector<Val>& v, unsigned a, unsigned b, int n) {
+    Val x;
+    for (int k = 0; k < n; k++) x.f[k] = (v[a].f[k] + v[b].f[k]) / 2;
+    v.push_back(x);
+  };
+  std::vector<Val> out;
+  for (size_t t = 0; t + 2 < tris.size(); t += 3) {
+    unsigned i[3] = {(unsigned)tris[t].u, (unsigned)tris[t + 1].u, (unsigned)tris[t + 2].u}, m[3];
+    if (i[0] >= verts.size() || i[1] >= verts.size() || i[2] >= verts.size()) continue;
+    for (int e = 0; e < 3; e++) {
+      m[e] = (unsigned)verts.size();
+      mid(verts, i[e], i[(e + 1) % 3], 3);
+      if (withUV) mid(uvs, i[e], i[(e + 1) % 3], 2);
+      if (withNormals) mid(normals, i[e], i[(e + 1) % 3], 3);
+    }
+    unsigned quads[12] = {i[0], m[0], m[2], m[0], i[1], m[1], m[2], m[1], i[2], m[0], m[1], m[2]};
+    for (unsigned q : quads) { Val x; x.u = q; out.push_back(x); }
+  }
+  Items(self, "TrianglesIndices", P_UInt) = out;
+  Recompute(self);
+}
+
 // ---- plain get/set pairs: each stores or reads the property named after it ----
 SET_B(vrNode3D_SetUseTrackerX, "UseTrackerX")
 SET_B(vrNode3D_SetUseTrackerY, "UseTrackerY")
@@ -355,7 +728,6 @@ SET_B(vrCamera_SetUseViewportAspectRatio, "UseViewportAspectRatio")
 SET_F(vrCamera_SetAspectRatio, "AspectRatio")
 SET_F(vrCamera_SetFrustumNear, "FrustumNear")
 SET_F(vrCamera_SetFrustumFar, "FrustumFar")
-SET_F(vrCamera_SetVerticalFov, "VerticalFov")
 SET_F(vrCamera_SetScreenDistance, "ScreenDistance")
 SET_V(vrCamera_SetFrustumOffset, "FrustumOffset", vrVec2, P_Vec2)
 SET_O(vrCamera_SetScreen, "Screen")
@@ -367,7 +739,6 @@ SET_I(vrCamera_SetRenderTextureGPUIndex, "RenderTextureGPUIndex")
 SET_O(vrCamera_SetClusterNode, "ClusterNode")
 SET_B(vrCamera_SetMainCamera, "MainCamera")
 SET_B(vrCamera_SetICVFX, "ICVFX")
-SET_F(vrCameraStereo_SetInterEyeDistance, "InterEyeDistance")
 SET_B(vrCameraStereo_SetLinkConvergence, "LinkConvergence")
 SET_S(vrDisplay_SetDeviceString, "DeviceString")
 SET_U(vrDisplay_SetAdapterIndex, "AdapterIndex")

@@ -72,6 +72,7 @@ static Obj* MakeRecord(const std::string& cls, const std::string& name) {
 
 static Obj* ManagerOf(const std::string& cls);
 void AddDeviceParts(Obj* device);
+void AddDisplayParts(Obj* object);
 Obj* NewEvent(const char* cls, Obj* source);
 void SendEvent(Obj* sender, Obj* event);
 
@@ -80,6 +81,7 @@ Obj* NewObj(const std::string& cls, const std::string& name) {
   if (g) g->objects.push_back(o);
   if (Obj* m = ManagerOf(cls)) m->lists[cls].push_back(o);
   AddDeviceParts(o);
+  AddDisplayParts(o);
   if (g && !g->kernel->listeners.empty()) {  // the kernel tells its listeners of each new object
     Obj* e = NewEvent("ObjectEvent", g->kernel);
     PV(e, "Object", P_Object)->o = o;
