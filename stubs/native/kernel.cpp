@@ -183,8 +183,11 @@ EXPORT Obj* VRInitializeWithCmdLine(int argc, const char** argv) {
   return k;
 }
 
+void ClearMessages();
+
 EXPORT void VRDestroyInternal() {
   if (!g) return;
+  ClearMessages();
   while (!g->objects.empty()) DeleteObj(g->objects.back());
   for (Obj* o : g->types) o->parent = nullptr;
   for (Obj* o : g->types) DeleteObj(o);
@@ -654,14 +657,22 @@ EXPORT void vrKernel_ExtractCommandLineArguments__SWIG_0(Obj* self, BOOL iSkipFi
   for (int i = 0; std::getline(in, arg, '\0'); i++) if (i > 0 || !iSkipFirst) self->names.push_back(arg);
 }
 EXPORT void vrKernel_ExtractCommandLineArguments__SWIG_1(Obj* self) { vrKernel_ExtractCommandLineArguments__SWIG_0(self, 0); }
-// Applies the arguments the runtime knows: --config FILE, --log-level NAME and --cluster-id ID.
+// Applies the arguments the runtime knows, as CreateCommandLineParameters writes them: --config
+// FILE, --log-level LEVEL (a number or a name), --log-folder FOLDER, --log-date-prefix and
+// --cluster-id ID.
 EXPORT BOOL vrLogManager_SetLogLevel__SWIG_1(Obj* self, const char* name);
+EXPORT void vrLogManager_SetLogLevel__SWIG_0(Obj* self, int level);
+EXPORT void vrLogManager_SetLogBaseFolder(Obj* self, const char* folder);
 EXPORT void vrKernel_ApplyCommandLineArguments(Obj* self) {
-  for (size_t i = 0; i + 1 < self->names.size(); i++) {
+  for (size_t i = 0; i < self->names.size(); i++) {
     const std::string& a = self->names[i];
+    if (a == "--log-date-prefix") PV(g->logMgr, "LogDatePrefix", P_Bool)->i = 1;
+    if (i + 1 == self->names.size()) break;
     const char* v = self->names[i + 1].c_str();
     if (a == "--config") vrKernel_LoadConfig__SWIG_1(self, v);
+    else if (a == "--log-level" && isdigit((unsigned char)*v)) vrLogManager_SetLogLevel__SWIG_0(g->logMgr, atoi(v));
     else if (a == "--log-level") vrLogManager_SetLogLevel__SWIG_1(g->logMgr, v);
+    else if (a == "--log-folder") vrLogManager_SetLogBaseFolder(g->logMgr, v);
     else if (a == "--cluster-id") PV(g->clusterMgr, "RequestedClusterID", P_String)->s = v;
   }
 }
