@@ -25,6 +25,11 @@ extern void (*g_ArgumentNullError)(const char*, const char*);
 #define NOTNULL(arg, ret) if (!(arg)) { g_ArgumentNullError("null string", #arg); return ret; }
 
 char* RetStr(const std::string& s);  // a malloc'ed copy, handed back by QuaviTra_FreeString
+inline std::string Take(char* s) {  // a returned string, copied and freed
+  std::string r = s ? s : "";
+  free(s);
+  return r;
+}
 
 // vrProperty.Type, in its order.
 enum PType { P_Bool, P_String, P_Float, P_Double, P_Int, P_UInt, P_Int64, P_UInt64, P_Vec2, P_Vec3,
@@ -74,6 +79,7 @@ Obj* NewRecord(const std::string& cls, const std::string& name);  // not registe
 void DeleteObj(Obj* o);
 void Unregister(Obj* o);  // out of the kernel's and the managers' lists, not deleted
 Obj* FindObj(const std::string& name);
+std::string UniqueName(const std::string& base);  // base1, base2…: the first not yet used
 std::vector<Obj*>& Objects();
 
 Prop* FindProp(Obj* o, const std::string& name);

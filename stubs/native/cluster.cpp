@@ -5,11 +5,6 @@
 #include <sstream>
 #include <unistd.h>
 
-static std::string Take(char* s) {
-  std::string r = s ? s : "";
-  free(s);
-  return r;
-}
 
 // ---- nodes: the server, then the clients ----
 static std::vector<Obj*>& Servers(Obj* m) { return m->lists["ClusterServer"]; }
@@ -24,12 +19,6 @@ static const std::string& Id(Obj* n) { return PR(n, "ClusterID")->s; }
 static Obj* ById(const std::vector<Obj*>& v, const std::string& id) {
   for (Obj* n : v) if (Id(n) == id) return n;
   return nullptr;
-}
-static std::string UniqueName(const char* base) {
-  for (unsigned i = 1;; i++) {
-    std::string n = base + std::to_string(i);
-    if (!FindObj(n)) return n;
-  }
 }
 // A new node is enabled, and its cluster id is its name.
 static Obj* NewNode(const char* cls, const std::string& name) {

@@ -3,11 +3,6 @@
 #include "QuaviTra.h"
 #include <cctype>
 
-static std::string Take(char* s) {
-  std::string r = s ? s : "";
-  free(s);
-  return r;
-}
 
 #define KEY(N, C) EXPORT unsigned VRK_##N##_get() { return C; }
 KEY(1, 0x31) KEY(2, 0x32) KEY(3, 0x33) KEY(4, 0x34) KEY(5, 0x35) KEY(6, 0x36) KEY(7, 0x37)
@@ -367,12 +362,6 @@ static std::vector<Obj*> AllDevices() {
   for (Obj* o : Objects()) if (IsA(o->cls, "Device")) r.push_back(o);
   return r;
 }
-static std::string Unique(const char* base) {
-  for (unsigned i = 1;; i++) {
-    std::string n = base + std::to_string(i);
-    if (!FindObj(n)) return n;
-  }
-}
 #define DEVICE_LIST(X, CLS, NB) \
   EXPORT unsigned vrDeviceManager_##NB(Obj* self) { return (unsigned)List(self, CLS).size(); } \
   EXPORT Obj* vrDeviceManager_Create##X(Obj* self, const char* n) { NOTNULL(n, nullptr); return NewObj(CLS, n); }
@@ -410,7 +399,7 @@ EXPORT Obj* vrDeviceManager_GetWandById(Obj* self, unsigned id) {
   return nullptr;
 }
 EXPORT Obj* vrDeviceManager_CreateWand__SWIG_1(Obj* self, const char* n) { NOTNULL(n, nullptr); return NewObj("Wand", n); }
-EXPORT Obj* vrDeviceManager_CreateWandWithUniqueName(Obj* self) { return NewObj("Wand", Unique("Wand")); }
+EXPORT Obj* vrDeviceManager_CreateWandWithUniqueName(Obj* self) { return NewObj("Wand", UniqueName("Wand")); }
 EXPORT Obj* vrDeviceManager_CreateWand__SWIG_0(Obj* self) { return vrDeviceManager_CreateWandWithUniqueName(self); }
 EXPORT Obj* vrDeviceManager_GetDevice__SWIG_0(Obj* self, const char* n) {
   NOTNULL(n, nullptr);

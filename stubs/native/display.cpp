@@ -278,12 +278,6 @@ static Obj* NodeNamed(const std::string& n) {
   for (Obj* o : Nodes()) if (o->name == n) return o;
   return nullptr;
 }
-static std::string UniqueName(const std::string& base) {
-  for (unsigned i = 1;; i++) {
-    std::string n = base + std::to_string(i);
-    if (!FindObj(n)) return n;
-  }
-}
 EXPORT Obj* vrDisplayManager_CreateNode__SWIG_0(Obj* self, const char* n) { NOTNULL(n, nullptr); return NewObj("Node3D", n); }
 EXPORT Obj* vrDisplayManager_CreateNodeWithUniqueName(Obj* self) { return NewObj("Node3D", UniqueName("Node")); }
 EXPORT Obj* vrDisplayManager_CreateNode__SWIG_1(Obj* self) { return vrDisplayManager_CreateNodeWithUniqueName(self); }

@@ -112,6 +112,11 @@ void DeleteObj(Obj* o) {
   delete o;
 }
 
+std::string UniqueName(const std::string& base) {
+  for (unsigned i = 1;; i++)
+    if (!FindObj(base + std::to_string(i))) return base + std::to_string(i);
+}
+
 Obj* FindObj(const std::string& name) {
   if (!g) return nullptr;
   for (Obj* o : g->objects) if (o->name == name) return o;

@@ -16,11 +16,6 @@
 Obj* LogManager();
 EXPORT char* vrKernel_GetTempFolder(Obj* self);
 
-static std::string Take(char* s) {
-  std::string r = s ? s : "";
-  free(s);
-  return r;
-}
 
 static std::string Now(const char* format) {
   char buf[64];
