@@ -114,7 +114,6 @@ static vrQuat Rot(const vrMatrix& m) { vrQuat q; MatDecompose(m, nullptr, &q, nu
 static vrVec3 Scale(const vrMatrix& m) { vrVec3 s; MatDecompose(m, nullptr, nullptr, &s); return s; }
 static vrMatrix WithPos(const vrMatrix& m, vrVec3 p) { vrMatrix r = m; r.m[3] = p.x; r.m[7] = p.y; r.m[11] = p.z; return r; }
 static vrMatrix WithRot(const vrMatrix& m, vrQuat q) { return MatCompose(Pos(m), q, Scale(m)); }
-static vrQuat Inverse(vrQuat q) { return {-q.x, -q.y, -q.z, q.w}; }
 
 static void Unlink(Obj* child) {
   if (!child->parent) return;
