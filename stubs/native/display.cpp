@@ -152,7 +152,6 @@ EXPORT BOOL vrNode3D_IsChildOf(Obj* self, Obj* node) {
   for (Obj* p = self->parent; p; p = p->parent) if (p == node) return 1;
   return 0;
 }
-EXPORT char* vrNode3D_Dump__SWIG_0(Obj* self, int level);
 static std::string Dump(Obj* n, int level) {
   std::string r = std::string(level * 2, ' ') + n->name + " (" + n->cls + ")\n";
   for (Obj* c : n->children) r += Dump(c, level + 1);
