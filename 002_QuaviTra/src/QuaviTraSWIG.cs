@@ -86,12 +86,13 @@ internal class QuaviTraSWIG {
   public class ObjectCache {
     private static readonly Dictionary<IntPtr, object> s_Wrappers = new Dictionary<IntPtr, object>();
 
-    private static T Get<T>(IntPtr cPtr, Func<IntPtr, T> create) where T : class {
+    // A disposed wrapper holds a zero pointer: the native object then gets a new one.
+    private static T Get<T>(IntPtr cPtr, Func<IntPtr, T> create) where T : vrEventListener {
       if (cPtr == IntPtr.Zero) return null;
       lock (s_Wrappers) {
         object cached;
         T ret = s_Wrappers.TryGetValue(cPtr, out cached) ? cached as T : null;
-        if (ret == null) {
+        if (ret == null || vrEventListener.getCPtr(ret).Handle == IntPtr.Zero) {
           ret = create(cPtr);
           s_Wrappers[cPtr] = ret;
         }

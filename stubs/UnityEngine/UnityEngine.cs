@@ -28,13 +28,7 @@ public class GameObject : Object {
   }
 }
 
-public class Component : Object {
-}
-
-public class Behaviour : Component {
-}
-
-public class MonoBehaviour : Behaviour {
+public class MonoBehaviour : Object {
 }
 
 }
@@ -45,15 +39,11 @@ public static class SceneManager {
   internal static readonly List<Object> Live = new List<Object>();
   internal static readonly HashSet<Object> Kept = new HashSet<Object>();
 
-  // The scene loaded last; empty before any load.
-  public static string ActiveSceneName { get; private set; } = "";
-
   public static event System.Action<string> sceneLoaded;
 
   // Loads the scene: the live objects not kept by DontDestroyOnLoad are removed.
   public static void LoadScene(string sceneName) {
     Live.RemoveAll(o => !Kept.Contains(o));
-    ActiveSceneName = sceneName;
     if (sceneLoaded != null) sceneLoaded(sceneName);
   }
 }

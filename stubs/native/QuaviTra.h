@@ -62,6 +62,7 @@ struct Obj {
   std::vector<Prop*> props;
   std::vector<Obj*> listeners, events;
   int refs = 1;
+  bool wrapperOwned = false;  // made by a wrapper's constructor: its Dispose deletes it, VRDestroy doesn't
   Obj* parent = nullptr;
   std::vector<Obj*> children;
   vrMatrix local = {{1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1}};  // a node's or tracker's pose
@@ -75,7 +76,7 @@ bool IsA(const std::string& cls, const std::string& base);
 bool IsKnownClass(const std::string& cls);
 Obj* NewObj(const std::string& cls, const std::string& name);  // registered with the kernel and its manager
 Obj* NewRecord(const std::string& cls, const std::string& name);  // not registered
-void DeleteObj(Obj* o);
+void DeleteObj(Obj* o);  // and every pointer to it: listeners, children, object-valued properties
 void Unregister(Obj* o);  // out of the kernel's and the managers' lists, not deleted
 Obj* FindObj(const std::string& name);
 std::string UniqueName(const std::string& base);  // base1, base2…: the first not yet used

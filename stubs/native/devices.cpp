@@ -338,11 +338,17 @@ EXPORT unsigned vrWand_GetButtonsId(Obj* self) { Obj* b = PR(self, "Buttons")->o
 EXPORT vrMatrix vrFilter_Filter(Obj* self, vrMatrix m) { return m; }
 
 // ---- device children ----
-EXPORT void vrDevice_AddChild(Obj* self, Obj* c) { if (c) { c->parent = self; self->children.push_back(c); } }
 EXPORT BOOL vrDevice_RemoveChild(Obj* self, Obj* c) {
   for (size_t i = 0; i < self->children.size(); i++)
     if (self->children[i] == c) { self->children.erase(self->children.begin() + i); c->parent = nullptr; return 1; }
   return 0;
+}
+// A child moves from its old parent to the new one.
+EXPORT void vrDevice_AddChild(Obj* self, Obj* c) {
+  if (!c) return;
+  if (c->parent) vrDevice_RemoveChild(c->parent, c);
+  c->parent = self;
+  self->children.push_back(c);
 }
 EXPORT unsigned vrDevice_GetChildrenNb(Obj* self) { return (unsigned)self->children.size(); }
 EXPORT Obj* vrDevice_GetChild__SWIG_0(Obj* self, unsigned i) { return i < self->children.size() ? self->children[i] : nullptr; }
@@ -410,12 +416,15 @@ EXPORT Obj* vrDeviceManager_GetDeviceByIndex__SWIG_0(Obj* self, unsigned i) { au
 EXPORT Obj* vrDeviceManager_GetDeviceByIndex__SWIG_1(Obj* self) { return vrDeviceManager_GetDeviceByIndex__SWIG_0(self, 0); }
 EXPORT Obj* vrDeviceManager_GetDevice__SWIG_1(Obj* self, unsigned i) { return vrDeviceManager_GetDeviceByIndex__SWIG_0(self, i); }
 EXPORT Obj* vrDeviceManager_GetDevice__SWIG_2(Obj* self) { return vrDeviceManager_GetDeviceByIndex__SWIG_0(self, 0); }
-EXPORT Obj* vrDeviceManager_CreateDevice__SWIG_0(Obj* self, const char* n, const char* type) {
-  NOTNULL(n, nullptr); NOTNULL(type, nullptr);
+EXPORT Obj* vrDeviceManager_CreateDevice__SWIG_0(Obj* self, const char* type, const char* n) {
+  NOTNULL(type, nullptr); NOTNULL(n, nullptr);
   std::string t = strncmp(type, "vr", 2) == 0 ? type + 2 : type;
   return IsA(t, "Device") ? NewObj(t, n) : nullptr;
 }
-EXPORT Obj* vrDeviceManager_CreateDevice__SWIG_1(Obj* self, const char* n) { NOTNULL(n, nullptr); return NewObj("Device", n); }
+EXPORT Obj* vrDeviceManager_CreateDevice__SWIG_1(Obj* self, const char* type) {
+  NOTNULL(type, nullptr);
+  return vrDeviceManager_CreateDevice__SWIG_0(self, type, UniqueName(strncmp(type, "vr", 2) == 0 ? type + 2 : type).c_str());
+}
 // Adding registers an object made elsewhere; removing takes it out; destroying deletes it.
 static bool AddTo(Obj* mgr, Obj* o) {
   if (!o) return false;

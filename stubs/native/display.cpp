@@ -3,6 +3,8 @@
 #include "QuaviTra.h"
 #include <algorithm>
 #include <cstdio>
+#include <fstream>
+#include <sstream>
 
 // ---- math ----
 vrMatrix MatIdentity() {
@@ -387,7 +389,12 @@ EXPORT void vrWarper_InitializeCamera(Obj* self, Obj* cam) { if (cam) PV(cam, "W
 EXPORT void vrCamera_ComputeProjectionMatrix(Obj* self);
 EXPORT void vrWarper_UpdateCamera(Obj* self, Obj* cam) { if (cam) vrCamera_ComputeProjectionMatrix(cam); }
 EXPORT void vrWarper_PostLoadConfigInitialize(Obj* self) {}
-EXPORT BOOL vrWarperMPCDI_ImportMPCDI(const char* file) { NOTNULL(file, 0); return fopen(file, "r") ? 1 : 0; }
+EXPORT BOOL vrWarperMPCDI_ImportMPCDI(const char* file) {
+  NOTNULL(file, 0);
+  FILE* f = fopen(file, "r");
+  if (f) fclose(f);
+  return f != nullptr;
+}
 EXPORT char* vrWarperVioso_GetErrorDesc(int code) { return RetStr("Warping error " + std::to_string(code)); }
 EXPORT char* vrWarperVioso_GetLogFile() { return RetStr(""); }
 EXPORT int vrWarperVioso_GetLogLevel() { return 0; }
@@ -653,13 +660,34 @@ EXPORT vrVec3 vrMesh_GetCenter(Obj* self) {
 EXPORT void vrMesh_ComputeParameters(Obj* self) { Recompute(self); }
 EXPORT void vrMesh_ComputeExtent(Obj* self, Obj* screen, Obj* camera) { Recompute(self); }
 EXPORT char* vrMesh_GetFilename(Obj* self) { return RetStr(PR(self, "Filename")->s); }
+// Wavefront OBJ text: v (scaled), vt and vn lines in order, and f lines split into triangles of
+// their vertex indices (from 1; a negative one counts back from the last vertex).
 EXPORT BOOL vrMesh_Load__SWIG_0(Obj* self, const char* file, float scale) {
   NOTNULL(file, 0);
   PV(self, "Filename", P_String)->s = file;
   PV(self, "Scale", P_Float)->d = scale;
-  FILE* f = fopen(file, "r");
-  if (f) fclose(f);
-  return f != nullptr;
+  std::ifstream in(file);
+  if (!in) return 0;
+  vrMesh_Clear(self);
+  std::string line;
+  while (std::getline(in, line)) {
+    std::istringstream l(line);
+    std::string key, corner;
+    float a, b, c;
+    l >> key;
+    if (key == "v" && l >> a >> b >> c) Push(self, "Vertices", P_Vec3, vrVec3{a * scale, b * scale, c * scale});
+    else if (key == "vt" && l >> a >> b) Push(self, "UVs", P_Vec2, vrVec2{a, b});
+    else if (key == "vn" && l >> a >> b >> c) Push(self, "Normals", P_Vec3, vrVec3{a, b, c});
+    else if (key == "f") {
+      std::vector<unsigned> f;
+      long n = (long)vrMesh_GetVertexNb(self);
+      while (l >> corner) { long i = atol(corner.c_str()); f.push_back((unsigned)(i < 0 ? n + i : i - 1)); }
+      for (size_t k = 2; k < f.size(); k++)
+        for (unsigned i : {f[0], f[k - 1], f[k]}) vrMesh_AddTrianglesIndex(self, i);
+    }
+  }
+  Recompute(self);
+  return 1;
 }
 EXPORT BOOL vrMesh_Load__SWIG_1(Obj* self, const char* file) { return vrMesh_Load__SWIG_0(self, file, 1); }
 // Splits each triangle into four through the midpoints of its edges.

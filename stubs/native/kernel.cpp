@@ -3,6 +3,8 @@
 #include "QuaviTra.h"
 #include <chrono>
 #include <fstream>
+#include <mutex>
+#include <set>
 #include <sstream>
 #include <dlfcn.h>
 #include <strings.h>
@@ -59,6 +61,10 @@ struct Runtime {
 };
 static Runtime* g = nullptr;
 static int s_3DEngine = 0;
+// Every record alive, so a deleted one can be taken out of the others; a wrapper's finalizer may
+// delete from another thread.
+static std::set<Obj*> s_Live;
+static std::recursive_mutex s_LiveLock;
 
 std::vector<Obj*>& Objects() { return g->objects; }
 
@@ -67,6 +73,8 @@ static Obj* MakeRecord(const std::string& cls, const std::string& name) {
   o->cls = cls;
   o->name = name;
   if (g) o->id = ++g->lastId;
+  std::lock_guard<std::recursive_mutex> lock(s_LiveLock);
+  s_Live.insert(o);
   return o;
 }
 
@@ -103,11 +111,35 @@ void Unregister(Obj* o) {
     if (m) for (auto& kv : m->lists) Erase(kv.second, o);
 }
 
+// Takes every pointer to o out of x: listeners, events, scene and device links, lists, owner and
+// object-valued properties (an array loses the element, a single value becomes null).
+static void Forget(Obj* x, Obj* o) {
+  Erase(x->listeners, o);
+  Erase(x->events, o);
+  Erase(x->children, o);
+  if (x->parent == o) x->parent = nullptr;
+  if (x->owner == o) x->owner = nullptr;
+  for (auto& kv : x->lists) Erase(kv.second, o);
+  for (Prop* p : x->props) {
+    if (p->type != P_Object) continue;
+    for (size_t i = 0; i < p->vals.size(); )
+      if (p->vals[i].o != o) i++;
+      else if (p->isArray) p->vals.erase(p->vals.begin() + i);
+      else p->vals[i++].o = nullptr;
+  }
+}
+
+EXPORT void vrEvent_Release(Obj* e);
+
 void DeleteObj(Obj* o) {
   if (!o) return;
+  std::lock_guard<std::recursive_mutex> lock(s_LiveLock);
   Unregister(o);
-  if (o->parent) Erase(o->parent->children, o);
-  for (Obj* c : o->children) c->parent = nullptr;
+  s_Live.erase(o);
+  for (Obj* x : s_Live) Forget(x, o);
+  std::vector<Obj*> events;
+  events.swap(o->events);
+  for (Obj* e : events) vrEvent_Release(e);
   for (Prop* p : o->props) delete p;
   delete o;
 }
@@ -193,7 +225,10 @@ void ClearMessages();
 EXPORT void VRDestroyInternal() {
   if (!g) return;
   ClearMessages();
-  while (!g->objects.empty()) DeleteObj(g->objects.back());
+  while (!g->objects.empty()) {
+    Obj* o = g->objects.back();
+    if (o->wrapperOwned) Unregister(o); else DeleteObj(o);
+  }
   for (Obj* o : g->types) o->parent = nullptr;
   for (Obj* o : g->types) DeleteObj(o);
   DeleteObj(PR(g->kernel, "Timer")->o);
@@ -346,7 +381,7 @@ EXPORT void vrKernel_AddObject(Obj* self, Obj* o) {
   for (Obj* x : g->objects) if (x == o) return;
   g->objects.push_back(o);
 }
-EXPORT void vrKernel_RemoveObject(Obj* self, Obj* o) { DeleteObj(o); }
+EXPORT void vrKernel_RemoveObject(Obj* self, Obj* o) { if (o) Unregister(o); }
 
 EXPORT unsigned vrKernel_GetTypesNb(Obj* self) { return (unsigned)g->types.size(); }
 EXPORT Obj* vrKernel_GetType__SWIG_0(Obj* self, unsigned i) { return i < g->types.size() ? g->types[i] : nullptr; }
@@ -487,12 +522,22 @@ static std::vector<std::string> SplitValues(const std::string& s) {
   return r;
 }
 
+// A node's local matrix and parent are not properties: they are written as two more lines.
+static Prop s_LocalMatrix = [] { Prop p; p.type = P_Matrix; return p; }();
+EXPORT void vrNode3D_SetParent__SWIG_1(Obj* self, Obj* parent, BOOL iAddToParent);
+
 static std::string Serialize(Obj* o) {
   std::string r = "[" + o->cls + "] " + o->name + "\n";
   for (Prop* p : o->props) {
     r += p->name + ":" + std::to_string(p->type) + (p->isArray ? "[]" : "") + "=";
     for (size_t i = 0; i < p->vals.size(); i++) r += (i ? ";" : "") + ValueToString(p, p->vals[i]);
     r += "\n";
+  }
+  if (IsA(o->cls, "Node3D")) {
+    Val m;
+    memcpy(m.f, o->local.m, sizeof(m.f));
+    r += "MatrixLocal:" + std::to_string(P_Matrix) + "=" + ValueToString(&s_LocalMatrix, m) + "\n";
+    if (o->parent) r += "Parent:" + std::to_string(P_Object) + "=" + Escape(o->parent->name) + "\n";
   }
   return r;
 }
@@ -507,11 +552,19 @@ static bool Deserialize(Obj* o, const std::string& text, bool ignoreName) {
   while (std::getline(in, line)) {
     size_t colon = line.find(':'), eq = line.find('=');
     if (colon == std::string::npos || eq == std::string::npos || eq < colon) continue;
-    std::string type = line.substr(colon + 1, eq - colon - 1);
-    bool isArray = type.size() > 2 && type.substr(type.size() - 2) == "[]";
-    Prop* p = PropOf(o, line.substr(0, colon), atoi(type.c_str()));
-    p->isArray = isArray;
+    std::string type = line.substr(colon + 1, eq - colon - 1), name = line.substr(0, colon);
+    char* end = nullptr;
+    long t = strtol(type.c_str(), &end, 10);
+    if (end == type.c_str() || t < P_Bool || t > P_Object || (*end && strcmp(end, "[]"))) continue;  // not a vrProperty.Type
     std::vector<std::string> vs = SplitValues(line.substr(eq + 1));
+    if (IsA(o->cls, "Node3D") && (name == "Parent" || name == "MatrixLocal")) {
+      Val m;
+      if (name == "Parent") vrNode3D_SetParent__SWIG_1(o, FindObj(vs[0]), 1);
+      else if (ValueFromString(&s_LocalMatrix, m, vs[0])) memcpy(o->local.m, m.f, sizeof(m.f));
+      continue;
+    }
+    Prop* p = PropOf(o, name, (int)t);
+    p->isArray = *end != 0;
     p->vals.assign(vs.size(), Val());
     for (size_t i = 0; i < vs.size(); i++) ValueFromString(p, p->vals[i], vs[i]);
   }
@@ -545,18 +598,22 @@ EXPORT BOOL vrKernel_SaveConfig__SWIG_0(Obj* self, const char* file) {
 }
 EXPORT BOOL vrKernel_SaveConfig__SWIG_1(Obj* self) { return vrKernel_SaveConfig__SWIG_0(self, PR(self, "ConfigFile")->s.c_str()); }
 
-EXPORT BOOL vrKernel_LoadConfig__SWIG_0(Obj* self, const char* file, BOOL iClearExisting) {
+// Each object of the file is found by its name or made under it (so the parts an object makes,
+// such as a stereo camera's eyes, are the ones the file names), then all are read, so that a
+// property can name an object that comes later. With iSkipDrivers, no driver is made.
+EXPORT BOOL vrKernel_LoadConfig__SWIG_0(Obj* self, const char* file, BOOL iSkipDrivers) {
   NOTNULL(file, 0);
   std::ifstream in(file);
   if (!in) return 0;
-  if (iClearExisting) while (!g->objects.empty()) DeleteObj(g->objects.back());
   PV(self, "ConfigFile", P_String)->s = file;
+  std::vector<std::pair<Obj*, std::string>> read;
   std::string line, block;
   auto flush = [&]() {
     std::string cls = HeaderClass(block);
-    if (IsKnownClass(cls) && !IsA(cls, "Event")) {
-      Obj* o = FindObj(block.substr(cls.size() + 3, block.find('\n') - cls.size() - 3));
-      Deserialize(o ? o : NewObj(cls, ""), block, false);
+    if (IsKnownClass(cls) && !IsA(cls, "Event") && !(iSkipDrivers && IsA(cls, "Driver"))) {
+      std::string name = block.substr(cls.size() + 3, block.find('\n') - cls.size() - 3);
+      Obj* o = FindObj(name);
+      read.emplace_back(o ? o : NewObj(cls, name), block);
     }
     block.clear();
   };
@@ -564,6 +621,7 @@ EXPORT BOOL vrKernel_LoadConfig__SWIG_0(Obj* self, const char* file, BOOL iClear
     if (line.empty()) flush(); else block += line + "\n";
   }
   flush();
+  for (auto& r : read) Deserialize(r.first, r.second, false);
   return 1;
 }
 EXPORT BOOL vrKernel_LoadConfig__SWIG_1(Obj* self, const char* file) { return vrKernel_LoadConfig__SWIG_0(self, file, 0); }
@@ -600,9 +658,14 @@ std::string ValueToString(const Prop* p, const Val& v);
 bool ValueFromString(const Prop* p, Val& v, const std::string& s);
 EXPORT char* vrProperty_ToString__SWIG_1(Prop* p, unsigned i) { return RetStr(i < p->vals.size() ? ValueToString(p, p->vals[i]) : ""); }
 EXPORT char* vrProperty_ToString__SWIG_0(Prop* p) { return vrProperty_ToString__SWIG_1(p, 0); }
+// Text that does not parse leaves the value as it was.
 EXPORT BOOL vrProperty_FromString__SWIG_1(Prop* p, unsigned i, const char* s) {
   NOTNULL(s, 0);
-  return i < p->vals.size() && ValueFromString(p, p->vals[i], s);
+  if (i >= p->vals.size()) return 0;
+  Val v = p->vals[i];
+  if (!ValueFromString(p, v, s)) return 0;
+  p->vals[i] = v;
+  return 1;
 }
 EXPORT BOOL vrProperty_FromString__SWIG_0(Prop* p, const char* s) { return vrProperty_FromString__SWIG_1(p, 0, s); }
 
@@ -654,12 +717,14 @@ EXPORT BOOL vrKernel_CheckConsistency(Obj* self) {
       if (g->objects[i]->id == g->objects[j]->id) return 0;
   return 1;
 }
-// The process's own arguments, from its command line.
-EXPORT void vrKernel_ExtractCommandLineArguments__SWIG_0(Obj* self, BOOL iSkipFirst) {
+// The process's own arguments, from its command line; with iApplyArgs they are then applied.
+EXPORT void vrKernel_ApplyCommandLineArguments(Obj* self);
+EXPORT void vrKernel_ExtractCommandLineArguments__SWIG_0(Obj* self, BOOL iApplyArgs) {
   std::ifstream in("/proc/self/cmdline");
   std::string arg;
   self->names.clear();
-  for (int i = 0; std::getline(in, arg, '\0'); i++) if (i > 0 || !iSkipFirst) self->names.push_back(arg);
+  while (std::getline(in, arg, '\0')) self->names.push_back(arg);
+  if (iApplyArgs) vrKernel_ApplyCommandLineArguments(self);
 }
 EXPORT void vrKernel_ExtractCommandLineArguments__SWIG_1(Obj* self) { vrKernel_ExtractCommandLineArguments__SWIG_0(self, 0); }
 // Applies the arguments the runtime knows, as CreateCommandLineParameters writes them: --config
@@ -743,36 +808,38 @@ Obj* LogManager() { return g ? g->logMgr : nullptr; }
 Obj* NewRecord(const std::string& cls, const std::string& name) { return MakeRecord(cls, name); }
 unsigned TimeStamp() { return g ? vrKernel_GetTimeStamp(g->kernel) : 0; }
 
-// ---- constructors: each makes a registered record of its class; delete removes it ----
-#define NEW(X) EXPORT Obj* new_vr##X(const char* n) { NOTNULL(n, nullptr); return NewObj(#X, n); }
+// ---- constructors: each makes a registered record of its class, owned by its wrapper; delete
+// removes it ----
+static Obj* Owned(Obj* o) { o->wrapperOwned = true; return o; }
+#define NEW(X) EXPORT Obj* new_vr##X(const char* n) { NOTNULL(n, nullptr); return Owned(NewObj(#X, n)); }
 #define NEW_TYPED(X, F) EXPORT Obj* F(const char* n, const char* t) { NOTNULL(n, nullptr); NOTNULL(t, nullptr); \
-  Obj* type = TypeByName(t); return NewObj(type ? type->name : #X, n); }
+  Obj* type = TypeByName(t); return Owned(NewObj(type ? type->name : #X, n)); }
 #define DELETE(X) EXPORT void delete_vr##X(Obj* o) { DeleteObj(o); }
 NEW(Array) NEW(CameraStereo) NEW(Display) NEW(Driver) NEW(Mesh) NEW(RenderTexture) NEW(Screen) NEW(Viewport)
 NEW(WarperMPCDI) NEW(WarperMesh) NEW(WarperScalableDisplay) NEW(WarperVioso) NEW(Tracker) NEW(Wand)
 NEW(Axis) NEW(Buttons) NEW(Joystick) NEW(Keyboard) NEW(Mouse)
-EXPORT Obj* new_vrObject__SWIG_0(const char* n) { NOTNULL(n, nullptr); return NewObj("Object", n); }
-EXPORT Obj* new_vrObject__SWIG_1() { return NewObj("Object", ""); }
+EXPORT Obj* new_vrObject__SWIG_0(const char* n) { NOTNULL(n, nullptr); return Owned(NewObj("Object", n)); }
+EXPORT Obj* new_vrObject__SWIG_1() { return Owned(NewObj("Object", "")); }
 NEW_TYPED(Object, new_vrObject__SWIG_2)
-EXPORT Obj* new_vrObject__SWIG_3(const char* n, Obj* t) { NOTNULL(n, nullptr); return NewObj(t ? t->name : "Object", n); }
-EXPORT Obj* new_vrCamera__SWIG_0(const char* n) { NOTNULL(n, nullptr); return NewObj("Camera", n); }
+EXPORT Obj* new_vrObject__SWIG_3(const char* n, Obj* t) { NOTNULL(n, nullptr); return Owned(NewObj(t ? t->name : "Object", n)); }
+EXPORT Obj* new_vrCamera__SWIG_0(const char* n) { NOTNULL(n, nullptr); return Owned(NewObj("Camera", n)); }
 EXPORT Obj* new_vrCamera__SWIG_1(const char* n, Obj* parent) {
   NOTNULL(n, nullptr);
-  Obj* c = NewObj("Camera", n);
+  Obj* c = Owned(NewObj("Camera", n));
   if (parent) c->parent = parent, parent->children.push_back(c);
   return c;
 }
-EXPORT Obj* new_vrDevice__SWIG_0(const char* n) { NOTNULL(n, nullptr); return NewObj("Device", n); }
+EXPORT Obj* new_vrDevice__SWIG_0(const char* n) { NOTNULL(n, nullptr); return Owned(NewObj("Device", n)); }
 NEW_TYPED(Device, new_vrDevice__SWIG_1)
-EXPORT Obj* new_vrFilter__SWIG_0(const char* n) { NOTNULL(n, nullptr); return NewObj("Filter", n); }
+EXPORT Obj* new_vrFilter__SWIG_0(const char* n) { NOTNULL(n, nullptr); return Owned(NewObj("Filter", n)); }
 NEW_TYPED(Filter, new_vrFilter__SWIG_1)
-EXPORT Obj* new_vrNode3D__SWIG_0(const char* n) { NOTNULL(n, nullptr); return NewObj("Node3D", n); }
+EXPORT Obj* new_vrNode3D__SWIG_0(const char* n) { NOTNULL(n, nullptr); return Owned(NewObj("Node3D", n)); }
 NEW_TYPED(Node3D, new_vrNode3D__SWIG_1)
-EXPORT Obj* new_vrWarper__SWIG_0(const char* n) { NOTNULL(n, nullptr); return NewObj("Warper", n); }
+EXPORT Obj* new_vrWarper__SWIG_0(const char* n) { NOTNULL(n, nullptr); return Owned(NewObj("Warper", n)); }
 NEW_TYPED(Warper, new_vrWarper__SWIG_1)
 EXPORT Obj* new_vrImage__SWIG_0(const char* n, unsigned w, unsigned h) {
   NOTNULL(n, nullptr);
-  Obj* i = NewObj("Image", n);
+  Obj* i = Owned(NewObj("Image", n));
   PV(i, "Width", P_UInt)->u = w;
   PV(i, "Height", P_UInt)->u = h;
   return i;

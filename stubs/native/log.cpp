@@ -83,8 +83,7 @@ EXPORT BOOL vrLogManager_HasNewLog(Obj* self) { return PR(self, "HasNewLog")->i 
 EXPORT void vrLogManager_ClearBuffer(Obj* self) { PV(self, "LogString", P_String)->s.clear(); }
 
 EXPORT Obj* new_vrLogger() {
-  Obj* l = new Obj();
-  l->cls = "Logger";
+  Obj* l = NewRecord("Logger", "");
   PV(l, "MessageLevel", P_Int)->i = 3;
   return l;
 }

@@ -8,6 +8,14 @@ namespace QuaviTra.Tests {
 /// </summary>
 public class DeviceTests : RuntimeTest {
   [Fact]
+  public void CreateDeviceTakesTypeThenName() {
+    vrDevice glove = MVR.DeviceMgr.CreateDevice("Tracker", "glove");
+    Assert.Equal("Tracker", glove.GetTypeName());
+    Assert.Equal(glove.GetId(), MVR.DeviceMgr.GetTracker("glove").GetId());
+    Assert.Equal("Tracker", MVR.DeviceMgr.CreateDevice("vrTracker", "hand").GetTypeName());
+  }
+
+  [Fact]
   public void KeyboardMouseJoystickTrackerAndWand() {
     vrDeviceManager dm = MVR.DeviceMgr;
     vrKeyboard keyboard = dm.GetKeyboard();

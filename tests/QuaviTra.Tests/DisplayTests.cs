@@ -1,3 +1,4 @@
+using System.Linq;
 using QuaviTra;
 using Xunit;
 
@@ -81,6 +82,21 @@ public class DisplayTests : RuntimeTest {
     Assert.Equal(12u, mesh.GetTrianglesIndexNb());
     Assert.False(mesh.Load("/no/such/mesh.obj"));
     Assert.Equal("/no/such/mesh.obj", mesh.GetFilename());
+  }
+
+  [Fact]
+  public void MeshLoadsObjText() {
+    string file = System.IO.Path.GetTempFileName();
+    System.IO.File.WriteAllText(file, "v 0 0 0\nv 1 0 0\nv 1 1 0\nv 0 1 -1\nvt 0 1\nvn 0 0 1\nf 1/1/1 2/1/1 3/1/1 -1/1/1\n");
+    vrMesh mesh = MVR.DisplayMgr.GetMesh(MVR.DisplayMgr.CreateMeshWithUniqueName().GetName());
+    Assert.True(mesh.Load(file, 2));
+    System.IO.File.Delete(file);
+    Assert.Equal(4u, mesh.GetVertexNb());
+    Assert.Equal(1u, mesh.GetUVNb());
+    Assert.Equal(1u, mesh.GetNormalsNb());
+    Assert.Equal(new uint[] { 0, 1, 2, 0, 2, 3 }, new uint[] { 0, 1, 2, 3, 4, 5 }.Select(i => mesh.GetTrianglesIndex(i)));
+    Assert.Equal(2f, mesh.GetWidth());
+    Assert.Equal(2f, mesh.GetDepth());
   }
 
   [Fact]

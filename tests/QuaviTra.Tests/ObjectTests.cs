@@ -79,6 +79,10 @@ public class ObjectTests : RuntimeTest {
     Assert.Equal("copy", copy.GetName());
     Assert.Equal(source.Serialize().Replace("source", "copy"), copy.Serialize());
     Assert.Null(kernel.CreateObjectFromString("[NoSuchClass] x\n"));
+
+    vrObject odd = kernel.CreateObjectFromString("[Object] odd\nfoo:200=1 2 3\nbar:4=5\n");
+    Assert.Null(odd.GetProperty("foo"));
+    Assert.Equal(5, odd.GetProperty("bar").GetInt());
   }
 
   [Fact]
@@ -98,6 +102,37 @@ public class ObjectTests : RuntimeTest {
   }
 
   [Fact]
+  public void ConfigReloadKeepsLinksAndSkipsDrivers() {
+    string file = Path.GetTempFileName();
+    vrDisplayManager dm = MVR.DisplayMgr;
+    vrViewport vp = dm.CreateViewport("VP");
+    vp.SetCamera(dm.CreateCamera("C"));
+    vrNode3D child = dm.CreateNode("Child");
+    child.SetParent(dm.CreateNode("Parent"));
+    child.SetPositionLocal(Near.V(1, 2, 3));
+    dm.CreateCameraStereo("S");
+    kernel.CreateObject("drv", "Driver");
+    Assert.True(kernel.SaveConfig(file));
+    MVR.VRDestroy();
+
+    vrKernel again = MVR.VRInitializeWithCfg(file);
+    dm = MVR.DisplayMgr;
+    Assert.Equal("C", dm.GetViewport("VP").GetCamera().GetName());
+    Assert.Equal("Parent", dm.GetNode("Child").GetParent().GetName());
+    Near.Equal(Near.V(1, 2, 3), dm.GetNode("Child").GetPositionLocal());
+    Assert.Equal("S.Left", dm.GetCameraStereo("S").GetCameraLeft().GetName());
+    Assert.Equal(3u, dm.GetCamerasNb());
+
+    string root = dm.GetRootNode().GetName();
+    MVR.DeviceMgr.DestroyDriver(MVR.DeviceMgr.GetDriver("drv"));
+    Assert.True(again.LoadConfig(file, true));
+    File.Delete(file);
+    Assert.Null(again.GetObject("drv"));
+    Assert.Equal(root, dm.GetRootNode().GetName());
+    Assert.Equal(3u, dm.GetCamerasNb());
+  }
+
+  [Fact]
   public void TypedAccessKeepsTypeAndBounds() {
     vrProperty speed = kernel.CreateObjectFromString("[Object] o\nSpeed:2=1.5\n").GetProperty("Speed");
     speed.SetInt(7);
@@ -110,6 +145,7 @@ public class ObjectTests : RuntimeTest {
     Assert.Equal(2.5f, speed.GetFloat(1));
     Assert.Equal(0f, speed.GetFloat(5));
     Assert.False(speed.FromString("fast"));
+    Assert.Equal(1.5f, speed.GetFloat());
     Assert.True(speed.FromString(1, "3.25"));
     Assert.Equal("3.25", speed.ToString(1));
   }

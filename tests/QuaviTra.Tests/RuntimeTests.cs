@@ -75,6 +75,21 @@ public class StartStopTests {
   }
 
   [Fact]
+  public void ExtractedArgumentsAreTheWholeCommandLine() {
+    vrKernel kernel = MVR.VRInitialize();
+    try {
+      kernel.ExtractCommandLineArguments();
+      uint all = kernel.GetCommandLineArgumentsNb();
+      string first = kernel.GetCommandLineArgument(0);
+      kernel.ExtractCommandLineArguments(true);
+      Assert.Equal(all, kernel.GetCommandLineArgumentsNb());
+      Assert.Equal(first, kernel.GetCommandLineArgument(0));
+    } finally {
+      MVR.VRDestroy();
+    }
+  }
+
+  [Fact]
   public void InitializeWithNullConfigThrows() {
     Assert.Throws<ArgumentNullException>(() => MVR.VRInitializeWithCfg(null));
     MVR.VRDestroy();
