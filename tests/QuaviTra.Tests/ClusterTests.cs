@@ -84,7 +84,7 @@ public class ClusterTests : RuntimeTest {
 
   [Fact]
   public void DiscoveryMakesNodesFromAddresses() {
-    vrClusterDiscovery discovery = new vrClusterDiscovery();
+    using vrClusterDiscovery discovery = new vrClusterDiscovery();
     discovery.CreateConfiguration("127.0.0.11,127.0.0.12;127.0.0.12", true, false);
     discovery.Start();
     Assert.True(discovery.IsComplete());

@@ -123,7 +123,7 @@ public class EventTests : RuntimeTest {
     vrObject sender = kernel.CreateObject("sender", "Object");
     vrObject listener = kernel.CreateObject("listener", "Object");
     sender.AddEventListener(listener);
-    vrAxisEvent ev = new vrAxisEvent();
+    using vrAxisEvent ev = new vrAxisEvent();
     ev.index = 2;
     ev.value = 0.75f;
     sender.BroadcastEvent(ev);

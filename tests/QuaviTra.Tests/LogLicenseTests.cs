@@ -69,7 +69,7 @@ public class LogTests : RuntimeTest {
     log.ClearBuffer();
     Assert.Equal("", log.GetLogString(false));
 
-    vrLogger logger = new vrLogger();
+    using vrLogger logger = new vrLogger();
     logger.Get((VRLogLevel)2);
     Assert.Equal((VRLogLevel)2, logger.GetMessageLevel());
     Directory.Delete(folder, true);

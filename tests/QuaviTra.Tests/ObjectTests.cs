@@ -31,7 +31,7 @@ public class ObjectTests : RuntimeTest {
     Assert.Null(kernel.GetObject("madeScreen"));
 
     vrObject owner = kernel.GetObject("objObject");
-    vrPlugin plugin = new vrPlugin("plugin", "Tracking");
+    using vrPlugin plugin = new vrPlugin("plugin", "Tracking");
     plugin.SetOwner(owner);
     plugin.SetReadOnly();
     plugin.SetDontSave(true);

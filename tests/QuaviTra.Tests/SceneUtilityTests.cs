@@ -110,7 +110,7 @@ public class CoordinateSystemTests : RuntimeTest {
     Assert.Equal("-Z", vrCoordinateSystem.GetStringFromVRCSId(minusZ));
     Near.Equal(Near.V(0, 0, -1), vrCoordinateSystem.GetVec3FromVRCSId(minusZ));
 
-    vrCoordinateSystem gl = new vrCoordinateSystem("X", "-Z", "Y");
+    using vrCoordinateSystem gl = new vrCoordinateSystem("X", "-Z", "Y");
     Assert.True(gl.IsOrthogonal() && gl.IsRightHanded() && !gl.IsLeftHanded());
     vrKernel.Set3DEngine("Unity");
     vrCoordinateSystem unity = kernel.GetCurrentCoordinateSystem();
@@ -122,7 +122,7 @@ public class CoordinateSystemTests : RuntimeTest {
     Assert.Equal(new float[] { 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, -1, 0, 0, 0, 0, 1 },
                  new[] { m.m0, m.m1, m.m2, m.m3, m.m4, m.m5, m.m6, m.m7, m.m8, m.m9, m.m10, m.m11, m.m12, m.m13, m.m14, m.m15 });
 
-    vrCoordinateSystem zUp = new vrCoordinateSystem(gl);
+    using vrCoordinateSystem zUp = new vrCoordinateSystem(gl);
     Assert.True(zUp.SetUp("Z") && zUp.SetFront("Y"));
     Assert.True(zUp.IsRightHanded());
     Assert.False(zUp.SetRight("nonsense"));
@@ -138,7 +138,7 @@ public class CoordinateSystemTests : RuntimeTest {
 public class TimerTests : RuntimeTest {
   [Fact]
   public void TimersGrowWithRealTime() {
-    vrTimer timer = new vrTimer();
+    using vrTimer timer = new vrTimer();
     Thread.Sleep(30);
     double s = timer.seconds();
     Assert.InRange(s, 0.025, 5);
