@@ -416,14 +416,15 @@ EXPORT Obj* vrDeviceManager_GetDeviceByIndex__SWIG_0(Obj* self, unsigned i) { au
 EXPORT Obj* vrDeviceManager_GetDeviceByIndex__SWIG_1(Obj* self) { return vrDeviceManager_GetDeviceByIndex__SWIG_0(self, 0); }
 EXPORT Obj* vrDeviceManager_GetDevice__SWIG_1(Obj* self, unsigned i) { return vrDeviceManager_GetDeviceByIndex__SWIG_0(self, i); }
 EXPORT Obj* vrDeviceManager_GetDevice__SWIG_2(Obj* self) { return vrDeviceManager_GetDeviceByIndex__SWIG_0(self, 0); }
+// A device type is named as its class ("Tracker") or its class name ("vrTracker").
+static std::string DeviceClass(const char* type) { return strncmp(type, "vr", 2) == 0 ? type + 2 : type; }
 EXPORT Obj* vrDeviceManager_CreateDevice__SWIG_0(Obj* self, const char* type, const char* n) {
   NOTNULL(type, nullptr); NOTNULL(n, nullptr);
-  std::string t = strncmp(type, "vr", 2) == 0 ? type + 2 : type;
-  return IsA(t, "Device") ? NewObj(t, n) : nullptr;
+  return IsA(DeviceClass(type), "Device") ? NewObj(DeviceClass(type), n) : nullptr;
 }
 EXPORT Obj* vrDeviceManager_CreateDevice__SWIG_1(Obj* self, const char* type) {
   NOTNULL(type, nullptr);
-  return vrDeviceManager_CreateDevice__SWIG_0(self, type, UniqueName(strncmp(type, "vr", 2) == 0 ? type + 2 : type).c_str());
+  return vrDeviceManager_CreateDevice__SWIG_0(self, type, UniqueName(DeviceClass(type)).c_str());
 }
 // Adding registers an object made elsewhere; removing takes it out; destroying deletes it.
 static bool AddTo(Obj* mgr, Obj* o) {
