@@ -88,6 +88,7 @@ Obj* NewObj(const std::string& cls, const std::string& name) {
   Obj* o = MakeRecord(cls, name);
   if (g) g->objects.push_back(o);
   if (Obj* m = ManagerOf(cls)) m->lists[cls].push_back(o);
+  if (g && cls == "Script") g->scripts.push_back(o);
   AddDeviceParts(o);
   AddDisplayParts(o);
   if (g && !g->kernel->listeners.empty()) {  // the kernel tells its listeners of each new object
@@ -177,6 +178,7 @@ Prop* PropOf(Obj* o, const std::string& name, int type) {
 void CreateDefaultDevices(Obj* deviceMgr);
 EXPORT Obj* new_vrTimer();
 EXPORT BOOL vrKernel_LoadConfig__SWIG_1(Obj* self, const char* iFile);
+EXPORT void vrKernel_ApplyCommandLineArguments(Obj* self);
 
 static Obj* Initialize() {
   if (g) return g->kernel;
@@ -217,6 +219,7 @@ EXPORT Obj* VRInitializeWithCfg(const char* iConfig) {
 EXPORT Obj* VRInitializeWithCmdLine(int argc, const char** argv) {
   Obj* k = Initialize();
   for (int i = 0; i < argc; i++) if (argv[i]) k->names.push_back(argv[i]);
+  vrKernel_ApplyCommandLineArguments(k);
   return k;
 }
 
@@ -522,9 +525,14 @@ static std::vector<std::string> SplitValues(const std::string& s) {
   return r;
 }
 
-// A node's local matrix and parent are not properties: they are written as two more lines.
+// A node's local matrix, a node's or device's parent, and an axis or buttons device's size and
+// names are not properties: they are written as more lines.
 static Prop s_LocalMatrix = [] { Prop p; p.type = P_Matrix; return p; }();
 EXPORT void vrNode3D_SetParent__SWIG_1(Obj* self, Obj* parent, BOOL iAddToParent);
+EXPORT void vrDevice_AddChild(Obj* self, Obj* c);
+EXPORT Obj* vrDisplayManager_GetRootNode(Obj* self);
+EXPORT void vrAxis_SetAxisNb(Obj* self, unsigned n);
+EXPORT void vrButtons_SetButtonsNb(Obj* self, unsigned n);
 
 static std::string Serialize(Obj* o) {
   std::string r = "[" + o->cls + "] " + o->name + "\n";
@@ -537,7 +545,14 @@ static std::string Serialize(Obj* o) {
     Val m;
     memcpy(m.f, o->local.m, sizeof(m.f));
     r += "MatrixLocal:" + std::to_string(P_Matrix) + "=" + ValueToString(&s_LocalMatrix, m) + "\n";
-    if (o->parent) r += "Parent:" + std::to_string(P_Object) + "=" + Escape(o->parent->name) + "\n";
+  }
+  if (o->parent) r += "Parent:" + std::to_string(P_Object) + "=" + Escape(o->parent->name) + "\n";
+  if (IsA(o->cls, "Axis")) r += "AxisNb:" + std::to_string(P_UInt) + "=" + std::to_string(o->axes.size()) + "\n";
+  if (IsA(o->cls, "Buttons")) r += "ButtonsNb:" + std::to_string(P_UInt) + "=" + std::to_string(o->buttons.size()) + "\n";
+  if (IsA(o->cls, "Device") && !o->names.empty()) {
+    r += "Names:" + std::to_string(P_String) + "[]=";
+    for (size_t i = 0; i < o->names.size(); i++) r += (i ? ";" : "") + Escape(o->names[i]);
+    r += "\n";
   }
   return r;
 }
@@ -557,10 +572,23 @@ static bool Deserialize(Obj* o, const std::string& text, bool ignoreName) {
     long t = strtol(type.c_str(), &end, 10);
     if (end == type.c_str() || t < P_Bool || t > P_Object || (*end && strcmp(end, "[]"))) continue;  // not a vrProperty.Type
     std::vector<std::string> vs = SplitValues(line.substr(eq + 1));
-    if (IsA(o->cls, "Node3D") && (name == "Parent" || name == "MatrixLocal")) {
+    bool node = IsA(o->cls, "Node3D"), device = IsA(o->cls, "Device");
+    if ((node || device) && name == "Parent") {  // the root node is made when first used
+      Obj* parent = vs[0] == "RootNode" && !FindObj(vs[0]) ? vrDisplayManager_GetRootNode(g->displayMgr) : FindObj(vs[0]);
+      if (parent != o->parent && node) vrNode3D_SetParent__SWIG_1(o, parent, 1);
+      else if (parent != o->parent && parent) vrDevice_AddChild(parent, o);
+      continue;
+    }
+    if (node && name == "MatrixLocal") {
       Val m;
-      if (name == "Parent") vrNode3D_SetParent__SWIG_1(o, FindObj(vs[0]), 1);
-      else if (ValueFromString(&s_LocalMatrix, m, vs[0])) memcpy(o->local.m, m.f, sizeof(m.f));
+      if (ValueFromString(&s_LocalMatrix, m, vs[0])) memcpy(o->local.m, m.f, sizeof(m.f));
+      continue;
+    }
+    if (device && (name == "AxisNb" || name == "ButtonsNb" || name == "Names")) {
+      unsigned n = (unsigned)strtoul(vs[0].c_str(), nullptr, 10);
+      if (name == "Names") o->names = vs;
+      else if (name == "AxisNb") vrAxis_SetAxisNb(o, n);
+      else vrButtons_SetButtonsNb(o, n);
       continue;
     }
     Prop* p = PropOf(o, name, (int)t);
@@ -761,7 +789,6 @@ EXPORT Obj* vrKernel_CreateScript(Obj* self, const char* n, const char* t) {
   NOTNULL(n, nullptr); NOTNULL(t, nullptr);
   Obj* s = NewObj("Script", n);
   PV(s, "ScriptType", P_String)->s = t;
-  g->scripts.push_back(s);
   return s;
 }
 EXPORT void vrKernel_AddScript(Obj* self, Obj* s) { if (s) { Erase(g->scripts, s); g->scripts.push_back(s); } }

@@ -57,9 +57,9 @@ public class ObjectTests : RuntimeTest {
 
     vrScript script = kernel.CreateScript("script", "Lua");
     Assert.Same(script, kernel.GetScript("script"));
-    Assert.Single(kernel.Scripts);
+    Assert.Equal(2, kernel.Scripts.Count);  // with objScript, an object of type Script
     kernel.DestroyScript(script);
-    Assert.Equal(0u, kernel.GetScriptsNb());
+    Assert.Equal(1u, kernel.GetScriptsNb());
 
     Assert.Null(kernel.CreateObject("x", "NoSuchType"));
     Assert.Throws<ArgumentNullException>(() => kernel.GetObject((string)null));
@@ -111,7 +111,18 @@ public class ObjectTests : RuntimeTest {
     child.SetParent(dm.CreateNode("Parent"));
     child.SetPositionLocal(Near.V(1, 2, 3));
     dm.CreateCameraStereo("S");
+    dm.CreateNode("Head").SetParent(dm.GetRootNode());
     kernel.CreateObject("drv", "Driver");
+    vrDeviceManager devices = MVR.DeviceMgr;
+    vrAxis stick = devices.CreateAxis("Stick");
+    stick.SetAxisNb(3);
+    stick.SetAxisName(2, "Throttle");
+    vrButtons pad = devices.CreateButtons("Pad");
+    pad.SetButtonsNb(5);
+    pad.SetButtonName(4, "Fire");
+    devices.CreateJoystick("Joy").SetAxisNb(4);
+    devices.CreateTracker("Body").AddChild(stick);
+    kernel.CreateScript("Greeter", "Lua");
     Assert.True(kernel.SaveConfig(file));
     MVR.VRDestroy();
 
@@ -122,14 +133,30 @@ public class ObjectTests : RuntimeTest {
     Near.Equal(Near.V(1, 2, 3), dm.GetNode("Child").GetPositionLocal());
     Assert.Equal("S.Left", dm.GetCameraStereo("S").GetCameraLeft().GetName());
     Assert.Equal(3u, dm.GetCamerasNb());
+    Assert.Equal("RootNode", dm.GetNode("Head").GetParent().GetName());
+    Assert.True(dm.GetNode("Head").IsChildOf(dm.GetRootNode()));
+    devices = MVR.DeviceMgr;
+    Assert.Equal(3u, devices.GetAxis("Stick").GetAxisNb());
+    Assert.Equal("Throttle", devices.GetAxis("Stick").GetAxisName(2));
+    Assert.Equal(5u, devices.GetButtons("Pad").GetButtonsNb());
+    Assert.Equal("Fire", devices.GetButtons("Pad").GetButtonName(4));
+    Assert.Equal(4u, devices.GetJoystick("Joy").GetAxisNb());
+    Assert.Equal(1u, devices.GetTracker("Body").GetChildrenNb());
+    Assert.Equal("Stick", devices.GetTracker("Body").GetChild(0).GetName());
+    Assert.Equal(1u, again.GetScriptsNb());
+    Assert.Equal("Lua", again.GetScript("Greeter").GetProperty("ScriptType").GetString());
 
     string root = dm.GetRootNode().GetName();
+    uint nodes = dm.GetNodesNb();
     MVR.DeviceMgr.DestroyDriver(MVR.DeviceMgr.GetDriver("drv"));
     Assert.True(again.LoadConfig(file, true));
     File.Delete(file);
     Assert.Null(again.GetObject("drv"));
     Assert.Equal(root, dm.GetRootNode().GetName());
     Assert.Equal(3u, dm.GetCamerasNb());
+    Assert.Equal(nodes, dm.GetNodesNb());
+    Assert.Equal(1u, devices.GetTracker("Body").GetChildrenNb());
+    Assert.Equal(1u, again.GetScriptsNb());
   }
 
   [Fact]

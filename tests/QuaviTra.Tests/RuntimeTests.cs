@@ -90,6 +90,34 @@ public class StartStopTests {
   }
 
   [Fact]
+  public void CommandLineLoadsConfigAndPicksClusterNode() {
+    string file = System.IO.Path.GetTempFileName(), line;
+    MVR.VRInitialize();
+    try {
+      MVR.ClusterMgr.CreateClusterServer();
+      MVR.ClusterMgr.CreateClusterClient("left").SetClusterID("LeftWall");
+      Assert.True(MVR.Kernel.SaveConfig(file));
+      line = MVR.ClusterMgr.CreateCommandLineParameters(file, "--cluster-id LeftWall", 4, System.IO.Path.GetTempPath(), false);
+    } finally {
+      MVR.VRDestroy();
+    }
+    string[] args = ("app " + line.Replace("\"", "")).Split(' ');
+    vrKernel kernel = MVR.VRInitializeWithCmdLine(args.Length, args);
+    try {
+      vrClusterManager cm = MVR.ClusterMgr;
+      Assert.Equal(1u, cm.GetClusterClientsNb());
+      Assert.Equal("LeftWall", cm.GetRequestedClusterID());
+      Assert.True(cm.IsClient());
+      Assert.Equal("left", cm.GetMyClusterNode().GetName());
+      Assert.Equal((VRLogLevel)4, MVR.LogMgr.GetLogLevel());
+      Assert.Equal((uint)args.Length, kernel.GetCommandLineArgumentsNb());
+    } finally {
+      MVR.VRDestroy();
+      System.IO.File.Delete(file);
+    }
+  }
+
+  [Fact]
   public void InitializeWithNullConfigThrows() {
     Assert.Throws<ArgumentNullException>(() => MVR.VRInitializeWithCfg(null));
     MVR.VRDestroy();
