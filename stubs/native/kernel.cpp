@@ -573,8 +573,9 @@ static bool Deserialize(Obj* o, const std::string& text, bool ignoreName) {
     if (end == type.c_str() || t < P_Bool || t > P_Object || (*end && strcmp(end, "[]"))) continue;  // not a vrProperty.Type
     std::vector<std::string> vs = SplitValues(line.substr(eq + 1));
     bool node = IsA(o->cls, "Node3D"), device = IsA(o->cls, "Device");
-    if ((node || device) && name == "Parent") {  // the root node is made when first used
-      Obj* parent = vs[0] == "RootNode" && !FindObj(vs[0]) ? vrDisplayManager_GetRootNode(g->displayMgr) : FindObj(vs[0]);
+    if ((node || device) && name == "Parent") {
+      Obj* parent = FindObj(vs[0]);
+      if (!parent && vs[0] == "RootNode") parent = vrDisplayManager_GetRootNode(g->displayMgr);  // made when first used
       if (parent != o->parent && node) vrNode3D_SetParent__SWIG_1(o, parent, 1);
       else if (parent != o->parent && parent) vrDevice_AddChild(parent, o);
       continue;
@@ -584,11 +585,10 @@ static bool Deserialize(Obj* o, const std::string& text, bool ignoreName) {
       if (ValueFromString(&s_LocalMatrix, m, vs[0])) memcpy(o->local.m, m.f, sizeof(m.f));
       continue;
     }
-    if (device && (name == "AxisNb" || name == "ButtonsNb" || name == "Names")) {
+    if (device && name == "Names") { o->names = vs; continue; }
+    if (device && (name == "AxisNb" || name == "ButtonsNb")) {
       unsigned n = (unsigned)strtoul(vs[0].c_str(), nullptr, 10);
-      if (name == "Names") o->names = vs;
-      else if (name == "AxisNb") vrAxis_SetAxisNb(o, n);
-      else vrButtons_SetButtonsNb(o, n);
+      if (name == "AxisNb") vrAxis_SetAxisNb(o, n); else vrButtons_SetButtonsNb(o, n);
       continue;
     }
     Prop* p = PropOf(o, name, (int)t);
