@@ -469,7 +469,7 @@ namespace QuaviTra
 
       public vrClusterClient this[int index]
       {
-        get { return (index < 0 && index >= _count) ? throw new ArgumentOutOfRangeException("index") : _o.GetClusterClient((uint)index); }
+        get { return (index < 0 || index >= _count) ? throw new ArgumentOutOfRangeException("index") : _o.GetClusterClient((uint)index); }
         set { throw new NotSupportedException(); }
       }
 
@@ -546,7 +546,7 @@ namespace QuaviTra
         public vrClusterClient Current
         {
           // Reads the client from the manager on every access instead of caching it.
-          get { return (_index < 0 && _index >= _count) ? throw new InvalidOperationException() : _o.GetClusterClient((uint)_index); }
+          get { return (_index < 0 || _index >= _count) ? throw new InvalidOperationException() : _o.GetClusterClient((uint)_index); }
         }
 
         Object IEnumerator.Current { get { return Current; } }
@@ -578,7 +578,7 @@ namespace QuaviTra
 
       public vrClusterHost this[int index]
       {
-        get { return (index < 0 && index >= _count) ? throw new ArgumentOutOfRangeException("index") : _o.GetClusterHost((uint)index); }
+        get { return (index < 0 || index >= _count) ? throw new ArgumentOutOfRangeException("index") : _o.GetClusterHost((uint)index); }
         set { throw new NotSupportedException(); }
       }
 
@@ -649,7 +649,7 @@ namespace QuaviTra
         public vrClusterHost Current
         {
           // Each read of Current fetches the host from the manager again.
-          get { return (_index < 0 && _index >= _count) ? throw new InvalidOperationException() : _o.GetClusterHost((uint)_index); }
+          get { return (_index < 0 || _index >= _count) ? throw new InvalidOperationException() : _o.GetClusterHost((uint)_index); }
         }
 
         Object IEnumerator.Current { get { return Current; } }

@@ -62,7 +62,7 @@ public class vrClusterNode : vrObject {
     {
       get
       {
-        if (index < 0 && index >= _count)
+        if (index < 0 || index >= _count)
           throw new System.ArgumentOutOfRangeException("index");
         return _o.GetViewport((uint)index);
       }
@@ -175,7 +175,7 @@ public class vrClusterNode : vrObject {
       {
         get 
         {
-          if (_index < 0 && _index >= _count)
+          if (_index < 0 || _index >= _count)
             throw new InvalidOperationException();
           return _o.GetViewport((uint)_index);
         }
@@ -185,7 +185,7 @@ public class vrClusterNode : vrObject {
       {
         get 
         {
-          if (_index < 0 && _index >= _count)
+          if (_index < 0 || _index >= _count)
             throw new System.InvalidOperationException();
           return _o.GetViewport((uint)_index);
         }

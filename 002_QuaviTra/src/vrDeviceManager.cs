@@ -721,7 +721,7 @@ public class vrDeviceManager : vrObject {
 
     public vrTracker this[int index] {
       get {
-        if (index < 0 && index >= _count)
+        if (index < 0 || index >= _count)
           throw new System.ArgumentOutOfRangeException("index");
         return _o.GetTracker((uint) index);
       } set {
@@ -786,14 +786,14 @@ public class vrDeviceManager : vrObject {
       }
       public vrTracker Current {
         get {
-          if (_index >= 0 || _index < _count)
+          if (_index >= 0 && _index < _count)
             return _o.GetTracker((uint) _index);
           throw new System.InvalidOperationException();
         }
       }
       Object System.Collections.IEnumerator.Current {
         get {
-          if (_index >= 0 || _index < _count)
+          if (_index >= 0 && _index < _count)
             return _o.GetTracker((uint) _index);
           throw new System.InvalidOperationException();
         }
@@ -822,7 +822,7 @@ public class vrDeviceManager : vrObject {
 
     public vrJoystick this[int index] {
       get {
-        if (index < 0 && index >= _count)
+        if (index < 0 || index >= _count)
           throw new System.ArgumentOutOfRangeException("index");
         return _o.GetJoystick((uint) index);
       } set {
@@ -869,14 +869,14 @@ public class vrDeviceManager : vrObject {
       }
       public vrJoystick Current {
         get {
-          if (_index >= 0 || _index < _count)
+          if (_index >= 0 && _index < _count)
             return _o.GetJoystick((uint) _index);
           throw new System.InvalidOperationException();
         }
       }
       Object System.Collections.IEnumerator.Current {
         get {
-          if (_index >= 0 || _index < _count)
+          if (_index >= 0 && _index < _count)
             return _o.GetJoystick((uint) _index);
           throw new System.InvalidOperationException();
         }
@@ -900,7 +900,7 @@ public class vrDeviceManager : vrObject {
 
     public vrAxis this[int index] {
       get {
-        if (index < 0 && index >= _count)
+        if (index < 0 || index >= _count)
           throw new System.ArgumentOutOfRangeException("index");
         return _o.GetAxis((uint) index);
       } set {
@@ -947,14 +947,14 @@ public class vrDeviceManager : vrObject {
       }
       public vrAxis Current {
         get {
-          if (_index >= 0 || _index < _count)
+          if (_index >= 0 && _index < _count)
             return _o.GetAxis((uint) _index);
           throw new System.InvalidOperationException();
         }
       }
       Object System.Collections.IEnumerator.Current {
         get {
-          if (_index >= 0 || _index < _count)
+          if (_index >= 0 && _index < _count)
             return _o.GetAxis((uint) _index);
           throw new System.InvalidOperationException();
         }
@@ -978,7 +978,7 @@ public class vrDeviceManager : vrObject {
 
     public vrButtons this[int index] {
       get {
-        if (index < 0 && index >= _count)
+        if (index < 0 || index >= _count)
           throw new System.ArgumentOutOfRangeException("index");
         return _o.GetButtons((uint) index);
       } set {
@@ -1025,14 +1025,14 @@ public class vrDeviceManager : vrObject {
       }
       public vrButtons Current {
         get {
-          if (_index >= 0 || _index < _count)
+          if (_index >= 0 && _index < _count)
             return _o.GetButtons((uint) _index);
           throw new System.InvalidOperationException();
         }
       }
       Object System.Collections.IEnumerator.Current {
         get {
-          if (_index >= 0 || _index < _count)
+          if (_index >= 0 && _index < _count)
             return _o.GetButtons((uint) _index);
           throw new System.InvalidOperationException();
         }
@@ -1056,7 +1056,7 @@ public class vrDeviceManager : vrObject {
 
     public vrMouse this[int index] {
       get {
-        if (index < 0 && index >= _count)
+        if (index < 0 || index >= _count)
           throw new System.ArgumentOutOfRangeException("index");
         return _o.GetMouseByIndex((uint) index);
       } set {
@@ -1103,14 +1103,14 @@ public class vrDeviceManager : vrObject {
       }
       public vrMouse Current {
         get {
-          if (_index >= 0 || _index < _count)
+          if (_index >= 0 && _index < _count)
             return _o.GetMouseByIndex((uint) _index);
           throw new System.InvalidOperationException();
         }
       }
       Object System.Collections.IEnumerator.Current {
         get {
-          if (_index >= 0 || _index < _count)
+          if (_index >= 0 && _index < _count)
             return _o.GetMouseByIndex((uint) _index);
           throw new System.InvalidOperationException();
         }
@@ -1134,7 +1134,7 @@ public class vrDeviceManager : vrObject {
 
     public vrKeyboard this[int index] {
       get {
-        if (index < 0 && index >= _count)
+        if (index < 0 || index >= _count)
           throw new System.ArgumentOutOfRangeException("index");
         return _o.GetKeyboardByIndex((uint) index);
       } set {
@@ -1181,14 +1181,14 @@ public class vrDeviceManager : vrObject {
       }
       public vrKeyboard Current {
         get {
-          if (_index >= 0 || _index < _count)
+          if (_index >= 0 && _index < _count)
             return _o.GetKeyboardByIndex((uint) _index);
           throw new System.InvalidOperationException();
         }
       }
       Object System.Collections.IEnumerator.Current {
         get {
-          if (_index >= 0 || _index < _count)
+          if (_index >= 0 && _index < _count)
             return _o.GetKeyboardByIndex((uint) _index);
           throw new System.InvalidOperationException();
         }
@@ -1213,7 +1213,7 @@ public class vrDeviceManager : vrObject {
 
     public vrFilter this[int index] {
       get {
-        if (index < 0 && index >= _count)
+        if (index < 0 || index >= _count)
           throw new System.ArgumentOutOfRangeException("index");
         return _o.GetFilter((uint) index);
       } set {
@@ -1260,14 +1260,14 @@ public class vrDeviceManager : vrObject {
       }
       public vrFilter Current {
         get {
-          if (_index >= 0 || _index < _count)
+          if (_index >= 0 && _index < _count)
             return _o.GetFilter((uint) _index);
           throw new System.InvalidOperationException();
         }
       }
       Object System.Collections.IEnumerator.Current {
         get {
-          if (_index >= 0 || _index < _count)
+          if (_index >= 0 && _index < _count)
             return _o.GetFilter((uint) _index);
           throw new System.InvalidOperationException();
         }
@@ -1292,7 +1292,7 @@ public class vrDeviceManager : vrObject {
 
     public vrDevice this[int index] {
       get {
-        if (index < 0 && index >= _count)
+        if (index < 0 || index >= _count)
           throw new System.ArgumentOutOfRangeException("index");
         return _o.GetDevice((uint) index);
       } set {
@@ -1339,14 +1339,14 @@ public class vrDeviceManager : vrObject {
       }
       public vrDevice Current {
         get {
-          if (_index >= 0 || _index < _count)
+          if (_index >= 0 && _index < _count)
             return _o.GetDevice((uint) _index);
           throw new System.InvalidOperationException();
         }
       }
       Object System.Collections.IEnumerator.Current {
         get {
-          if (_index >= 0 || _index < _count)
+          if (_index >= 0 && _index < _count)
             return _o.GetDevice((uint) _index);
           throw new System.InvalidOperationException();
         }
@@ -1370,7 +1370,7 @@ public class vrDeviceManager : vrObject {
 
     public vrWand this[int index] {
       get {
-        if (index < 0 && index >= _count)
+        if (index < 0 || index >= _count)
           throw new System.ArgumentOutOfRangeException("index");
         return _o.GetWand((uint) index);
       } set {
@@ -1417,14 +1417,14 @@ public class vrDeviceManager : vrObject {
       }
       public vrWand Current {
         get {
-          if (_index >= 0 || _index < _count)
+          if (_index >= 0 && _index < _count)
             return _o.GetWand((uint) _index);
           throw new System.InvalidOperationException();
         }
       }
       Object System.Collections.IEnumerator.Current {
         get {
-          if (_index >= 0 || _index < _count)
+          if (_index >= 0 && _index < _count)
             return _o.GetWand((uint) _index);
           throw new System.InvalidOperationException();
         }

@@ -784,7 +784,7 @@ public struct ViewportCollection : System.Collections.Generic.IList<vrViewport>,
 	public vrViewport this[int index]
 	{
 		get {
-			if(index < 0 && index >= _count)
+			if(index < 0 || index >= _count)
 				throw new System.ArgumentOutOfRangeException ("index");
 			// Reads by position through GetViewport(uint), which does no pending-exception check.
 			return _o.GetViewport((uint)index);
@@ -872,7 +872,7 @@ public struct ViewportCollection : System.Collections.Generic.IList<vrViewport>,
 		public vrViewport Current 
 		{ 
 			get {
-				if(_index < 0 && _index >= _count)
+				if(_index < 0 || _index >= _count)
 					throw new System.InvalidOperationException();
 				// Each read of Current makes a new native lookup rather than returning a cached
 				// element.
@@ -883,7 +883,7 @@ public struct ViewportCollection : System.Collections.Generic.IList<vrViewport>,
 		object System.Collections.IEnumerator.Current
 		{ 
 			get {
-				if(_index < 0 && _index >= _count)
+				if(_index < 0 || _index >= _count)
 					throw new System.InvalidOperationException();
 				return _o.GetViewport((uint)_index);
 			}
@@ -927,7 +927,7 @@ public struct NodeCollection : System.Collections.Generic.IList<vrNode3D>, Syste
 	public vrNode3D this[int index]
 	{
 		get {
-			if(index < 0 && index >= _count)
+			if(index < 0 || index >= _count)
 				throw new System.ArgumentOutOfRangeException ("index");
 			return _o.GetNode((uint)index);
 		}
@@ -996,7 +996,7 @@ public struct NodeCollection : System.Collections.Generic.IList<vrNode3D>, Syste
 		public vrNode3D Current 
 		{ 
 			get {
-				if(_index < 0 && _index >= _count)
+				if(_index < 0 || _index >= _count)
 					throw new System.InvalidOperationException();
 				return _o.GetNode((uint)_index);
 			}
@@ -1005,7 +1005,7 @@ public struct NodeCollection : System.Collections.Generic.IList<vrNode3D>, Syste
 		object System.Collections.IEnumerator.Current
 		{ 
 			get {
-				if(_index < 0 && _index >= _count)
+				if(_index < 0 || _index >= _count)
 					throw new System.InvalidOperationException();
 				return _o.GetNode((uint)_index);
 			}
@@ -1044,7 +1044,7 @@ public struct ScreenCollection : System.Collections.Generic.IList<vrScreen>, Sys
 	public vrScreen this[int index]
 	{
 		get {
-			if(index < 0 && index >= _count)
+			if(index < 0 || index >= _count)
 				throw new System.ArgumentOutOfRangeException ("index");
 			return _o.GetScreen((uint)index);
 		}
@@ -1110,7 +1110,7 @@ public struct ScreenCollection : System.Collections.Generic.IList<vrScreen>, Sys
 		public vrScreen Current 
 		{ 
 			get {
-				if(_index < 0 && _index >= _count)
+				if(_index < 0 || _index >= _count)
 					throw new System.InvalidOperationException();
 				return _o.GetScreen((uint)_index);
 			}
@@ -1119,7 +1119,7 @@ public struct ScreenCollection : System.Collections.Generic.IList<vrScreen>, Sys
 		object System.Collections.IEnumerator.Current
 		{ 
 			get {
-				if(_index < 0 && _index >= _count)
+				if(_index < 0 || _index >= _count)
 					throw new System.InvalidOperationException();
 				return _o.GetScreen((uint)_index);
 			}
@@ -1158,7 +1158,7 @@ public struct WarperCollection : System.Collections.Generic.IList<vrWarper>, Sys
 	public vrWarper this[int index]
 	{
 		get {
-			if(index < 0 && index >= _count)
+			if(index < 0 || index >= _count)
 				throw new System.ArgumentOutOfRangeException ("index");
 			return _o.GetWarper((uint)index);
 		}
@@ -1224,7 +1224,7 @@ public struct WarperCollection : System.Collections.Generic.IList<vrWarper>, Sys
 		public vrWarper Current 
 		{ 
 			get {
-				if(_index < 0 && _index >= _count)
+				if(_index < 0 || _index >= _count)
 					throw new System.InvalidOperationException();
 				return _o.GetWarper((uint)_index);
 			}
@@ -1233,7 +1233,7 @@ public struct WarperCollection : System.Collections.Generic.IList<vrWarper>, Sys
 		object System.Collections.IEnumerator.Current
 		{ 
 			get {
-				if(_index < 0 && _index >= _count)
+				if(_index < 0 || _index >= _count)
 					throw new System.InvalidOperationException();
 				return _o.GetWarper((uint)_index);
 			}
@@ -1273,7 +1273,7 @@ public struct CameraCollection : System.Collections.Generic.IList<vrCamera>, Sys
 	public vrCamera this[int index]
 	{
 		get {
-			if(index < 0 && index >= _count)
+			if(index < 0 || index >= _count)
 				throw new System.ArgumentOutOfRangeException ("index");
 			return _o.GetCamera((uint)index);
 		}
@@ -1339,7 +1339,7 @@ public struct CameraCollection : System.Collections.Generic.IList<vrCamera>, Sys
 		public vrCamera Current 
 		{ 
 			get {
-				if(_index < 0 && _index >= _count)
+				if(_index < 0 || _index >= _count)
 					throw new System.InvalidOperationException();
 				return _o.GetCamera((uint)_index);
 			}
@@ -1348,7 +1348,7 @@ public struct CameraCollection : System.Collections.Generic.IList<vrCamera>, Sys
 		object System.Collections.IEnumerator.Current
 		{ 
 			get {
-				if(_index < 0 && _index >= _count)
+				if(_index < 0 || _index >= _count)
 					throw new System.InvalidOperationException();
 				return _o.GetCamera((uint)_index);
 			}
@@ -1388,7 +1388,7 @@ public struct DisplayCollection : System.Collections.Generic.IList<vrDisplay>, S
 	public vrDisplay this[int index]
 	{
 		get {
-			if(index < 0 && index >= _count)
+			if(index < 0 || index >= _count)
 				throw new System.ArgumentOutOfRangeException ("index");
 			return _o.GetDisplay((uint)index);
 		}
@@ -1454,7 +1454,7 @@ public struct DisplayCollection : System.Collections.Generic.IList<vrDisplay>, S
 		public vrDisplay Current 
 		{ 
 			get {
-				if(_index < 0 && _index >= _count)
+				if(_index < 0 || _index >= _count)
 					throw new System.InvalidOperationException();
 				return _o.GetDisplay((uint)_index);
 			}
@@ -1463,7 +1463,7 @@ public struct DisplayCollection : System.Collections.Generic.IList<vrDisplay>, S
 		object System.Collections.IEnumerator.Current
 		{ 
 			get {
-				if(_index < 0 && _index >= _count)
+				if(_index < 0 || _index >= _count)
 					throw new System.InvalidOperationException();
 				return _o.GetDisplay((uint)_index);
 			}
@@ -1502,7 +1502,7 @@ public struct ArrayCollection : System.Collections.Generic.IList<vrArray>, Syste
 	public vrArray this[int index]
 	{
 		get {
-			if(index < 0 && index >= _count)
+			if(index < 0 || index >= _count)
 				throw new System.ArgumentOutOfRangeException ("index");
 			return _o.GetArray((uint)index);
 		}
@@ -1568,7 +1568,7 @@ public struct ArrayCollection : System.Collections.Generic.IList<vrArray>, Syste
 		public vrArray Current 
 		{ 
 			get {
-				if(_index < 0 && _index >= _count)
+				if(_index < 0 || _index >= _count)
 					throw new System.InvalidOperationException();
 				return _o.GetArray((uint)_index);
 			}
@@ -1577,7 +1577,7 @@ public struct ArrayCollection : System.Collections.Generic.IList<vrArray>, Syste
 		object System.Collections.IEnumerator.Current
 		{ 
 			get {
-				if(_index < 0 && _index >= _count)
+				if(_index < 0 || _index >= _count)
 					throw new System.InvalidOperationException();
 				return _o.GetArray((uint)_index);
 			}

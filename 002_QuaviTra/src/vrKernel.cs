@@ -777,7 +777,7 @@ public class vrKernel : vrObject {
 
     public int IndexOf(vrType item) {
       for (int i = 0; i < _count; ++i) {
-        if (object.ReferenceEquals(item, this._o.GetType((uint)i)))
+        if (vrType.getCPtr(item).Handle == vrType.getCPtr(this._o.GetType((uint)i)).Handle)
           return i;
       }
 

@@ -50,6 +50,7 @@ public class ClusterTests : RuntimeTest {
     Assert.Equal(30u, cm.GetClientConnectionTimeout());
     Assert.False(cm.RemoteStartAll("app"));
     Assert.Null(cm.GetClusterNode("missing"));
+    AssertBounded(cm.Clients); AssertBounded(cm.Hosts); AssertBounded(client.Viewports);
   }
 
   [Fact]

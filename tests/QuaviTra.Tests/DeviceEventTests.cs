@@ -67,6 +67,9 @@ public class DeviceTests : RuntimeTest {
     kernel.CreateObject("filter", "Filter");
     Assert.Equal(new vrMatrix { m0 = 2, m5 = 3 }, dm.GetFilter("filter").Filter(new vrMatrix { m0 = 2, m5 = 3 }));
     Assert.Null(dm.GetTracker("missing"));
+    AssertBounded(dm.Trackers); AssertBounded(dm.Joysticks); AssertBounded(dm.Axes);
+    AssertBounded(dm.Buttons); AssertBounded(dm.Mice); AssertBounded(dm.Keyboards);
+    AssertBounded(dm.Filters); AssertBounded(dm.Devices); AssertBounded(dm.Wands);
   }
 
   [Fact]

@@ -48,6 +48,9 @@ public class DisplayTests : RuntimeTest {
     Assert.Equal(1u, dm.GetDisplaysNb());
     Assert.True(dm.GetDisplayPrimary().IsPrimary());
     Assert.Null(dm.GetCamera("missing"));
+    AssertBounded(dm.Viewports); AssertBounded(dm.Nodes); AssertBounded(dm.Screens);
+    AssertBounded(dm.Warpers); AssertBounded(dm.Cameras); AssertBounded(dm.Displays);
+    AssertBounded(dm.Arrays);
   }
 
   [Fact]

@@ -21,6 +21,7 @@ public class ObjectTests : RuntimeTest {
       Assert.Same(o, kernel.GetObjectById(o.GetId()));
     }
     Assert.True(kernel.Objects.Count > before + (int)kernel.GetTypesNb());
+    Assert.Equal(2, kernel.Types.IndexOf(kernel.Types[2]));
     Assert.Equal("Camera", kernel.GetTypeByClassName("vrCamera").GetName());
     Assert.True(kernel.GetType("CameraStereo").IsA("Node3D"));
     Assert.False(kernel.GetObject("objCamera").IsA("Device"));

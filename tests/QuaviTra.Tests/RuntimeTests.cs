@@ -19,6 +19,19 @@ public abstract class RuntimeTest : IDisposable {
   public void Dispose() {
     MVR.VRDestroy();
   }
+
+  /// <summary>
+  /// A view throws for an index outside its count, and its enumerator's Current throws before the
+  /// first MoveNext and after the last.
+  /// </summary>
+  protected static void AssertBounded<T>(System.Collections.Generic.IList<T> view) {
+    Assert.Throws<ArgumentOutOfRangeException>(() => view[-1]);
+    Assert.Throws<ArgumentOutOfRangeException>(() => view[view.Count]);
+    using System.Collections.Generic.IEnumerator<T> e = view.GetEnumerator();
+    Assert.Throws<InvalidOperationException>(() => e.Current);
+    while (e.MoveNext()) {}
+    Assert.Throws<InvalidOperationException>(() => ((System.Collections.IEnumerator)e).Current);
+  }
 }
 
 public class StartStopTests {
