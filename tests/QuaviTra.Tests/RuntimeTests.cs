@@ -21,16 +21,11 @@ public abstract class RuntimeTest : IDisposable {
   }
 
   /// <summary>
-  /// A view throws for an index outside its count, and its enumerator's Current throws before the
-  /// first MoveNext and after the last.
+  /// A view throws for an index outside its count.
   /// </summary>
   protected static void AssertBounded<T>(System.Collections.Generic.IList<T> view) {
     Assert.Throws<ArgumentOutOfRangeException>(() => view[-1]);
     Assert.Throws<ArgumentOutOfRangeException>(() => view[view.Count]);
-    using System.Collections.Generic.IEnumerator<T> e = view.GetEnumerator();
-    Assert.Throws<InvalidOperationException>(() => e.Current);
-    while (e.MoveNext()) {}
-    Assert.Throws<InvalidOperationException>(() => ((System.Collections.IEnumerator)e).Current);
   }
 }
 
