@@ -128,14 +128,13 @@ public class vrAxis : vrDevice {
   }
 
   public string GetAxisName(uint iIndex) {
-    string ret;
-    IntPtr retCptr = QuaviTraSWIG.vrAxis_GetAxisName(swigCPtr, iIndex);
+    IntPtr cPtr = QuaviTraSWIG.vrAxis_GetAxisName(swigCPtr, iIndex);
 	// The native string is copied into a managed string before the buffer is freed, so the order
 	// of these two lines must stay as is.
-	ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(retCptr);
+	string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
 	// The returned buffer is released here after copying; the caller never sees the native
 	// pointer.
-	QuaviTraSWIG.StringUTF8.Free(retCptr);
+	QuaviTraSWIG.StringUTF8.Free(cPtr);
     return ret;
   }
 
@@ -267,10 +266,9 @@ public class vrButtons : vrDevice {
   }
 
   public string GetButtonName(uint iIndex) {
-    string ret;
-    IntPtr retCptr = QuaviTraSWIG.vrButtons_GetButtonName(swigCPtr, iIndex);
-	ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(retCptr);
-	QuaviTraSWIG.StringUTF8.Free(retCptr);
+    IntPtr cPtr = QuaviTraSWIG.vrButtons_GetButtonName(swigCPtr, iIndex);
+	string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+	QuaviTraSWIG.StringUTF8.Free(cPtr);
     return ret;
   }
 

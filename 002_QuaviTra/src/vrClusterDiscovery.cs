@@ -79,15 +79,17 @@ public class vrClusterDiscovery : IDisposable {
   }
 
   public string GetClusterHostName(int iIndex) {
-    IntPtr ret = QuaviTraSWIG.vrClusterDiscovery_GetClusterHostName(swigCPtr, iIndex); string RET = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return RET;
+    IntPtr cPtr = QuaviTraSWIG.vrClusterDiscovery_GetClusterHostName(swigCPtr, iIndex);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public string GetClusterHostAddress(int iIndex) {
-    IntPtr ret = QuaviTraSWIG.vrClusterDiscovery_GetClusterHostAddress(swigCPtr, iIndex); string RET = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return RET;
+    IntPtr cPtr = QuaviTraSWIG.vrClusterDiscovery_GetClusterHostAddress(swigCPtr, iIndex);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
 }

@@ -48,11 +48,12 @@ public class vrClusterHost : vrObject {
   }
 
   public string GetAddress() {
-    // The native string is copied into a managed string before it is freed, so RET stays valid
+    // The native string is copied into a managed string before it is freed, so ret stays valid
     // after Free.
-    IntPtr ret = QuaviTraSWIG.vrClusterHost_GetAddress(swigCPtr); string RET = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return RET;
+    IntPtr cPtr = QuaviTraSWIG.vrClusterHost_GetAddress(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public void SetHostname(string iHostname) {
@@ -61,9 +62,10 @@ public class vrClusterHost : vrObject {
   }
 
   public string GetHostname() {
-    IntPtr ret = QuaviTraSWIG.vrClusterHost_GetHostname(swigCPtr); string RET = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return RET;
+    IntPtr cPtr = QuaviTraSWIG.vrClusterHost_GetHostname(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public void SetIsLocal(bool isLocal) {
@@ -76,15 +78,17 @@ public class vrClusterHost : vrObject {
   }
 
   public string GetNVDriverVersion() {
-    IntPtr ret = QuaviTraSWIG.vrClusterHost_GetNVDriverVersion(swigCPtr); string RET = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return RET;
+    IntPtr cPtr = QuaviTraSWIG.vrClusterHost_GetNVDriverVersion(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public string GetNVDriverVSync() {
-    IntPtr ret = QuaviTraSWIG.vrClusterHost_GetNVDriverVSync(swigCPtr); string RET = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return RET;
+    IntPtr cPtr = QuaviTraSWIG.vrClusterHost_GetNVDriverVSync(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public bool GetNVDriverStereoEnable() {
@@ -93,15 +97,17 @@ public class vrClusterHost : vrObject {
   }
 
   public string GetNVDriverStereoDisplayMode() {
-    IntPtr ret = QuaviTraSWIG.vrClusterHost_GetNVDriverStereoDisplayMode(swigCPtr); string RET = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return RET;
+    IntPtr cPtr = QuaviTraSWIG.vrClusterHost_GetNVDriverStereoDisplayMode(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public string GetNVDriverDisplaySyncInfo() {
-    IntPtr ret = QuaviTraSWIG.vrClusterHost_GetNVDriverDisplaySyncInfo(swigCPtr); string RET = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return RET;
+    IntPtr cPtr = QuaviTraSWIG.vrClusterHost_GetNVDriverDisplaySyncInfo(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public void SetNVDriverVersion(string iVal) {

@@ -86,11 +86,11 @@ namespace QuaviTra
     /// first would leak the buffer on failure.
     /// </summary>
     public string CreateCommandLineParameters(string iCfgFile, string iUserArgs, int iLogLevel, string iLogFolder, bool iLogDatePrefix) {
-      IntPtr ret = QuaviTraSWIG.vrClusterManager_CreateCommandLineParameters(swigCPtr, iCfgFile, iUserArgs, iLogLevel, iLogFolder, iLogDatePrefix);
-      string converted = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-      QuaviTraSWIG.StringUTF8.Free(ret);
+      IntPtr cPtr = QuaviTraSWIG.vrClusterManager_CreateCommandLineParameters(swigCPtr, iCfgFile, iUserArgs, iLogLevel, iLogFolder, iLogDatePrefix);
+      string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+      QuaviTraSWIG.StringUTF8.Free(cPtr);
       if (QuaviTraSWIG.SWIGPendingException.Pending) throw QuaviTraSWIG.SWIGPendingException.Retrieve();
-      return converted;
+      return ret;
     }
 
     public bool CheckConsistency() {
@@ -98,10 +98,10 @@ namespace QuaviTra
     }
 
     public string GetConfigurationDescription() {
-      IntPtr ret = QuaviTraSWIG.vrClusterManager_GetConfigurationDescription(swigCPtr);
-      string converted = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-      QuaviTraSWIG.StringUTF8.Free(ret);
-      return converted;
+      IntPtr cPtr = QuaviTraSWIG.vrClusterManager_GetConfigurationDescription(swigCPtr);
+      string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+      QuaviTraSWIG.StringUTF8.Free(cPtr);
+      return ret;
     }
 
     /// <summary>
@@ -199,10 +199,10 @@ namespace QuaviTra
     }
 
     public string GetMyClusterID() {
-      IntPtr ret = QuaviTraSWIG.vrClusterManager_GetMyClusterID(swigCPtr);
-      string converted = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-      QuaviTraSWIG.StringUTF8.Free(ret);
-      return converted;
+      IntPtr cPtr = QuaviTraSWIG.vrClusterManager_GetMyClusterID(swigCPtr);
+      string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+      QuaviTraSWIG.StringUTF8.Free(cPtr);
+      return ret;
     }
 
     public vrClusterNode FindAndSetMyClusterNode() {
@@ -277,24 +277,24 @@ namespace QuaviTra
     }
 
     public string GetClusterHostAddress(uint iIndex, bool iIncludeDisabledNodes, bool iIncludeServer) {
-      IntPtr ret = QuaviTraSWIG.vrClusterManager_GetClusterHostAddress__SWIG_0(swigCPtr, iIndex, iIncludeDisabledNodes, iIncludeServer);
-      string converted = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-      QuaviTraSWIG.StringUTF8.Free(ret);
-      return converted;
+      IntPtr cPtr = QuaviTraSWIG.vrClusterManager_GetClusterHostAddress__SWIG_0(swigCPtr, iIndex, iIncludeDisabledNodes, iIncludeServer);
+      string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+      QuaviTraSWIG.StringUTF8.Free(cPtr);
+      return ret;
     }
 
     public string GetClusterHostAddress(uint iIndex, bool iIncludeDisabledNodes) {
-      IntPtr ret = QuaviTraSWIG.vrClusterManager_GetClusterHostAddress__SWIG_1(swigCPtr, iIndex, iIncludeDisabledNodes);
-      string converted = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-      QuaviTraSWIG.StringUTF8.Free(ret);
-      return converted;
+      IntPtr cPtr = QuaviTraSWIG.vrClusterManager_GetClusterHostAddress__SWIG_1(swigCPtr, iIndex, iIncludeDisabledNodes);
+      string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+      QuaviTraSWIG.StringUTF8.Free(cPtr);
+      return ret;
     }
 
     public string GetClusterHostAddress(uint iIndex) {
-      IntPtr ret = QuaviTraSWIG.vrClusterManager_GetClusterHostAddress__SWIG_2(swigCPtr, iIndex);
-      string converted = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-      QuaviTraSWIG.StringUTF8.Free(ret);
-      return converted;
+      IntPtr cPtr = QuaviTraSWIG.vrClusterManager_GetClusterHostAddress__SWIG_2(swigCPtr, iIndex);
+      string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+      QuaviTraSWIG.StringUTF8.Free(cPtr);
+      return ret;
     }
 
     public uint GetClusterHostsNb() {
@@ -401,10 +401,10 @@ namespace QuaviTra
     }
 
     public string GetRequestedClusterID() {
-      IntPtr ret = QuaviTraSWIG.vrClusterManager_GetRequestedClusterID(swigCPtr);
-      string converted = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-      QuaviTraSWIG.StringUTF8.Free(ret);
-      return converted;
+      IntPtr cPtr = QuaviTraSWIG.vrClusterManager_GetRequestedClusterID(swigCPtr);
+      string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+      QuaviTraSWIG.StringUTF8.Free(cPtr);
+      return ret;
     }
 
     public void SwapLock() {
@@ -435,11 +435,11 @@ namespace QuaviTra
     }
 
     public string GetDaemonVersion(string iHostAddress) {
-      IntPtr ret = QuaviTraSWIG.vrClusterManager_GetDaemonVersion(swigCPtr, iHostAddress);
-      string converted = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-      QuaviTraSWIG.StringUTF8.Free(ret);
+      IntPtr cPtr = QuaviTraSWIG.vrClusterManager_GetDaemonVersion(swigCPtr, iHostAddress);
+      string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+      QuaviTraSWIG.StringUTF8.Free(cPtr);
       if (QuaviTraSWIG.SWIGPendingException.Pending) throw QuaviTraSWIG.SWIGPendingException.Retrieve();
-      return converted;
+      return ret;
     }
 
     public bool GetAutodetectClusterInfos() {

@@ -267,11 +267,12 @@ public class vrClusterNode : vrObject {
   }
 
   public string GetAddress() {
-    IntPtr ptr = QuaviTraSWIG.vrClusterNode_GetAddress(swigCPtr);
+    IntPtr cPtr = QuaviTraSWIG.vrClusterNode_GetAddress(swigCPtr);
     // The native string is copied into a managed string before the native buffer is freed.
     // Reversing these two steps would read freed memory.
-    string result = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ptr); QuaviTraSWIG.StringUTF8.Free(ptr);
-    return result;
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public void SetIsLocal(bool isLocal) {
@@ -288,9 +289,10 @@ public class vrClusterNode : vrObject {
   }
 
   public string GetClusterID() {
-    IntPtr ptr = QuaviTraSWIG.vrClusterNode_GetClusterID(swigCPtr);
-    string result = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ptr); QuaviTraSWIG.StringUTF8.Free(ptr);
-    return result;
+    IntPtr cPtr = QuaviTraSWIG.vrClusterNode_GetClusterID(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public void SetPort(uint iPort) {
@@ -315,9 +317,10 @@ public class vrClusterNode : vrObject {
   }
 
   public string _GetStringOfAffinityWithCPUs() {
-    IntPtr ptr = QuaviTraSWIG.vrClusterNode__GetStringOfAffinityWithCPUs(swigCPtr);
-    string result = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ptr); QuaviTraSWIG.StringUTF8.Free(ptr);
-    return result;
+    IntPtr cPtr = QuaviTraSWIG.vrClusterNode__GetStringOfAffinityWithCPUs(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public bool SetAffinityWithCPU(uint cpuId, bool iEnabled, bool iExclusive) {

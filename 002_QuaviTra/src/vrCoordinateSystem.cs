@@ -50,9 +50,10 @@ public class vrCoordinateSystem : IDisposable {
   }
 
   public static string GetStringFromVRCSId(VRCS iAxis) {
-    IntPtr ret = QuaviTraSWIG.vrCoordinateSystem_GetStringFromVRCSId((int)iAxis); string RET = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return RET;
+    IntPtr cPtr = QuaviTraSWIG.vrCoordinateSystem_GetStringFromVRCSId((int)iAxis);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public static vrVec3 GetVec3FromVRCSId(VRCS iAxis) {
@@ -97,9 +98,10 @@ public class vrCoordinateSystem : IDisposable {
   }
 
   public string _GetConfigDescription() {
-    IntPtr ret = QuaviTraSWIG.vrCoordinateSystem__GetConfigDescription(swigCPtr); string RET = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return RET;
+    IntPtr cPtr = QuaviTraSWIG.vrCoordinateSystem__GetConfigDescription(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   /// <summary>

@@ -85,10 +85,10 @@ public class vrPlugin : vrObject {
   /// buffer.
   /// </summary>
   public string GetCategory() {
-    IntPtr ret = QuaviTraSWIG.vrPlugin_GetCategory(swigCPtr);
-    string s = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return s;
+    IntPtr cPtr = QuaviTraSWIG.vrPlugin_GetCategory(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   /// <summary>
@@ -100,10 +100,10 @@ public class vrPlugin : vrObject {
   }
 
   public string GetPath() {
-    IntPtr ret = QuaviTraSWIG.vrPlugin_GetPath(swigCPtr);
-    string s = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return s;
+    IntPtr cPtr = QuaviTraSWIG.vrPlugin_GetPath(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public void SetPath(string iPath) {
@@ -112,10 +112,10 @@ public class vrPlugin : vrObject {
   }
 
   public string GetTypeName() {
-    IntPtr ret = QuaviTraSWIG.vrPlugin_GetTypeName(swigCPtr);
-    string s = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return s;
+    IntPtr cPtr = QuaviTraSWIG.vrPlugin_GetTypeName(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public void SetTypeName(string iTypeName) {
@@ -373,10 +373,10 @@ public struct ChildCollection : IList<vrDevice> {
   }
 
   public string GetPathName() {
-    IntPtr ret = QuaviTraSWIG.vrDevice_GetPathName(swigCPtr);
-    string s = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return s;
+    IntPtr cPtr = QuaviTraSWIG.vrDevice_GetPathName(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   /// <summary>
@@ -640,10 +640,10 @@ public class vrWand : vrDevice {
   }
 
   public string GetAxisName() {
-    IntPtr ret = QuaviTraSWIG.vrWand_GetAxisName(swigCPtr);
-    string s = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return s;
+    IntPtr cPtr = QuaviTraSWIG.vrWand_GetAxisName(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public uint GetAxisId() {
@@ -723,10 +723,10 @@ public class vrWand : vrDevice {
   }
 
   public string GetButtonsName() {
-    IntPtr ret = QuaviTraSWIG.vrWand_GetButtonsName(swigCPtr);
-    string s = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return s;
+    IntPtr cPtr = QuaviTraSWIG.vrWand_GetButtonsName(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public uint GetButtonsId() {

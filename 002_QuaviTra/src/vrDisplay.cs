@@ -77,12 +77,12 @@ public class vrDisplay : vrObject {
   public string GetAddress() {
 	// The native string comes back as a UTF-8 buffer that the caller owns. It is copied into a
 	// managed string first and then freed, so the return value never points into freed memory.
-	IntPtr ret = QuaviTraSWIG.vrDisplay_GetAddress(swigCPtr);
+	IntPtr cPtr = QuaviTraSWIG.vrDisplay_GetAddress(swigCPtr);
 
-	string rv = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-	QuaviTraSWIG.StringUTF8.Free(ret);
+	string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+	QuaviTraSWIG.StringUTF8.Free(cPtr);
 
-	return rv;
+	return ret;
   }
 
   public void SetAddress(string iAddress) {
@@ -93,12 +93,12 @@ public class vrDisplay : vrObject {
   }
 
   public string GetDeviceString() {
-	IntPtr ret = QuaviTraSWIG.vrDisplay_GetDeviceString(swigCPtr);
+	IntPtr cPtr = QuaviTraSWIG.vrDisplay_GetDeviceString(swigCPtr);
 
-	string rv = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-	QuaviTraSWIG.StringUTF8.Free(ret);
+	string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+	QuaviTraSWIG.StringUTF8.Free(cPtr);
 
-	return rv;
+	return ret;
   }
 
 /// <summary>

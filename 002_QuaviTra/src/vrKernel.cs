@@ -312,65 +312,65 @@ public class vrKernel : vrObject {
     // The native call hands back a UTF-8 buffer that this side must release. It is converted to a
     // managed string first and freed second, because reading it after the free would touch
     // released memory. The other string getters follow the same order.
-    IntPtr buffer = QuaviTraSWIG.vrKernel_GetExecutablePath(swigCPtr);
-    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(buffer);
-    QuaviTraSWIG.StringUTF8.Free(buffer);
+    IntPtr cPtr = QuaviTraSWIG.vrKernel_GetExecutablePath(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
     return ret;
   }
 
   public string GetExecutableFolder() {
-    IntPtr buffer = QuaviTraSWIG.vrKernel_GetExecutableFolder(swigCPtr);
-    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(buffer);
-    QuaviTraSWIG.StringUTF8.Free(buffer);
+    IntPtr cPtr = QuaviTraSWIG.vrKernel_GetExecutableFolder(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
     return ret;
   }
 
   public string GetModulePath() {
-    IntPtr buffer = QuaviTraSWIG.vrKernel_GetModulePath(swigCPtr);
-    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(buffer);
-    QuaviTraSWIG.StringUTF8.Free(buffer);
+    IntPtr cPtr = QuaviTraSWIG.vrKernel_GetModulePath(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
     return ret;
   }
 
   public string GetModuleFolder() {
-    IntPtr buffer = QuaviTraSWIG.vrKernel_GetModuleFolder(swigCPtr);
-    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(buffer);
-    QuaviTraSWIG.StringUTF8.Free(buffer);
+    IntPtr cPtr = QuaviTraSWIG.vrKernel_GetModuleFolder(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
     return ret;
   }
 
   public string GetWorkingPath() {
-    IntPtr buffer = QuaviTraSWIG.vrKernel_GetWorkingPath(swigCPtr);
-    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(buffer);
-    QuaviTraSWIG.StringUTF8.Free(buffer);
+    IntPtr cPtr = QuaviTraSWIG.vrKernel_GetWorkingPath(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
     return ret;
   }
 
   public string GetLicenseFolder() {
-    IntPtr buffer = QuaviTraSWIG.vrKernel_GetLicenseFolder(swigCPtr);
-    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(buffer);
-    QuaviTraSWIG.StringUTF8.Free(buffer);
+    IntPtr cPtr = QuaviTraSWIG.vrKernel_GetLicenseFolder(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
     return ret;
   }
 
   public string GetTempFolder() {
-    IntPtr buffer = QuaviTraSWIG.vrKernel_GetTempFolder(swigCPtr);
-    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(buffer);
-    QuaviTraSWIG.StringUTF8.Free(buffer);
+    IntPtr cPtr = QuaviTraSWIG.vrKernel_GetTempFolder(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
     return ret;
   }
 
   public string GetAppDataFolder() {
-    IntPtr buffer = QuaviTraSWIG.vrKernel_GetAppDataFolder(swigCPtr);
-    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(buffer);
-    QuaviTraSWIG.StringUTF8.Free(buffer);
+    IntPtr cPtr = QuaviTraSWIG.vrKernel_GetAppDataFolder(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
     return ret;
   }
 
   public string GetProgramDataFolder() {
-    IntPtr buffer = QuaviTraSWIG.vrKernel_GetProgramDataFolder(swigCPtr);
-    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(buffer);
-    QuaviTraSWIG.StringUTF8.Free(buffer);
+    IntPtr cPtr = QuaviTraSWIG.vrKernel_GetProgramDataFolder(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
     return ret;
   }
 
@@ -402,9 +402,9 @@ public class vrKernel : vrObject {
   public string GetCommandLineArgument(uint iIndex) {
     // Same copy-then-free order as the path getters. Valid indexes are expected to stay below
     // GetCommandLineArgumentsNb.
-    IntPtr buffer = QuaviTraSWIG.vrKernel_GetCommandLineArgument(swigCPtr, iIndex);
-    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(buffer);
-    QuaviTraSWIG.StringUTF8.Free(buffer);
+    IntPtr cPtr = QuaviTraSWIG.vrKernel_GetCommandLineArgument(swigCPtr, iIndex);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
     return ret;
   }
 
@@ -425,44 +425,44 @@ public class vrKernel : vrObject {
   }
 
   public string GetVersionPostfix() {
-    IntPtr buffer = QuaviTraSWIG.vrKernel_GetVersionPostfix(swigCPtr);
-    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(buffer);
-    QuaviTraSWIG.StringUTF8.Free(buffer);
+    IntPtr cPtr = QuaviTraSWIG.vrKernel_GetVersionPostfix(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
     return ret;
   }
 
   public string GetVersionBuild() {
-    IntPtr buffer = QuaviTraSWIG.vrKernel_GetVersionBuild(swigCPtr);
-    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(buffer);
-    QuaviTraSWIG.StringUTF8.Free(buffer);
+    IntPtr cPtr = QuaviTraSWIG.vrKernel_GetVersionBuild(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
     return ret;
   }
 
   public string GetVersionBuildHash() {
-    IntPtr buffer = QuaviTraSWIG.vrKernel_GetVersionBuildHash(swigCPtr);
-    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(buffer);
-    QuaviTraSWIG.StringUTF8.Free(buffer);
+    IntPtr cPtr = QuaviTraSWIG.vrKernel_GetVersionBuildHash(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
     return ret;
   }
 
   public string GetVersionBuildDate() {
-    IntPtr buffer = QuaviTraSWIG.vrKernel_GetVersionBuildDate(swigCPtr);
-    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(buffer);
-    QuaviTraSWIG.StringUTF8.Free(buffer);
+    IntPtr cPtr = QuaviTraSWIG.vrKernel_GetVersionBuildDate(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
     return ret;
   }
 
   public string GetVersionName() {
-    IntPtr buffer = QuaviTraSWIG.vrKernel_GetVersionName(swigCPtr);
-    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(buffer);
-    QuaviTraSWIG.StringUTF8.Free(buffer);
+    IntPtr cPtr = QuaviTraSWIG.vrKernel_GetVersionName(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
     return ret;
   }
 
   public string GetVersionString() {
-    IntPtr buffer = QuaviTraSWIG.vrKernel_GetVersionString(swigCPtr);
-    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(buffer);
-    QuaviTraSWIG.StringUTF8.Free(buffer);
+    IntPtr cPtr = QuaviTraSWIG.vrKernel_GetVersionString(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
     return ret;
   }
 
@@ -476,16 +476,16 @@ public class vrKernel : vrObject {
   }
 
   public string GetConfigurationDescription() {
-    IntPtr buffer = QuaviTraSWIG.vrKernel_GetConfigurationDescription(swigCPtr);
-    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(buffer);
-    QuaviTraSWIG.StringUTF8.Free(buffer);
+    IntPtr cPtr = QuaviTraSWIG.vrKernel_GetConfigurationDescription(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
     return ret;
   }
 
   public string GetSystemDescription() {
-    IntPtr buffer = QuaviTraSWIG.vrKernel_GetSystemDescription(swigCPtr);
-    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(buffer);
-    QuaviTraSWIG.StringUTF8.Free(buffer);
+    IntPtr cPtr = QuaviTraSWIG.vrKernel_GetSystemDescription(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
     return ret;
   }
 

@@ -173,9 +173,9 @@ public class vrMesh : vrNode3D
   {
     // The native string is copied into a managed string before its buffer is freed. Swapping these
     // two steps would read freed memory.
-    IntPtr ptr = QuaviTraSWIG.vrMesh_GetFilename(swigCPtr);
-    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ptr);
-    QuaviTraSWIG.StringUTF8.Free(ptr);
+    IntPtr cPtr = QuaviTraSWIG.vrMesh_GetFilename(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
     return ret;
   }
 

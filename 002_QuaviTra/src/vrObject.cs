@@ -59,11 +59,10 @@ public class vrObject : vrEventSender {
   }
 
   public string GetName() {
-    IntPtr ret = QuaviTraSWIG.vrObject_GetName(swigCPtr);
-    string s;
-    s = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return s;
+    IntPtr cPtr = QuaviTraSWIG.vrObject_GetName(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public virtual void SetName(string iName) {
@@ -91,11 +90,10 @@ public class vrObject : vrEventSender {
   }
 
   public string GetTypeName() {
-    IntPtr ret = QuaviTraSWIG.vrObject_GetTypeName(swigCPtr);
-    string s;
-    s = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return s;
+    IntPtr cPtr = QuaviTraSWIG.vrObject_GetTypeName(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public void SetType(string iTypeName) {
@@ -118,11 +116,10 @@ public class vrObject : vrEventSender {
   }
 
   public override string ToString() {
-    IntPtr ret = QuaviTraSWIG.vrObject_ToString(swigCPtr);
-    string s;
-    s = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return s;
+    IntPtr cPtr = QuaviTraSWIG.vrObject_ToString(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public void FromString(string iString) {
@@ -136,11 +133,10 @@ public class vrObject : vrEventSender {
   }
 
   public virtual string Serialize() {
-    IntPtr ret = QuaviTraSWIG.vrObject_Serialize(swigCPtr);
-    string s;
-    s = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return s;
+    IntPtr cPtr = QuaviTraSWIG.vrObject_Serialize(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public uint GetPropertiesNb() {

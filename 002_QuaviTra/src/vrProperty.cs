@@ -90,21 +90,19 @@ public class vrProperty : IDisposable {
   }
 
   public string GetName() {
-    IntPtr ret = QuaviTraSWIG.vrProperty_GetName(swigCPtr);
-    string s;
+    IntPtr cPtr = QuaviTraSWIG.vrProperty_GetName(swigCPtr);
     // The native UTF-8 buffer is copied into a managed string before it is freed. Swapping these
     // two lines would read freed memory.
-    s = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return s;
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public string GetTypeClassName() {
-    IntPtr ret = QuaviTraSWIG.vrProperty_GetTypeClassName(swigCPtr);
-    string s;
-    s = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return s;
+    IntPtr cPtr = QuaviTraSWIG.vrProperty_GetTypeClassName(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public void SetTypeClassName(string iTypeName) {
@@ -115,11 +113,10 @@ public class vrProperty : IDisposable {
   }
 
   public string GetDisplayName() {
-    IntPtr ret = QuaviTraSWIG.vrProperty_GetDisplayName(swigCPtr);
-    string s;
-    s = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return s;
+    IntPtr cPtr = QuaviTraSWIG.vrProperty_GetDisplayName(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public void SetDisplayName(string iName) {
@@ -128,11 +125,10 @@ public class vrProperty : IDisposable {
   }
 
   public string GetDescription() {
-    IntPtr ret = QuaviTraSWIG.vrProperty_GetDescription(swigCPtr);
-    string s;
-    s = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return s;
+    IntPtr cPtr = QuaviTraSWIG.vrProperty_GetDescription(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public void SetDescription(string iDescription) {
@@ -255,20 +251,18 @@ public class vrProperty : IDisposable {
   }
 
   public virtual string GetString() {
-    IntPtr ret = QuaviTraSWIG.vrProperty_GetString__SWIG_0(swigCPtr);
-    string s;
-    s = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
+    IntPtr cPtr = QuaviTraSWIG.vrProperty_GetString__SWIG_0(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
     // The buffer is freed on every call, so the returned string holds no native memory.
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return s;
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public virtual string GetString(uint iIndex) {
-    IntPtr ret = QuaviTraSWIG.vrProperty_GetString__SWIG_1(swigCPtr, iIndex);
-    string s;
-    s = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return s;
+    IntPtr cPtr = QuaviTraSWIG.vrProperty_GetString__SWIG_1(swigCPtr, iIndex);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public virtual void SetString(string iValue) {
@@ -524,11 +518,10 @@ public class vrProperty : IDisposable {
   }
 
   public override string ToString() {
-    IntPtr ret = QuaviTraSWIG.vrProperty_ToString__SWIG_0(swigCPtr);
-    string s;
-    s = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return s;
+    IntPtr cPtr = QuaviTraSWIG.vrProperty_ToString__SWIG_0(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public bool FromString(string iString) {
@@ -544,11 +537,10 @@ public class vrProperty : IDisposable {
   /// same way.
   /// </summary>
   public string ToString(uint iIndex) {
-    IntPtr ret = QuaviTraSWIG.vrProperty_ToString__SWIG_1(swigCPtr, iIndex);
-    string s;
-    s = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(ret);
-    QuaviTraSWIG.StringUTF8.Free(ret);
-    return s;
+    IntPtr cPtr = QuaviTraSWIG.vrProperty_ToString__SWIG_1(swigCPtr, iIndex);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   /// <summary>

@@ -50,10 +50,10 @@ public class vrType : IDisposable {
   }
 
   public string GetName() {
-    System.IntPtr __retString = QuaviTraSWIG.vrType_GetName(swigCPtr);
-    string __result = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(__retString);
-    QuaviTraSWIG.StringUTF8.Free(__retString);
-    return __result;
+    System.IntPtr cPtr = QuaviTraSWIG.vrType_GetName(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public void SetName(string iName) {
@@ -62,10 +62,10 @@ public class vrType : IDisposable {
   }
 
   public string GetTypeClassName() {
-    System.IntPtr __retString = QuaviTraSWIG.vrType_GetTypeClassName(swigCPtr);
-    string __result = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(__retString);
-    QuaviTraSWIG.StringUTF8.Free(__retString);
-    return __result;
+    System.IntPtr cPtr = QuaviTraSWIG.vrType_GetTypeClassName(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public void SetTypeClassName(string iName) {

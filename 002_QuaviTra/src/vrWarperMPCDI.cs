@@ -41,11 +41,11 @@ public class vrWarperMPCDI : vrWarperMeshInterface {
   }
 
   public string GetMPCDIFile() {
-    System.IntPtr __retString = QuaviTraSWIG.vrWarperMPCDI_GetMPCDIFile(swigCPtr);
+    System.IntPtr cPtr = QuaviTraSWIG.vrWarperMPCDI_GetMPCDIFile(swigCPtr);
     // Copy first, then free; the returned buffer is released right after this call.
-    string __result = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(__retString);
-    QuaviTraSWIG.StringUTF8.Free(__retString);
-    return __result;
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public void SetRegion(string iRegion) {
@@ -54,10 +54,10 @@ public class vrWarperMPCDI : vrWarperMeshInterface {
   }
 
   public string GetRegion() {
-    System.IntPtr __retString = QuaviTraSWIG.vrWarperMPCDI_GetRegion(swigCPtr);
-    string __result = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(__retString);
-    QuaviTraSWIG.StringUTF8.Free(__retString);
-    return __result;
+    System.IntPtr cPtr = QuaviTraSWIG.vrWarperMPCDI_GetRegion(swigCPtr);
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
   public static bool ImportMPCDI(string iMPCDIFile) {

@@ -41,12 +41,12 @@ public class vrWarperMesh : vrWarperMeshInterface {
   }
 
   public string GetMeshFile() {
-    System.IntPtr __retString = QuaviTraSWIG.vrWarperMesh_GetMeshFile(swigCPtr);
+    System.IntPtr cPtr = QuaviTraSWIG.vrWarperMesh_GetMeshFile(swigCPtr);
     // The native buffer is copied into a managed string before it is freed; reading it after Free
     // would touch released memory.
-    string __result = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(__retString);
-    QuaviTraSWIG.StringUTF8.Free(__retString);
-    return __result;
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
 }

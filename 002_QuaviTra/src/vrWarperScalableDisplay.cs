@@ -43,11 +43,11 @@ public class vrWarperScalableDisplay : vrWarper {
   }
 
   public string GetConfigurationFile() {
-    System.IntPtr __retString = QuaviTraSWIG.vrWarperScalableDisplay_GetConfigurationFile(swigCPtr);
+    System.IntPtr cPtr = QuaviTraSWIG.vrWarperScalableDisplay_GetConfigurationFile(swigCPtr);
     // Copy out, then free the native string.
-    string __result = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(__retString);
-    QuaviTraSWIG.StringUTF8.Free(__retString);
-    return __result;
+    string ret = QuaviTraSWIG.UTF8Marshaler.FromIntPtr(cPtr);
+    QuaviTraSWIG.StringUTF8.Free(cPtr);
+    return ret;
   }
 
 }
