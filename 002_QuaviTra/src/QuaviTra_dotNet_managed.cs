@@ -570,7 +570,7 @@ public ChildCollection Children
             // Matching is by managed reference, so this relies on ObjectCache returning the same
             // wrapper instance for the same native node; a fresh wrapper for the same node would
             // not match.
-            if((object)item == (object)_o.GetChild((uint)i))
+            if(item == _o.GetChild((uint)i))
               return i;
           }
           return -1;

@@ -41,14 +41,13 @@ public class vrAxisEvent : vrEvent {
   }
 
   /// <summary>
-  /// Hides vrEvent.Cast so callers get the derived type directly.
+  /// Gives callers the derived type directly.
   /// </summary>
-  new public static vrAxisEvent Cast(vrEvent iEvent) {
-    IntPtr retCPtr = QuaviTraSWIG.vrAxisEvent_Cast(vrEvent.getCPtr(iEvent));
+  public static vrAxisEvent Cast(vrEvent iEvent) {
+    IntPtr cPtr = QuaviTraSWIG.vrAxisEvent_Cast(vrEvent.getCPtr(iEvent));
     // The returned wrapper does not own the native event, since it aliases the one held by iEvent;
     // a zero result, meaning the event is of another type, yields null.
-    vrAxisEvent ret = (retCPtr == IntPtr.Zero) ? null : new vrAxisEvent(retCPtr, false);
-    return ret;
+    return (cPtr == IntPtr.Zero) ? null : new vrAxisEvent(cPtr, false);
   }
 
   /// <summary>
@@ -182,10 +181,9 @@ public class vrButtonEvent : vrEvent {
     }
   }
 
-  new public static vrButtonEvent Cast(vrEvent iEvent) {
-    IntPtr retCPtr = QuaviTraSWIG.vrButtonEvent_Cast(vrEvent.getCPtr(iEvent));
-    vrButtonEvent ret = (retCPtr == IntPtr.Zero) ? null : new vrButtonEvent(retCPtr, false);
-    return ret;
+  public static vrButtonEvent Cast(vrEvent iEvent) {
+    IntPtr cPtr = QuaviTraSWIG.vrButtonEvent_Cast(vrEvent.getCPtr(iEvent));
+    return (cPtr == IntPtr.Zero) ? null : new vrButtonEvent(cPtr, false);
   }
 
   public vrButtonEvent() : this(QuaviTraSWIG.new_vrButtonEvent(), true) {

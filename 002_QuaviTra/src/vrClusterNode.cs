@@ -133,7 +133,7 @@ public class vrClusterNode : vrObject {
     {
       for (Int32 i = 0; i < _count; ++i)
       {
-        if ((object)item == (object)_o.GetViewport((uint)i))
+        if (item == _o.GetViewport((uint)i))
           return i;
       }
       return -1;
