@@ -101,8 +101,7 @@ public ChildCollection Children
   }
 
   public bool RemoveChild(vrNode3D iChild) {
-    bool ret = QuaviTraSWIG.vrNode3D_RemoveChild(swigCPtr, vrNode3D.getCPtr(iChild));
-    return ret;
+    return QuaviTraSWIG.vrNode3D_RemoveChild(swigCPtr, vrNode3D.getCPtr(iChild));
   }
 
   public void RemoveAllChildren() {
@@ -128,8 +127,7 @@ public ChildCollection Children
   }
 
   public uint GetChildrenNb() {
-    uint ret = QuaviTraSWIG.vrNode3D_GetChildrenNb(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetChildrenNb(swigCPtr);
   }
 
   public bool IsChildOf(vrNode3D iNode) {
@@ -171,33 +169,27 @@ public ChildCollection Children
   }
 
   public bool GetUseTrackerX() {
-    bool ret = QuaviTraSWIG.vrNode3D_GetUseTrackerX(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetUseTrackerX(swigCPtr);
   }
 
   public bool GetUseTrackerY() {
-    bool ret = QuaviTraSWIG.vrNode3D_GetUseTrackerY(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetUseTrackerY(swigCPtr);
   }
 
   public bool GetUseTrackerZ() {
-    bool ret = QuaviTraSWIG.vrNode3D_GetUseTrackerZ(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetUseTrackerZ(swigCPtr);
   }
 
   public bool GetUseTrackerYaw() {
-    bool ret = QuaviTraSWIG.vrNode3D_GetUseTrackerYaw(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetUseTrackerYaw(swigCPtr);
   }
 
   public bool GetUseTrackerPitch() {
-    bool ret = QuaviTraSWIG.vrNode3D_GetUseTrackerPitch(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetUseTrackerPitch(swigCPtr);
   }
 
   public bool GetUseTrackerRoll() {
-    bool ret = QuaviTraSWIG.vrNode3D_GetUseTrackerRoll(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetUseTrackerRoll(swigCPtr);
   }
 
   public void TranslateLocal(vrVec3 iTrans) {
@@ -213,8 +205,7 @@ public ChildCollection Children
   }
 
   public vrMatrix GetMatrixLocal() {
-    vrMatrix ret = QuaviTraSWIG.vrNode3D_GetMatrixLocal(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetMatrixLocal(swigCPtr);
   }
 
   public void SetPositionLocal(vrVec3 iPos) {
@@ -222,8 +213,7 @@ public ChildCollection Children
   }
 
   public vrVec3 GetPositionLocal() {
-    vrVec3 ret = QuaviTraSWIG.vrNode3D_GetPositionLocal(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetPositionLocal(swigCPtr);
   }
 
   public void SetXLocal(float iX) {
@@ -239,18 +229,15 @@ public ChildCollection Children
   }
 
   public float GetXLocal() {
-    float ret = QuaviTraSWIG.vrNode3D_GetXLocal(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetXLocal(swigCPtr);
   }
 
   public float GetYLocal() {
-    float ret = QuaviTraSWIG.vrNode3D_GetYLocal(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetYLocal(swigCPtr);
   }
 
   public float GetZLocal() {
-    float ret = QuaviTraSWIG.vrNode3D_GetZLocal(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetZLocal(swigCPtr);
   }
 
   public void SetOrientationLocal(vrQuat iQuat) {
@@ -258,13 +245,11 @@ public ChildCollection Children
   }
 
   public vrQuat GetOrientationLocal() {
-    vrQuat ret = QuaviTraSWIG.vrNode3D_GetOrientationLocal(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetOrientationLocal(swigCPtr);
   }
 
   public float GetYawLocal() {
-    float ret = QuaviTraSWIG.vrNode3D_GetYawLocal(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetYawLocal(swigCPtr);
   }
 
   /// <summary>
@@ -275,8 +260,7 @@ public ChildCollection Children
   }
 
   public float GetPitchLocal() {
-    float ret = QuaviTraSWIG.vrNode3D_GetPitchLocal(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetPitchLocal(swigCPtr);
   }
 
   public void SetPitchLocal(float iDegAngle) {
@@ -284,8 +268,7 @@ public ChildCollection Children
   }
 
   public float GetRollLocal() {
-    float ret = QuaviTraSWIG.vrNode3D_GetRollLocal(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetRollLocal(swigCPtr);
   }
 
   public void SetRollLocal(float iDegAngle) {
@@ -297,8 +280,7 @@ public ChildCollection Children
   }
 
   public vrVec3 GetScaleLocal() {
-    vrVec3 ret = QuaviTraSWIG.vrNode3D_GetScaleLocal(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetScaleLocal(swigCPtr);
   }
 
   public void SetMatrixOffset(vrMatrix iMat) {
@@ -306,8 +288,7 @@ public ChildCollection Children
   }
 
   public vrMatrix GetMatrixOffset() {
-    vrMatrix ret = QuaviTraSWIG.vrNode3D_GetMatrixOffset(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetMatrixOffset(swigCPtr);
   }
 
   /// <summary>
@@ -319,8 +300,7 @@ public ChildCollection Children
   }
 
   public vrMatrix GetMatrixRelative(vrNode3D iRelativeTo) {
-    vrMatrix ret = QuaviTraSWIG.vrNode3D_GetMatrixRelative(swigCPtr, vrNode3D.getCPtr(iRelativeTo));
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetMatrixRelative(swigCPtr, vrNode3D.getCPtr(iRelativeTo));
   }
 
   public void SetPositionRelative(vrVec3 iPos, vrNode3D iRelativeTo) {
@@ -328,8 +308,7 @@ public ChildCollection Children
   }
 
   public vrVec3 GetPositionRelative(vrNode3D iRelativeTo) {
-    vrVec3 ret = QuaviTraSWIG.vrNode3D_GetPositionRelative(swigCPtr, vrNode3D.getCPtr(iRelativeTo));
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetPositionRelative(swigCPtr, vrNode3D.getCPtr(iRelativeTo));
   }
 
   public void SetOrientationRelative(vrQuat iQuat, vrNode3D iRelativeTo) {
@@ -337,8 +316,7 @@ public ChildCollection Children
   }
 
   public vrQuat GetOrientationRelative(vrNode3D iRelativeTo) {
-    vrQuat ret = QuaviTraSWIG.vrNode3D_GetOrientationRelative(swigCPtr, vrNode3D.getCPtr(iRelativeTo));
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetOrientationRelative(swigCPtr, vrNode3D.getCPtr(iRelativeTo));
   }
 
   public void TranslateRelative(vrVec3 iTrans, vrNode3D iRelativeTo) {
@@ -370,8 +348,7 @@ public ChildCollection Children
   }
 
   public vrMatrix GetMatrixWorld() {
-    vrMatrix ret = QuaviTraSWIG.vrNode3D_GetMatrixWorld(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetMatrixWorld(swigCPtr);
   }
 
   public void SetPositionWorld(vrVec3 iPos) {
@@ -379,8 +356,7 @@ public ChildCollection Children
   }
 
   public vrVec3 GetPositionWorld() {
-    vrVec3 ret = QuaviTraSWIG.vrNode3D_GetPositionWorld(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetPositionWorld(swigCPtr);
   }
 
   public void SetOrientationWorld(vrQuat iQuat) {
@@ -388,8 +364,7 @@ public ChildCollection Children
   }
 
   public vrQuat GetOrientationWorld() {
-    vrQuat ret = QuaviTraSWIG.vrNode3D_GetOrientationWorld(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetOrientationWorld(swigCPtr);
   }
 
   public void SetXWorld(float iX) {
@@ -405,23 +380,19 @@ public ChildCollection Children
   }
 
   public float GetXWorld() {
-    float ret = QuaviTraSWIG.vrNode3D_GetXWorld(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetXWorld(swigCPtr);
   }
 
   public float GetYWorld() {
-    float ret = QuaviTraSWIG.vrNode3D_GetYWorld(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetYWorld(swigCPtr);
   }
 
   public float GetZWorld() {
-    float ret = QuaviTraSWIG.vrNode3D_GetZWorld(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetZWorld(swigCPtr);
   }
 
   public float GetYawWorld() {
-    float ret = QuaviTraSWIG.vrNode3D_GetYawWorld(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetYawWorld(swigCPtr);
   }
 
   public void SetYawWorld(float iDegAngle) {
@@ -429,8 +400,7 @@ public ChildCollection Children
   }
 
   public float GetPitchWorld() {
-    float ret = QuaviTraSWIG.vrNode3D_GetPitchWorld(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetPitchWorld(swigCPtr);
   }
 
   public void SetPitchWorld(float iDegAngle) {
@@ -438,8 +408,7 @@ public ChildCollection Children
   }
 
   public float GetRollWorld() {
-    float ret = QuaviTraSWIG.vrNode3D_GetRollWorld(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_GetRollWorld(swigCPtr);
   }
 
   public void SetRollWorld(float iDegAngle) {
@@ -459,13 +428,11 @@ public ChildCollection Children
   }
 
   public bool CalibrateParent() {
-    bool ret = QuaviTraSWIG.vrNode3D_CalibrateParent(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_CalibrateParent(swigCPtr);
   }
 
   public bool IsFiltered() {
-    bool ret = QuaviTraSWIG.vrNode3D_IsFiltered(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrNode3D_IsFiltered(swigCPtr);
   }
 
   public void SetFiltered(bool iIsFiltered) {
@@ -685,8 +652,7 @@ public class vrArray : vrNode3D {
   }
 
   public float GetScreenWidth() {
-    float ret = QuaviTraSWIG.vrArray_GetScreenWidth(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrArray_GetScreenWidth(swigCPtr);
   }
 
   public void SetScreenWidth(float iWidth) {
@@ -694,8 +660,7 @@ public class vrArray : vrNode3D {
   }
 
   public float GetScreenHeight() {
-    float ret = QuaviTraSWIG.vrArray_GetScreenHeight(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrArray_GetScreenHeight(swigCPtr);
   }
 
   public void SetScreenHeight(float iHeight) {
@@ -703,8 +668,7 @@ public class vrArray : vrNode3D {
   }
 
   public int GetHorizontalScreensNb() {
-    int ret = QuaviTraSWIG.vrArray_GetHorizontalScreensNb(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrArray_GetHorizontalScreensNb(swigCPtr);
   }
 
   public void SetHorizontalScreensNb(int iNb) {
@@ -712,8 +676,7 @@ public class vrArray : vrNode3D {
   }
 
   public int GetVerticalScreensNb() {
-    int ret = QuaviTraSWIG.vrArray_GetVerticalScreensNb(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrArray_GetVerticalScreensNb(swigCPtr);
   }
 
   public void SetVerticalScreensNb(int iNb) {
@@ -721,8 +684,7 @@ public class vrArray : vrNode3D {
   }
 
   public float GetHorizontalOverlap() {
-    float ret = QuaviTraSWIG.vrArray_GetHorizontalOverlap(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrArray_GetHorizontalOverlap(swigCPtr);
   }
 
   public void SetHorizontalOverlap(float iSize) {
@@ -730,8 +692,7 @@ public class vrArray : vrNode3D {
   }
 
   public float GetVerticalOverlap() {
-    float ret = QuaviTraSWIG.vrArray_GetVerticalOverlap(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrArray_GetVerticalOverlap(swigCPtr);
   }
 
   public void SetVerticalOverlap(float iSize) {
@@ -739,8 +700,7 @@ public class vrArray : vrNode3D {
   }
 
   public float GetTotalWidth() {
-    float ret = QuaviTraSWIG.vrArray_GetTotalWidth(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrArray_GetTotalWidth(swigCPtr);
   }
 
   public void SetTotalWidth(float iSize) {
@@ -748,8 +708,7 @@ public class vrArray : vrNode3D {
   }
 
   public float GetTotalHeight() {
-    float ret = QuaviTraSWIG.vrArray_GetTotalHeight(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrArray_GetTotalHeight(swigCPtr);
   }
 
   public void SetTotalHeight(float iSize) {
@@ -757,8 +716,7 @@ public class vrArray : vrNode3D {
   }
 
   public bool GetHorizontalBlending() {
-    bool ret = QuaviTraSWIG.vrArray_GetHorizontalBlending(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrArray_GetHorizontalBlending(swigCPtr);
   }
 
   public void SetHorizontalBlending(bool iVal) {
@@ -766,8 +724,7 @@ public class vrArray : vrNode3D {
   }
 
   public bool GetVerticalBlending() {
-    bool ret = QuaviTraSWIG.vrArray_GetVerticalBlending(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrArray_GetVerticalBlending(swigCPtr);
   }
 
   public void SetVerticalBlending(bool iVal) {
@@ -775,8 +732,7 @@ public class vrArray : vrNode3D {
   }
 
   public float GetStartHorizontalAngle() {
-    float ret = QuaviTraSWIG.vrArray_GetStartHorizontalAngle(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrArray_GetStartHorizontalAngle(swigCPtr);
   }
 
   public void SetStartHorizontalAngle(float arg0) {
@@ -784,8 +740,7 @@ public class vrArray : vrNode3D {
   }
 
   public float GetStartVerticalAngle() {
-    float ret = QuaviTraSWIG.vrArray_GetStartVerticalAngle(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrArray_GetStartVerticalAngle(swigCPtr);
   }
 
   public void SetStartVerticalAngle(float arg0) {
@@ -793,8 +748,7 @@ public class vrArray : vrNode3D {
   }
 
   public float GetRadius() {
-    float ret = QuaviTraSWIG.vrArray_GetRadius(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrArray_GetRadius(swigCPtr);
   }
 
   public void SetRadius(float arg0) {
@@ -802,8 +756,7 @@ public class vrArray : vrNode3D {
   }
 
   public float GetHorizontalScreensAngle() {
-    float ret = QuaviTraSWIG.vrArray_GetHorizontalScreensAngle(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrArray_GetHorizontalScreensAngle(swigCPtr);
   }
 
   public void SetHorizontalScreensAngle(float arg0) {

@@ -62,8 +62,7 @@ public class vrAxisEvent : vrEvent {
       QuaviTraSWIG.vrAxisEvent_index_set(swigCPtr, value);
     } 
     get {
-      uint ret = QuaviTraSWIG.vrAxisEvent_index_get(swigCPtr);
-      return ret;
+      return QuaviTraSWIG.vrAxisEvent_index_get(swigCPtr);
     } 
   }
 
@@ -72,8 +71,7 @@ public class vrAxisEvent : vrEvent {
       QuaviTraSWIG.vrAxisEvent_value_set(swigCPtr, value);
     } 
     get {
-      float ret = QuaviTraSWIG.vrAxisEvent_value_get(swigCPtr);
-      return ret;
+      return QuaviTraSWIG.vrAxisEvent_value_get(swigCPtr);
     } 
   }
 
@@ -112,18 +110,15 @@ public class vrAxis : vrDevice {
   }
 
   public float GetValue(uint iIndex) {
-    float ret = QuaviTraSWIG.vrAxis_GetValue(swigCPtr, iIndex);
-    return ret;
+    return QuaviTraSWIG.vrAxis_GetValue(swigCPtr, iIndex);
   }
 
   public bool HasMoved(uint iIndex) {
-    bool ret = QuaviTraSWIG.vrAxis_HasMoved(swigCPtr, iIndex);
-    return ret;
+    return QuaviTraSWIG.vrAxis_HasMoved(swigCPtr, iIndex);
   }
 
   public uint GetAxisNb() {
-    uint ret = QuaviTraSWIG.vrAxis_GetAxisNb(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrAxis_GetAxisNb(swigCPtr);
   }
 
   public string GetAxisName(uint iIndex) {
@@ -194,8 +189,7 @@ public class vrButtonEvent : vrEvent {
       QuaviTraSWIG.vrButtonEvent_index_set(swigCPtr, value);
     } 
     get {
-      uint ret = QuaviTraSWIG.vrButtonEvent_index_get(swigCPtr);
-      return ret;
+      return QuaviTraSWIG.vrButtonEvent_index_get(swigCPtr);
     } 
   }
 
@@ -204,8 +198,7 @@ public class vrButtonEvent : vrEvent {
       QuaviTraSWIG.vrButtonEvent_state_set(swigCPtr, value);
     } 
     get {
-      int ret = QuaviTraSWIG.vrButtonEvent_state_get(swigCPtr);
-      return ret;
+      return QuaviTraSWIG.vrButtonEvent_state_get(swigCPtr);
     } 
   }
 
@@ -240,8 +233,7 @@ public class vrButtons : vrDevice {
   }
 
   public bool IsPressed(uint iIndex) {
-    bool ret = QuaviTraSWIG.vrButtons_IsPressed(swigCPtr, iIndex);
-    return ret;
+    return QuaviTraSWIG.vrButtons_IsPressed(swigCPtr, iIndex);
   }
 
   /// <summary>
@@ -249,18 +241,15 @@ public class vrButtons : vrDevice {
   /// default.
   /// </summary>
   public bool IsToggled(uint iIndex, bool iPressed) {
-    bool ret = QuaviTraSWIG.vrButtons_IsToggled__SWIG_0(swigCPtr, iIndex, iPressed);
-    return ret;
+    return QuaviTraSWIG.vrButtons_IsToggled__SWIG_0(swigCPtr, iIndex, iPressed);
   }
 
   public bool IsToggled(uint iIndex) {
-    bool ret = QuaviTraSWIG.vrButtons_IsToggled__SWIG_1(swigCPtr, iIndex);
-    return ret;
+    return QuaviTraSWIG.vrButtons_IsToggled__SWIG_1(swigCPtr, iIndex);
   }
 
   public uint GetButtonsNb() {
-    uint ret = QuaviTraSWIG.vrButtons_GetButtonsNb(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrButtons_GetButtonsNb(swigCPtr);
   }
 
   public string GetButtonName(uint iIndex) {
@@ -288,8 +277,7 @@ public class vrButtons : vrDevice {
   /// from managed code.
   /// </summary>
   public bool _IsToggledPressed(uint iIndex) {
-    bool ret = QuaviTraSWIG.vrButtons__IsToggledPressed(swigCPtr, iIndex);
-    return ret;
+    return QuaviTraSWIG.vrButtons__IsToggledPressed(swigCPtr, iIndex);
   }
 
   public void _SetToggledPressed(uint iIndex, bool iIsPressed) {
@@ -297,8 +285,7 @@ public class vrButtons : vrDevice {
   }
 
   public bool _IsToggledReleased(uint iIndex) {
-    bool ret = QuaviTraSWIG.vrButtons__IsToggledReleased(swigCPtr, iIndex);
-    return ret;
+    return QuaviTraSWIG.vrButtons__IsToggledReleased(swigCPtr, iIndex);
   }
 
   public void _SetToggledReleased(uint iIndex, bool iIsReleased) {
@@ -336,38 +323,31 @@ public class vrJoystick : vrDevice {
   }
 
   public float GetAxisValue(uint iIndex) {
-    float ret = QuaviTraSWIG.vrJoystick_GetAxisValue(swigCPtr, iIndex);
-    return ret;
+    return QuaviTraSWIG.vrJoystick_GetAxisValue(swigCPtr, iIndex);
   }
 
   public bool IsButtonPressed(uint iIndex) {
-    bool ret = QuaviTraSWIG.vrJoystick_IsButtonPressed(swigCPtr, iIndex);
-    return ret;
+    return QuaviTraSWIG.vrJoystick_IsButtonPressed(swigCPtr, iIndex);
   }
 
   public bool HasAxisMoved(uint iIndex) {
-    bool ret = QuaviTraSWIG.vrJoystick_HasAxisMoved(swigCPtr, iIndex);
-    return ret;
+    return QuaviTraSWIG.vrJoystick_HasAxisMoved(swigCPtr, iIndex);
   }
 
   public bool IsButtonToggled(uint iIndex, bool iPressed) {
-    bool ret = QuaviTraSWIG.vrJoystick_IsButtonToggled__SWIG_0(swigCPtr, iIndex, iPressed);
-    return ret;
+    return QuaviTraSWIG.vrJoystick_IsButtonToggled__SWIG_0(swigCPtr, iIndex, iPressed);
   }
 
   public bool IsButtonToggled(uint iIndex) {
-    bool ret = QuaviTraSWIG.vrJoystick_IsButtonToggled__SWIG_1(swigCPtr, iIndex);
-    return ret;
+    return QuaviTraSWIG.vrJoystick_IsButtonToggled__SWIG_1(swigCPtr, iIndex);
   }
 
   public uint GetAxisNb() {
-    uint ret = QuaviTraSWIG.vrJoystick_GetAxisNb(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrJoystick_GetAxisNb(swigCPtr);
   }
 
   public uint GetButtonsNb() {
-    uint ret = QuaviTraSWIG.vrJoystick_GetButtonsNb(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrJoystick_GetButtonsNb(swigCPtr);
   }
 
   public void SetAxisValue(uint iIndex, float iValue) {
@@ -389,13 +369,11 @@ public class vrJoystick : vrDevice {
   public vrAxis GetAxisDevice() {
     // The device is looked up through the object cache rather than wrapped afresh, so repeated
     // calls can return the same managed wrapper for one native pointer.
-    vrAxis ret = QuaviTraSWIG.ObjectCache.GetAxis(QuaviTraSWIG.vrJoystick_GetAxisDevice(swigCPtr));
-    return ret;
+    return QuaviTraSWIG.ObjectCache.GetAxis(QuaviTraSWIG.vrJoystick_GetAxisDevice(swigCPtr));
   }
 
   public vrButtons GetButtonsDevice() {
-    vrButtons ret = QuaviTraSWIG.ObjectCache.GetButtons(QuaviTraSWIG.vrJoystick_GetButtonsDevice(swigCPtr));
-    return ret;
+    return QuaviTraSWIG.ObjectCache.GetButtons(QuaviTraSWIG.vrJoystick_GetButtonsDevice(swigCPtr));
   }
 
 }
@@ -441,8 +419,7 @@ public class vrFilter : vrObject {
   /// the native filter and returns its result.
   /// </summary>
   public virtual vrMatrix Filter(vrMatrix iNoisyVal) {
-    vrMatrix ret = QuaviTraSWIG.vrFilter_Filter(swigCPtr, iNoisyVal);
-    return ret;
+    return QuaviTraSWIG.vrFilter_Filter(swigCPtr, iNoisyVal);
   }
 
 }

@@ -37,8 +37,7 @@ public class vrClusterClient : vrClusterNode {
   }
 
   public bool IsConnected() {
-    bool ret = QuaviTraSWIG.vrClusterClient_IsConnected(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrClusterClient_IsConnected(swigCPtr);
   }
 
 }

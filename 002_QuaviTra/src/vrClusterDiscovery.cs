@@ -55,8 +55,7 @@ public class vrClusterDiscovery : IDisposable {
   }
 
   public bool IsComplete() {
-    bool ret = QuaviTraSWIG.vrClusterDiscovery_IsComplete(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrClusterDiscovery_IsComplete(swigCPtr);
   }
 
   public void Complete() {
@@ -74,8 +73,7 @@ public class vrClusterDiscovery : IDisposable {
   }
 
   public int GetClusterHostsNb() {
-    int ret = QuaviTraSWIG.vrClusterDiscovery_GetClusterHostsNb(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrClusterDiscovery_GetClusterHostsNb(swigCPtr);
   }
 
   public string GetClusterHostName(int iIndex) {

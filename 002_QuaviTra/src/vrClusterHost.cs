@@ -73,8 +73,7 @@ public class vrClusterHost : vrObject {
   }
 
   public bool GetIsLocal() {
-    bool ret = QuaviTraSWIG.vrClusterHost_GetIsLocal(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrClusterHost_GetIsLocal(swigCPtr);
   }
 
   public string GetNVDriverVersion() {
@@ -92,8 +91,7 @@ public class vrClusterHost : vrObject {
   }
 
   public bool GetNVDriverStereoEnable() {
-    bool ret = QuaviTraSWIG.vrClusterHost_GetNVDriverStereoEnable(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrClusterHost_GetNVDriverStereoEnable(swigCPtr);
   }
 
   public string GetNVDriverStereoDisplayMode() {

@@ -57,16 +57,14 @@ public class vrCoordinateSystem : IDisposable {
   }
 
   public static vrVec3 GetVec3FromVRCSId(VRCS iAxis) {
-    vrVec3 ret = QuaviTraSWIG.vrCoordinateSystem_GetVec3FromVRCSId((int)iAxis);
-    return ret;
+    return QuaviTraSWIG.vrCoordinateSystem_GetVec3FromVRCSId((int)iAxis);
   }
 
   public static vrCoordinateSystem GetCoordinateSystem(VR3DEngine i3DEngine) {
     IntPtr cPtr = QuaviTraSWIG.vrCoordinateSystem_GetCoordinateSystem((int)i3DEngine);
     // The wrapper borrows the native object, so disposing it never deletes it; a zero pointer
     // gives null instead of a wrapper.
-    vrCoordinateSystem ret = (cPtr == IntPtr.Zero) ? null : new vrCoordinateSystem(cPtr, false);
-    return ret;
+    return (cPtr == IntPtr.Zero) ? null : new vrCoordinateSystem(cPtr, false);
   }
 
   public vrCoordinateSystem() : this(QuaviTraSWIG.new_vrCoordinateSystem__SWIG_0(), true) {
@@ -139,39 +137,32 @@ public class vrCoordinateSystem : IDisposable {
   }
 
   public VRCS GetRight() {
-    VRCS ret = (VRCS)QuaviTraSWIG.vrCoordinateSystem_GetRight(swigCPtr);
-    return ret;
+    return (VRCS)QuaviTraSWIG.vrCoordinateSystem_GetRight(swigCPtr);
   }
 
   public VRCS GetFront() {
-    VRCS ret = (VRCS)QuaviTraSWIG.vrCoordinateSystem_GetFront(swigCPtr);
-    return ret;
+    return (VRCS)QuaviTraSWIG.vrCoordinateSystem_GetFront(swigCPtr);
   }
 
   public VRCS GetUp() {
-    VRCS ret = (VRCS)QuaviTraSWIG.vrCoordinateSystem_GetUp(swigCPtr);
-    return ret;
+    return (VRCS)QuaviTraSWIG.vrCoordinateSystem_GetUp(swigCPtr);
   }
 
   public bool IsOrthogonal() {
-    bool ret = QuaviTraSWIG.vrCoordinateSystem_IsOrthogonal(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrCoordinateSystem_IsOrthogonal(swigCPtr);
   }
 
   public bool IsRightHanded() {
-    bool ret = QuaviTraSWIG.vrCoordinateSystem_IsRightHanded(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrCoordinateSystem_IsRightHanded(swigCPtr);
   }
 
   public bool IsLeftHanded() {
-    bool ret = QuaviTraSWIG.vrCoordinateSystem_IsLeftHanded(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrCoordinateSystem_IsLeftHanded(swigCPtr);
   }
 
   public vrMatrix To(vrCoordinateSystem iDstCS) {
     // A null destination reaches native code as a zero handle.
-    vrMatrix ret = QuaviTraSWIG.vrCoordinateSystem_To(swigCPtr, vrCoordinateSystem.getCPtr(iDstCS));
-    return ret;
+    return QuaviTraSWIG.vrCoordinateSystem_To(swigCPtr, vrCoordinateSystem.getCPtr(iDstCS));
   }
 
 }

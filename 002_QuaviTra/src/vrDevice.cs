@@ -75,8 +75,7 @@ public class vrPlugin : vrObject {
   }
 
   public IntPtr GetModule() {
-    IntPtr ret = QuaviTraSWIG.vrPlugin_GetModule(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrPlugin_GetModule(swigCPtr);
   }
 
   /// <summary>

@@ -44,27 +44,23 @@ public class vrEvent : IDisposable {
   }
 
   public uint GetTimestamp() {
-    uint ret = QuaviTraSWIG.vrEvent_GetTimestamp(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrEvent_GetTimestamp(swigCPtr);
   }
 
   public int GetEventType() {
-    int ret = QuaviTraSWIG.vrEvent_GetEventType(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrEvent_GetEventType(swigCPtr);
   }
 
   public vrEventSender GetSource() {
     IntPtr cPtr = QuaviTraSWIG.vrEvent_GetSource(swigCPtr);
     // Borrowed wrapper, so disposing it never deletes the sender. Each call builds a new wrapper,
     // so two results for the same sender are not reference-equal.
-    vrEventSender ret = (cPtr == IntPtr.Zero) ? null : new vrEventSender(cPtr, false);
-    return ret;
+    return (cPtr == IntPtr.Zero) ? null : new vrEventSender(cPtr, false);
   }
 
   public bool ComesFrom(vrEventSender iSender) {
     // A null sender is passed as a zero pointer.
-    bool ret = QuaviTraSWIG.vrEvent_ComesFrom(swigCPtr, vrEventSender.getCPtr(iSender));
-    return ret;
+    return QuaviTraSWIG.vrEvent_ComesFrom(swigCPtr, vrEventSender.getCPtr(iSender));
   }
 
   public void AddRef() {
@@ -80,8 +76,7 @@ public class vrEvent : IDisposable {
       QuaviTraSWIG.vrEvent_timestamp_set(swigCPtr, value);
     } 
     get {
-      uint ret = QuaviTraSWIG.vrEvent_timestamp_get(swigCPtr);
-      return ret;
+      return QuaviTraSWIG.vrEvent_timestamp_get(swigCPtr);
     } 
   }
   
@@ -90,8 +85,7 @@ public class vrEvent : IDisposable {
       QuaviTraSWIG.vrEvent_eventType_set(swigCPtr, value);
     } 
     get {
-      int ret = QuaviTraSWIG.vrEvent_eventType_get(swigCPtr);
-      return ret;
+      return QuaviTraSWIG.vrEvent_eventType_get(swigCPtr);
     } 
   }
   
@@ -103,8 +97,7 @@ public class vrEvent : IDisposable {
     } 
     get {
       IntPtr cPtr = QuaviTraSWIG.vrEvent_source_get(swigCPtr);
-      vrEventSender ret = (cPtr == IntPtr.Zero) ? null : new vrEventSender(cPtr, false);
-      return ret;
+      return (cPtr == IntPtr.Zero) ? null : new vrEventSender(cPtr, false);
     } 
   }
   
@@ -114,8 +107,7 @@ public class vrEvent : IDisposable {
     } 
     get {
       IntPtr cPtr = QuaviTraSWIG.vrEvent_originalSource_get(swigCPtr);
-      vrEventSender ret = (cPtr == IntPtr.Zero) ? null : new vrEventSender(cPtr, false);
-      return ret;
+      return (cPtr == IntPtr.Zero) ? null : new vrEventSender(cPtr, false);
     } 
   }
 

@@ -49,15 +49,13 @@ public class vrLicenseManager : IDisposable {
 
   public static vrLicenseManager GetInstance() {
     IntPtr cPtr = QuaviTraSWIG.vrLicenseManager_GetInstance();
-    vrLicenseManager ret = (cPtr == IntPtr.Zero) ? null : new vrLicenseManager(cPtr, false);
-    return ret;
+    return (cPtr == IntPtr.Zero) ? null : new vrLicenseManager(cPtr, false);
   }
 
   public static vrLicenseManager GetInstancePtr() {
     IntPtr cPtr = QuaviTraSWIG.vrLicenseManager_GetInstancePtr();
     // Returns null when the native pointer is zero, as GetInstance does.
-    vrLicenseManager ret = (cPtr == IntPtr.Zero) ? null : new vrLicenseManager(cPtr, false);
-    return ret;
+    return (cPtr == IntPtr.Zero) ? null : new vrLicenseManager(cPtr, false);
   }
 
   /// <summary>
@@ -68,8 +66,7 @@ public class vrLicenseManager : IDisposable {
   }
 
   public bool HasProLicense() {
-    bool ret = QuaviTraSWIG.vrLicenseManager_HasProLicense(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrLicenseManager_HasProLicense(swigCPtr);
   }
 
   public bool Checkout(string iFeatureName) {
@@ -81,8 +78,7 @@ public class vrLicenseManager : IDisposable {
   }
 
   public bool CheckoutTrial() {
-    bool ret = QuaviTraSWIG.vrLicenseManager_CheckoutTrial(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrLicenseManager_CheckoutTrial(swigCPtr);
   }
 
   public bool SetLicenseServer(string iServerAddress) {
@@ -92,13 +88,11 @@ public class vrLicenseManager : IDisposable {
   }
 
   public bool StartTrial() {
-    bool ret = QuaviTraSWIG.vrLicenseManager_StartTrial(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrLicenseManager_StartTrial(swigCPtr);
   }
 
   public bool IsTrialEnabled() {
-    bool ret = QuaviTraSWIG.vrLicenseManager_IsTrialEnabled(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrLicenseManager_IsTrialEnabled(swigCPtr);
   }
 
   public bool StoreLicense(string iFile, bool iReplaceCurrentLicenses) {
@@ -155,28 +149,23 @@ public class vrLicenseManager : IDisposable {
   }
 
   public bool IsLicenseAllowingWarping() {
-    bool ret = QuaviTraSWIG.vrLicenseManager_IsLicenseAllowingWarping(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrLicenseManager_IsLicenseAllowingWarping(swigCPtr);
   }
 
   public uint GetMaxViewportsHDNb() {
-    uint ret = QuaviTraSWIG.vrLicenseManager_GetMaxViewportsHDNb(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrLicenseManager_GetMaxViewportsHDNb(swigCPtr);
   }
 
   public uint GetMaxViewports4KNb() {
-    uint ret = QuaviTraSWIG.vrLicenseManager_GetMaxViewports4KNb(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrLicenseManager_GetMaxViewports4KNb(swigCPtr);
   }
 
   public bool NoLicDialog() {
-    bool ret = QuaviTraSWIG.vrLicenseManager_NoLicDialog(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrLicenseManager_NoLicDialog(swigCPtr);
   }
 
   public bool IsLicenseTemporary() {
-    bool ret = QuaviTraSWIG.vrLicenseManager_IsLicenseTemporary(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrLicenseManager_IsLicenseTemporary(swigCPtr);
   }
 
   public void EnableAutomaticServerDiscovery(bool iEnabled) {

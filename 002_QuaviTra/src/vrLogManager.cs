@@ -53,8 +53,7 @@ public class vrLogManager : IDisposable {
   public static vrLogManager GetInstance() {
     // false: the singleton belongs to the native side and must not be deleted from here.
     IntPtr cPtr = QuaviTraSWIG.vrLogManager_GetInstance();
-    vrLogManager ret = (cPtr == IntPtr.Zero) ? null : new vrLogManager(cPtr, false);
-    return ret;
+    return (cPtr == IntPtr.Zero) ? null : new vrLogManager(cPtr, false);
   }
 
   public void LogMessage(string iMsg) {
@@ -121,8 +120,7 @@ public class vrLogManager : IDisposable {
   }
 
   public VRLogLevel GetLogLevel() {
-    VRLogLevel ret = (VRLogLevel)QuaviTraSWIG.vrLogManager_GetLogLevel(swigCPtr);
-    return ret;
+    return (VRLogLevel)QuaviTraSWIG.vrLogManager_GetLogLevel(swigCPtr);
   }
 
   public string GetLogString(bool iClearLog) {
@@ -140,8 +138,7 @@ public class vrLogManager : IDisposable {
   }
 
   public bool HasNewLog() {
-    bool ret = QuaviTraSWIG.vrLogManager_HasNewLog(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrLogManager_HasNewLog(swigCPtr);
   }
 
   public void SetHasNewLog() {
@@ -157,8 +154,7 @@ public class vrLogManager : IDisposable {
   }
 
   public bool GetLogDatePrefix() {
-    bool ret = QuaviTraSWIG.vrLogManager_GetLogDatePrefix(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrLogManager_GetLogDatePrefix(swigCPtr);
   }
 
   public void SetAutoClearLogger(bool iValue) {
@@ -166,13 +162,11 @@ public class vrLogManager : IDisposable {
   }
 
   public bool GetAutoClearLogger() {
-    bool ret = QuaviTraSWIG.vrLogManager_GetAutoClearLogger(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrLogManager_GetAutoClearLogger(swigCPtr);
   }
 
   public bool IsLogPopupEnabled() {
-    bool ret = QuaviTraSWIG.vrLogManager_IsLogPopupEnabled(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrLogManager_IsLogPopupEnabled(swigCPtr);
   }
 
   public void SetLogPopupEnabled(bool iEnabled) {

@@ -58,18 +58,15 @@ public class vrLogger : IDisposable {
   /// Returns the raw native pointer. No wrapper and no ownership are created.
   /// </summary>
   public IntPtr Get(VRLogLevel iLevel) {
-    IntPtr ret = QuaviTraSWIG.vrLogger_Get__SWIG_0(swigCPtr, (int)iLevel);
-    return ret;
+    return QuaviTraSWIG.vrLogger_Get__SWIG_0(swigCPtr, (int)iLevel);
   }
 
   public IntPtr Get() {
-    IntPtr ret = QuaviTraSWIG.vrLogger_Get__SWIG_1(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrLogger_Get__SWIG_1(swigCPtr);
   }
 
   public VRLogLevel GetMessageLevel() {
-    VRLogLevel ret = (VRLogLevel)QuaviTraSWIG.vrLogger_GetMessageLevel(swigCPtr);
-    return ret;
+    return (VRLogLevel)QuaviTraSWIG.vrLogger_GetMessageLevel(swigCPtr);
   }
 
 }

@@ -71,8 +71,7 @@ public class vrObject : vrEventSender {
   }
 
   public uint GetId() {
-    uint ret = QuaviTraSWIG.vrObject_GetId(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrObject_GetId(swigCPtr);
   }
 
   public void SetId(uint iId) {
@@ -140,8 +139,7 @@ public class vrObject : vrEventSender {
   }
 
   public uint GetPropertiesNb() {
-    uint ret = QuaviTraSWIG.vrObject_GetPropertiesNb(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrObject_GetPropertiesNb(swigCPtr);
   }
 
   public vrProperty GetPropertyByIndex(uint iIndex) {
@@ -206,8 +204,7 @@ public class vrObject : vrEventSender {
   }
 
   public bool GetReadOnly() {
-    bool ret = QuaviTraSWIG.vrObject_GetReadOnly(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrObject_GetReadOnly(swigCPtr);
   }
 
   public void SetGUIInvisible(bool iIsInvisible) {
@@ -219,8 +216,7 @@ public class vrObject : vrEventSender {
   }
 
   public bool GetGUIInvisible() {
-    bool ret = QuaviTraSWIG.vrObject_GetGUIInvisible(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrObject_GetGUIInvisible(swigCPtr);
   }
 
   public void SetDontSave(bool iDontSave) {
@@ -232,13 +228,11 @@ public class vrObject : vrEventSender {
   }
 
   public bool GetDontSave() {
-    bool ret = QuaviTraSWIG.vrObject_GetDontSave(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrObject_GetDontSave(swigCPtr);
   }
 
   public bool GetDump() {
-    bool ret = QuaviTraSWIG.vrObject_GetDump(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrObject_GetDump(swigCPtr);
   }
 
   public void SetDump(bool iDump) {

@@ -187,8 +187,7 @@ public class vrProperty : IDisposable {
   /// index type.
   /// </summary>
   public virtual uint GetArraySize() {
-    uint ret = QuaviTraSWIG.vrProperty_GetArraySize(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrProperty_GetArraySize(swigCPtr);
   }
 
   public virtual void SetArraySize(uint iSize) {
@@ -229,13 +228,11 @@ public class vrProperty : IDisposable {
   /// array element.
   /// </summary>
   public virtual bool GetBool() {
-    bool ret = QuaviTraSWIG.vrProperty_GetBool__SWIG_0(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrProperty_GetBool__SWIG_0(swigCPtr);
   }
 
   public virtual bool GetBool(uint iIndex) {
-    bool ret = QuaviTraSWIG.vrProperty_GetBool__SWIG_1(swigCPtr, iIndex);
-    return ret;
+    return QuaviTraSWIG.vrProperty_GetBool__SWIG_1(swigCPtr, iIndex);
   }
 
   public virtual void SetBool(bool iValue) {
@@ -280,13 +277,11 @@ public class vrProperty : IDisposable {
   }
 
   public virtual float GetFloat() {
-    float ret = QuaviTraSWIG.vrProperty_GetFloat__SWIG_0(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrProperty_GetFloat__SWIG_0(swigCPtr);
   }
 
   public virtual float GetFloat(uint iIndex) {
-    float ret = QuaviTraSWIG.vrProperty_GetFloat__SWIG_1(swigCPtr, iIndex);
-    return ret;
+    return QuaviTraSWIG.vrProperty_GetFloat__SWIG_1(swigCPtr, iIndex);
   }
 
   public virtual void SetFloat(float iValue) {
@@ -302,13 +297,11 @@ public class vrProperty : IDisposable {
   }
 
   public virtual double GetDouble() {
-    double ret = QuaviTraSWIG.vrProperty_GetDouble__SWIG_0(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrProperty_GetDouble__SWIG_0(swigCPtr);
   }
 
   public virtual double GetDouble(uint iIndex) {
-    double ret = QuaviTraSWIG.vrProperty_GetDouble__SWIG_1(swigCPtr, iIndex);
-    return ret;
+    return QuaviTraSWIG.vrProperty_GetDouble__SWIG_1(swigCPtr, iIndex);
   }
 
   public virtual void SetDouble(double iValue) {
@@ -324,13 +317,11 @@ public class vrProperty : IDisposable {
   }
 
   public virtual int GetInt() {
-    int ret = QuaviTraSWIG.vrProperty_GetInt__SWIG_0(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrProperty_GetInt__SWIG_0(swigCPtr);
   }
 
   public virtual int GetInt(uint iIndex) {
-    int ret = QuaviTraSWIG.vrProperty_GetInt__SWIG_1(swigCPtr, iIndex);
-    return ret;
+    return QuaviTraSWIG.vrProperty_GetInt__SWIG_1(swigCPtr, iIndex);
   }
 
   public virtual void SetInt(int iValue) {
@@ -346,13 +337,11 @@ public class vrProperty : IDisposable {
   }
 
   public virtual uint GetUInt() {
-    uint ret = QuaviTraSWIG.vrProperty_GetUInt__SWIG_0(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrProperty_GetUInt__SWIG_0(swigCPtr);
   }
 
   public virtual uint GetUInt(uint iIndex) {
-    uint ret = QuaviTraSWIG.vrProperty_GetUInt__SWIG_1(swigCPtr, iIndex);
-    return ret;
+    return QuaviTraSWIG.vrProperty_GetUInt__SWIG_1(swigCPtr, iIndex);
   }
 
   public virtual void SetUInt(uint iValue) {
@@ -368,13 +357,11 @@ public class vrProperty : IDisposable {
   }
 
   public virtual long GetInt64() {
-    long ret = QuaviTraSWIG.vrProperty_GetInt64__SWIG_0(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrProperty_GetInt64__SWIG_0(swigCPtr);
   }
 
   public virtual long GetInt64(uint iIndex) {
-    long ret = QuaviTraSWIG.vrProperty_GetInt64__SWIG_1(swigCPtr, iIndex);
-    return ret;
+    return QuaviTraSWIG.vrProperty_GetInt64__SWIG_1(swigCPtr, iIndex);
   }
 
   public virtual void SetInt64(long iValue) {
@@ -390,13 +377,11 @@ public class vrProperty : IDisposable {
   }
 
   public virtual ulong GetUInt64() {
-    ulong ret = QuaviTraSWIG.vrProperty_GetUInt64__SWIG_0(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrProperty_GetUInt64__SWIG_0(swigCPtr);
   }
 
   public virtual ulong GetUInt64(uint iIndex) {
-    ulong ret = QuaviTraSWIG.vrProperty_GetUInt64__SWIG_1(swigCPtr, iIndex);
-    return ret;
+    return QuaviTraSWIG.vrProperty_GetUInt64__SWIG_1(swigCPtr, iIndex);
   }
 
   public virtual void SetUInt64(ulong iValue) {
@@ -412,13 +397,11 @@ public class vrProperty : IDisposable {
   }
 
   public virtual vrVec2 GetVec2() {
-    vrVec2 ret = QuaviTraSWIG.vrProperty_GetVec2__SWIG_0(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrProperty_GetVec2__SWIG_0(swigCPtr);
   }
 
   public virtual vrVec2 GetVec2(uint iIndex) {
-    vrVec2 ret = QuaviTraSWIG.vrProperty_GetVec2__SWIG_1(swigCPtr, iIndex);
-    return ret;
+    return QuaviTraSWIG.vrProperty_GetVec2__SWIG_1(swigCPtr, iIndex);
   }
 
   public virtual void SetVec2(vrVec2 iValue) {
@@ -434,13 +417,11 @@ public class vrProperty : IDisposable {
   }
 
   public virtual vrVec3 GetVec3() {
-    vrVec3 ret = QuaviTraSWIG.vrProperty_GetVec3__SWIG_0(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrProperty_GetVec3__SWIG_0(swigCPtr);
   }
 
   public virtual vrVec3 GetVec3(uint iIndex) {
-    vrVec3 ret = QuaviTraSWIG.vrProperty_GetVec3__SWIG_1(swigCPtr, iIndex);
-    return ret;
+    return QuaviTraSWIG.vrProperty_GetVec3__SWIG_1(swigCPtr, iIndex);
   }
 
   public virtual void SetVec3(vrVec3 iValue) {
@@ -456,13 +437,11 @@ public class vrProperty : IDisposable {
   }
 
   public virtual vrVec4 GetVec4() {
-    vrVec4 ret = QuaviTraSWIG.vrProperty_GetVec4__SWIG_0(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrProperty_GetVec4__SWIG_0(swigCPtr);
   }
 
   public virtual vrVec4 GetVec4(uint iIndex) {
-    vrVec4 ret = QuaviTraSWIG.vrProperty_GetVec4__SWIG_1(swigCPtr, iIndex);
-    return ret;
+    return QuaviTraSWIG.vrProperty_GetVec4__SWIG_1(swigCPtr, iIndex);
   }
 
   public virtual void SetVec4(vrVec4 iValue) {
@@ -478,13 +457,11 @@ public class vrProperty : IDisposable {
   }
 
   public virtual vrQuat GetQuat() {
-    vrQuat ret = QuaviTraSWIG.vrProperty_GetQuat__SWIG_0(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrProperty_GetQuat__SWIG_0(swigCPtr);
   }
 
   public virtual vrQuat GetQuat(uint iIndex) {
-    vrQuat ret = QuaviTraSWIG.vrProperty_GetQuat__SWIG_1(swigCPtr, iIndex);
-    return ret;
+    return QuaviTraSWIG.vrProperty_GetQuat__SWIG_1(swigCPtr, iIndex);
   }
 
   public virtual void SetQuat(vrQuat iValue) {
@@ -500,13 +477,11 @@ public class vrProperty : IDisposable {
   }
 
   public virtual vrMatrix GetMatrix() {
-    vrMatrix ret = QuaviTraSWIG.vrProperty_GetMatrix__SWIG_0(swigCPtr);
-    return ret;
+    return QuaviTraSWIG.vrProperty_GetMatrix__SWIG_0(swigCPtr);
   }
 
   public virtual vrMatrix GetMatrix(uint iIndex) {
-    vrMatrix ret = QuaviTraSWIG.vrProperty_GetMatrix__SWIG_1(swigCPtr, iIndex);
-    return ret;
+    return QuaviTraSWIG.vrProperty_GetMatrix__SWIG_1(swigCPtr, iIndex);
   }
 
   public virtual void SetMatrix(vrMatrix iValue) {

@@ -72,8 +72,7 @@ public class vrWarperVioso : vrWarper {
   /// Log level and log file are static and not tied to any warper instance.
   /// </summary>
   public static int GetLogLevel() {
-    int ret = QuaviTraSWIG.vrWarperVioso_GetLogLevel();
-    return ret;
+    return QuaviTraSWIG.vrWarperVioso_GetLogLevel();
   }
 
   public static string GetLogFile() {
