@@ -18,7 +18,7 @@ public class ChangeLevel : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        vrDeviceManager dev_mgr = QuaviTra.MVR.DeviceMgr;
+        vrDeviceManager dev_mgr = MVR.DeviceMgr;
         // A null device manager is skipped, so space does nothing then.
         if (dev_mgr != null && dev_mgr.IsKeyToggled(MVR.VRK_SPACE))
         {

@@ -518,8 +518,7 @@ public ChildCollection Children
         }
         public bool Contains(vrNode3D item)
         {
-          int index = IndexOf(item);
-          return  (index != -1);
+          return IndexOf(item) != -1;
         }
         public void CopyTo(vrNode3D[] array, int arrayIndex)
         {
