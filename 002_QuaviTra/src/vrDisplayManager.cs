@@ -11,7 +11,7 @@ public class vrDisplayManager : QuaviTra.vrObject {
   /// The base class gets the pointer converted to the base type, and this class keeps the raw
   /// pointer for its own native calls. Both refer to the same native object.
   /// </summary>
-  internal vrDisplayManager(nint cPtr, bool cMemoryOwn) : base(QuaviTraSWIG.vrDisplayManager_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal vrDisplayManager(System.IntPtr cPtr, bool cMemoryOwn) : base(QuaviTraSWIG.vrDisplayManager_SWIGUpcast(cPtr), cMemoryOwn) {
     // HandleRef ties the native pointer to this wrapper, so the wrapper is not collected while a
     // native call is using the pointer.
     swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
@@ -808,7 +808,7 @@ public struct ViewportCollection : System.Collections.Generic.IList<vrViewport>,
 	/// <summary>
 	/// A linear search issuing one native lookup per element until a match.
 	/// </summary>
-	public bool Contains (vrViewport item) { return IndexOf(item) == -1 ? false : true; }
+	public bool Contains (vrViewport item) { return IndexOf(item) != -1; }
 
 	/// <summary>
 	/// Writes exactly Count items starting at arrayIndex. The array needs at least arrayIndex +
@@ -943,7 +943,7 @@ public struct NodeCollection : System.Collections.Generic.IList<vrNode3D>, Syste
 	public bool Remove   (vrNode3D item) { throw new System.NotImplementedException(); }
 	public void RemoveAt (int index) { throw new System.NotImplementedException(); }
 
-	public bool Contains (vrNode3D item) { return IndexOf(item) == -1 ? false : true; }
+	public bool Contains (vrNode3D item) { return IndexOf(item) != -1; }
 
 	/// <summary>
 	/// Needs room for Count items from arrayIndex, as in ViewportCollection.CopyTo.
@@ -1060,7 +1060,7 @@ public struct ScreenCollection : System.Collections.Generic.IList<vrScreen>, Sys
 	public bool Remove   (vrScreen item) { throw new System.NotImplementedException(); }
 	public void RemoveAt (int index) { throw new System.NotImplementedException(); }
 
-	public bool Contains (vrScreen item) { return IndexOf(item) == -1 ? false : true; }
+	public bool Contains (vrScreen item) { return IndexOf(item) != -1; }
 
 	/// <summary>
 	/// Needs room for Count items from arrayIndex.
@@ -1174,7 +1174,7 @@ public struct WarperCollection : System.Collections.Generic.IList<vrWarper>, Sys
 	public bool Remove   (vrWarper item) { throw new System.NotImplementedException(); }
 	public void RemoveAt (int index) { throw new System.NotImplementedException(); }
 
-	public bool Contains (vrWarper item) { return IndexOf(item) == -1 ? false : true; }
+	public bool Contains (vrWarper item) { return IndexOf(item) != -1; }
 
 	/// <summary>
 	/// Needs room for Count items from arrayIndex.
@@ -1289,7 +1289,7 @@ public struct CameraCollection : System.Collections.Generic.IList<vrCamera>, Sys
 	public bool Remove   (vrCamera item) { throw new System.NotImplementedException(); }
 	public void RemoveAt (int index) { throw new System.NotImplementedException(); }
 
-	public bool Contains (vrCamera item) { return IndexOf(item) == -1 ? false : true; }
+	public bool Contains (vrCamera item) { return IndexOf(item) != -1; }
 
 	/// <summary>
 	/// Needs room for Count items from arrayIndex.
@@ -1404,7 +1404,7 @@ public struct DisplayCollection : System.Collections.Generic.IList<vrDisplay>, S
 	public bool Remove   (vrDisplay item) { throw new System.NotImplementedException(); }
 	public void RemoveAt (int index) { throw new System.NotImplementedException(); }
 
-	public bool Contains (vrDisplay item) { return IndexOf(item) == -1 ? false : true; }
+	public bool Contains (vrDisplay item) { return IndexOf(item) != -1; }
 
 	/// <summary>
 	/// Needs room for Count items from arrayIndex.
@@ -1518,7 +1518,7 @@ public struct ArrayCollection : System.Collections.Generic.IList<vrArray>, Syste
 	public bool Remove   (vrArray item) { throw new System.NotImplementedException(); }
 	public void RemoveAt (int index) { throw new System.NotImplementedException(); }
 
-	public bool Contains (vrArray item) { return IndexOf(item) == -1 ? false : true; }
+	public bool Contains (vrArray item) { return IndexOf(item) != -1; }
 
 	/// <summary>
 	/// Needs room for Count items from arrayIndex.
