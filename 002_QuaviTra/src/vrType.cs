@@ -89,17 +89,17 @@ public class vrType : IDisposable {
   }
 
   public bool IsA(string iName) {
-    bool returnValue = QuaviTraSWIG.vrType_IsA__SWIG_1(swigCPtr, iName);
+    bool ret = QuaviTraSWIG.vrType_IsA__SWIG_1(swigCPtr, iName);
     if (QuaviTraSWIG.SWIGPendingException.Pending) throw QuaviTraSWIG.SWIGPendingException.Retrieve();
-    return returnValue;
+    return ret;
   }
 
   public virtual vrObject New(string iName) {
     // The result comes from ObjectCache, not a fresh wrapper; the pending check still runs after
     // it.
-    vrObject returnValue = QuaviTraSWIG.ObjectCache.GetObject(QuaviTraSWIG.vrType_New(swigCPtr, iName));
+    vrObject ret = QuaviTraSWIG.ObjectCache.GetObject(QuaviTraSWIG.vrType_New(swigCPtr, iName));
     if (QuaviTraSWIG.SWIGPendingException.Pending) throw QuaviTraSWIG.SWIGPendingException.Retrieve();
-    return returnValue;
+    return ret;
   }
 
 }

@@ -63,9 +63,9 @@ public class vrWarperMPCDI : vrWarperMeshInterface {
   public static bool ImportMPCDI(string iMPCDIFile) {
     // Static, so no instance is needed. A pending native exception wins over the returned flag,
     // which is then dropped.
-    bool returnValue = QuaviTraSWIG.vrWarperMPCDI_ImportMPCDI(iMPCDIFile);
+    bool ret = QuaviTraSWIG.vrWarperMPCDI_ImportMPCDI(iMPCDIFile);
     if (QuaviTraSWIG.SWIGPendingException.Pending) throw QuaviTraSWIG.SWIGPendingException.Retrieve();
-    return returnValue;
+    return ret;
   }
 
 }
