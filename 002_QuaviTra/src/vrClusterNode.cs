@@ -121,7 +121,7 @@ public class vrClusterNode : vrObject {
     {
       for (Int32 i = 0; i < _count; ++i)
       {
-        array[(arrayIndex + i)] = _o.GetViewport((uint)i);
+        array[arrayIndex + i] = _o.GetViewport((uint)i);
       }
     }
 
